@@ -47,8 +47,8 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            // GC.SuppressFinalize keeps Finalize from running a second time.
-            Finalize();
+            // GC.SuppressFinalize keeps the finalizer from running Cleanup a second time.
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

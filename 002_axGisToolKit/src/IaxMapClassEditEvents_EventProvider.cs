@@ -840,9 +840,9 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            // Finalize is called here directly, and GC.SuppressFinalize then keeps the garbage
+            // Cleanup is called here directly, and GC.SuppressFinalize then keeps the garbage
             // collector from calling it again for this instance.
-            Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

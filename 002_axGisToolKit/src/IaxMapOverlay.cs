@@ -14,6 +14,21 @@ namespace axGisToolKit {
     [ComImport()]
     public interface IaxMapOverlay {
         
+        [DispId(201)]
+        axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(202)]
+        axGisToolKit.axMapObj cMapObjIn { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(203)]
+        axGisToolKit.axMapObj cMapObjOut { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(204)]
+        axGisToolKit.axMapObj cMapObjTemplet { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(205)]
+        bool FlageMessage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
         /// <summary>
         /// Sets up the overlay state that SetObjectCross, GetNextObject and GetCrossPoints work
         /// with; FreeOVL releases that state.

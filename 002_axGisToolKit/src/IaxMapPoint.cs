@@ -12,10 +12,22 @@ namespace axGisToolKit {
     [ComImport()]
     public interface IaxMapPoint {
         
+        [DispId(-514)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(-501)]
+        uint Color { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(201)]
         void MapAction([In] TxMapActionType aAction);
         
+        [DispId(204)]
+        axGisToolKit.TxPPLACE PlaceInp { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(205)]
+        axGisToolKit.TxPPLACE PlaceOut { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
         /// <summary>
         /// The bool result reports whether the control accepted the point; callers should check it
         /// instead of assuming the point moved.
@@ -32,6 +44,36 @@ namespace axGisToolKit {
         [DispId(207)]
         bool GetPoint([In, Out] ref double aX, [In, Out] ref double aY);
         
+        [DispId(208)]
+        bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(209)]
+        bool DockSite { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(210)]
+        short DragCursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(211)]
+        axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(212)]
+        bool ParentBackground { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(213)]
+        bool ParentColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(214)]
+        bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(215)]
+        bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(216)]
+        bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(217)]
+        int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(218)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -52,10 +94,22 @@ namespace axGisToolKit {
         [DispId(222)]
         bool UseRightToLeftScrollBar();
         
+        [DispId(223)]
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(224)]
         void SetSubComponent([In] bool IsSubComponent);
         
+        [DispId(225)]
+        axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(226)]
+        long FSelfObject { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(227)]
+        axGisToolKit.axMapPoint C_CONTAINER { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
         /// <summary>
         /// Takes a height as the third coordinate alongside X and Y; the result is reported the
         /// same way as for SetPoint.

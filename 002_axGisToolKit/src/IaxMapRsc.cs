@@ -12,6 +12,15 @@ namespace axGisToolKit {
     [ComImport()]
     public interface IaxMapRsc {
         
+        [DispId(-514)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(201)]
+        long RscHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(202)]
+        int SiteNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(203)]
         void ShowDialogRscEx([In] int alayernumber, [In] int aObjectNumber, [In] int afontnumber);
@@ -31,6 +40,45 @@ namespace axGisToolKit {
         [DispId(206)]
         void CloseRsc();
         
+        [DispId(207)]
+        string FileName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(208)]
+        int LocalCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(209)]
+        int ObjectCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(211)]
+        bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(212)]
+        bool DockSite { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(213)]
+        short DragCursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(214)]
+        axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(215)]
+        bool ParentBackground { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(216)]
+        bool ParentColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(217)]
+        bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(218)]
+        bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(219)]
+        bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(220)]
+        int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(221)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -51,10 +99,22 @@ namespace axGisToolKit {
         [DispId(225)]
         bool UseRightToLeftScrollBar();
         
+        [DispId(226)]
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(227)]
         void SetSubComponent([In] bool IsSubComponent);
         
+        [DispId(228)]
+        axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(229)]
+        axGisToolKit.aiMapLayers MapLayers { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(230)]
+        axGisToolKit.aiMapSemantics MapSemantics { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
         /// <summary>
         /// SpecialName getters such as get_ObjectName are indexed property accessors; the
         /// ObjectName_get style methods below have different DispIds and are separate entry points.
@@ -147,5 +207,8 @@ namespace axGisToolKit {
         [SpecialName]
         [DispId(234)]
         TxRscObjectDesc get_ObjectDescribe([In] int aIncode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string get_LocaName([In] int number);
     }
 }

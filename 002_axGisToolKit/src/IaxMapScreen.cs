@@ -149,6 +149,9 @@ namespace axGisToolKit
         [DispId(310)]
         void SetObjSelected([In, MarshalAs(UnmanagedType.Interface)] aiMapSelect ObjSelect, [In] TxColorRef aColor, [In] bool aRepaint);
 
+        [DispId(317)]
+        long ScreenHandle { get; }
+
         [DispId(319)]
         void ClearObjectSelected();
 
@@ -195,6 +198,15 @@ namespace axGisToolKit
             [In] double SecondMainParallel,
             [In] double AxisMeridian,
             [In] double MainPointParallel);
+
+        [DispId(323)]
+        bool RepaintBufferAlways { get; set; }
+
+        [DispId(324)]
+        bool BufferObjectNeed { get; set; }
+
+        [DispId(328)]
+        int GetMapScreenDc { get; }
 
         /// <summary>
         /// The return value carries the stdole.OLE_COLOR alias so type-library consumers see a

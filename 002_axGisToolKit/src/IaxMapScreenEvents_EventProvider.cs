@@ -2983,12 +2983,12 @@ namespace axGisToolKit
     }
 
     /// <summary>
-    /// Runs the class's finalizer immediately, on the calling thread, through reflection.
+    /// Runs the finalizer's cleanup immediately, on the calling thread.
     /// </summary>
     public void Dispose()
     {
-      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
-      // The finalizer has already run, so suppressing it keeps the garbage collector from running
+      this.Cleanup();
+      // The cleanup has already run, so suppressing the finalizer keeps the garbage collector from running
       // the same cleanup a second time.
       GC.SuppressFinalize(this);
     }

@@ -26,10 +26,9 @@ namespace axGisToolKit
         //     Stops redirection of events and releases the invocation.
         public void Dispose()
         {
-            // Invoking Object.Finalize through reflection dispatches virtually, so this runs
-            // whatever finalizer this type overrides. SuppressFinalize then keeps the garbage
-            // collector from running it a second time.
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            // Cleanup is the work the finalizer does, run here directly. SuppressFinalize then
+            // keeps the garbage collector from running it a second time.
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
         // Summary:

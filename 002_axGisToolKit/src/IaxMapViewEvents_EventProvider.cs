@@ -1925,8 +1925,8 @@ namespace axGisToolKit
 		}
         public void Dispose()
         {
-            this.Finalize();
-            // Dispose has already called Finalize, so the GC is told not to run the finalizer for
+            this.Cleanup();
+            // Dispose has already called Cleanup, so the GC is told not to run the finalizer for
             // this object later.
             GC.SuppressFinalize(this);
         }

@@ -938,10 +938,9 @@ namespace axGisToolKit
       // IDispose
       public void Dispose()
       {
-         // Runs Finalize directly, then suppresses the finalizer so that the same work does not
-         // run a second time. If Finalize throws, SuppressFinalize is not reached and the
-         // finalizer stays registered.
-         this.Finalize();
+         // Runs Cleanup directly, then suppresses the finalizer so that the same work does not
+         // run a second time.
+         this.Cleanup();
          GC.SuppressFinalize(this);
       }
    };

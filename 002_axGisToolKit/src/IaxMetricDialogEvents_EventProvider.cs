@@ -197,8 +197,8 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            // SuppressFinalize after the direct call keeps Finalize from running twice.
-            Finalize();
+            // SuppressFinalize after the direct call keeps Cleanup from running twice.
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -13,6 +13,15 @@ namespace axGisToolKit
     [Guid("76CB4E02-1F07-48A5-83D7-8B21AD34627A"), TypeLibType((short) 0x1040), ComImport]
     public interface IaxMoveToDialog
     {
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-501)]
+        uint Color { get; set; }
+
+        [DispId(201)]
+        axGisToolKit.TxDisplayFormat DisplayFormat { get; set; }
+
         /// <summary>
         /// DispIds here differ from those in the other dialog interfaces, so members cannot be
         /// copied between interfaces without rechecking each number.
@@ -21,6 +30,36 @@ namespace axGisToolKit
         int Execute();
         [DispId(0xcb)]
         void MapAction([In] TxMapActionType aAction);
+        [DispId(204)]
+        bool Ctl3D { get; set; }
+
+        [DispId(205)]
+        bool DockSite { get; set; }
+
+        [DispId(206)]
+        short DragCursor { get; set; }
+
+        [DispId(207)]
+        axGisToolKit.TxDragMode DragMode { get; set; }
+
+        [DispId(208)]
+        bool ParentBackground { get; set; }
+
+        [DispId(209)]
+        bool ParentColor { get; set; }
+
+        [DispId(210)]
+        bool ParentCtl3D { get; set; }
+
+        [DispId(211)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(212)]
+        bool AlignDisabled { get; }
+
+        [DispId(213)]
+        int VisibleDockClientCount { get; }
+
         [DispId(0xd6)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [DispId(0xd7)]
@@ -31,12 +70,22 @@ namespace axGisToolKit
         bool UseRightToLeftReading();
         [DispId(0xda)]
         bool UseRightToLeftScrollBar();
+        [DispId(219)]
+        bool Visible { get; set; }
+
         [DispId(220)]
         void SetSubComponent([In] bool IsSubComponent);
+        [DispId(221)]
+        axGisToolKit.axcMapView cMapView { get; set; }
+
         [DispId(0xdf)]
         TxDoublePoint Marker_get([In] TxPPLACE place);
         [DispId(0xe0)]
         void Marker_set([In] TxPPLACE place, [In] TxDoublePoint Point);
+
+        axGisToolKit.TxDoublePoint get_Marker([In] axGisToolKit.TxPPLACE place);
+
+        void set_Marker([In] axGisToolKit.TxPPLACE place, [In] axGisToolKit.TxDoublePoint value);
     }
 
     /// <summary>
@@ -92,10 +141,46 @@ namespace axGisToolKit
     [Guid("AF1A1698-045B-4BF3-9F9E-60BC4E4A7073"), TypeLibType((short) 0x1040), ComImport]
     public interface IaxOpenAtlasDlg
     {
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-501)]
+        uint Color { get; set; }
+
         [DispId(0xc9)]
         int Execute();
         [DispId(0xca)]
         void MapAction([In] TxMapActionType aAction);
+        [DispId(203)]
+        bool Ctl3D { get; set; }
+
+        [DispId(204)]
+        bool DockSite { get; set; }
+
+        [DispId(205)]
+        short DragCursor { get; set; }
+
+        [DispId(206)]
+        axGisToolKit.TxDragMode DragMode { get; set; }
+
+        [DispId(207)]
+        bool ParentBackground { get; set; }
+
+        [DispId(208)]
+        bool ParentColor { get; set; }
+
+        [DispId(209)]
+        bool ParentCtl3D { get; set; }
+
+        [DispId(210)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(211)]
+        bool AlignDisabled { get; }
+
+        [DispId(212)]
+        int VisibleDockClientCount { get; }
+
         [DispId(0xd5)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [DispId(0xd6)]
@@ -106,8 +191,17 @@ namespace axGisToolKit
         bool UseRightToLeftReading();
         [DispId(0xd9)]
         bool UseRightToLeftScrollBar();
+        [DispId(218)]
+        bool Visible { get; set; }
+
         [DispId(0xdb)]
         void SetSubComponent([In] bool IsSubComponent);
+
+        [DispId(220)]
+        axGisToolKit.axcMapView cMapView { get; set; }
+
+        [DispId(221)]
+        axGisToolKit.axMapAtlas cMapAtlas { get; set; }
     }
 
     [InterfaceType((short) 2), ComImport, TypeLibType((short) 0x1000), Guid("92F3F017-B698-45E6-BB00-02CC13A1054F")]
@@ -169,10 +263,46 @@ namespace axGisToolKit
     [TypeLibType((short) 0x1040), ComImport, Guid("080C7FC6-9D70-491C-90C4-587A4F08C628")]
     public interface IaxSemanticDialog
     {
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-501)]
+        uint Color { get; set; }
+
         [DispId(0xc9)]
         int Execute();
         [DispId(0xca)]
         void MapAction([In] TxMapActionType aAction);
+        [DispId(203)]
+        bool Ctl3D { get; set; }
+
+        [DispId(204)]
+        bool DockSite { get; set; }
+
+        [DispId(205)]
+        short DragCursor { get; set; }
+
+        [DispId(206)]
+        axGisToolKit.TxDragMode DragMode { get; set; }
+
+        [DispId(207)]
+        bool ParentBackground { get; set; }
+
+        [DispId(208)]
+        bool ParentColor { get; set; }
+
+        [DispId(209)]
+        bool ParentCtl3D { get; set; }
+
+        [DispId(210)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(211)]
+        bool AlignDisabled { get; }
+
+        [DispId(212)]
+        int VisibleDockClientCount { get; }
+
         [DispId(0xd5)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [DispId(0xd6)]
@@ -183,8 +313,17 @@ namespace axGisToolKit
         bool UseRightToLeftReading();
         [DispId(0xd9)]
         bool UseRightToLeftScrollBar();
+        [DispId(218)]
+        bool Visible { get; }
+
         [DispId(0xdb)]
         void SetSubComponent([In] bool IsSubComponent);
+
+        [DispId(220)]
+        axGisToolKit.axcMapView cMapView { get; set; }
+
+        [DispId(221)]
+        axGisToolKit.axMapFind cMapFind { get; set; }
     }
 
     [Guid("152392A1-D735-47EA-AA17-63B55BB37D52"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
@@ -209,14 +348,65 @@ namespace axGisToolKit
     [Guid("C8125E04-4248-464F-9F7C-B4E11F3C0369"), TypeLibType((short) 0x1040), ComImport]
     public interface IaxViewScaleRangeDialog
     {
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-501)]
+        uint Color { get; set; }
+
         [DispId(0xc9)]
         int Execute();
         [DispId(0xca)]
         void MapAction([In] TxMapActionType aAction);
+        [DispId(203)]
+        bool Ctl3D { get; set; }
+
+        [DispId(204)]
+        bool DockSite { get; set; }
+
+        [DispId(205)]
+        short DragCursor { get; set; }
+
+        [DispId(206)]
+        axGisToolKit.TxDragMode DragMode { get; set; }
+
+        [DispId(207)]
+        bool ParentBackground { get; set; }
+
+        [DispId(208)]
+        bool ParentColor { get; set; }
+
+        [DispId(209)]
+        bool ParentCtl3D { get; set; }
+
+        [DispId(210)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(211)]
+        bool AlignDisabled { get; }
+
+        [DispId(212)]
+        int VisibleDockClientCount { get; }
+
         [DispId(0xd5)]
         int DrawTextBiDiModeFlagsReadingOnly();
+        [DispId(214)]
+        int TopScale { get; set; }
+
+        [DispId(215)]
+        int BottomScale { get; set; }
+
+        [DispId(216)]
+        string Title { get; set; }
+
+        [DispId(218)]
+        bool Visible { get; set; }
+
         [DispId(0xdb)]
         void SetSubComponent([In] bool IsSubComponent);
+
+        [DispId(220)]
+        axGisToolKit.axcMapView cMapView { get; set; }
     }
 
     /// <summary>

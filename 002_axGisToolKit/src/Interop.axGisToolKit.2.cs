@@ -272,8 +272,8 @@ namespace axGisToolKit
         public void Dispose()
         {
             // After this explicit call, SuppressFinalize stops the garbage collector from running
-            // Finalize a second time.
-            Finalize();
+            // Cleanup a second time.
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -510,7 +510,7 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

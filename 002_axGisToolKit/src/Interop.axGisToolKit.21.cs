@@ -392,7 +392,116 @@ namespace axGisToolKit
         [DispIdAttribute(246)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void SetSubComponent([In()] bool IsSubComponent);
-
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnAfterDialog(IaxMapClassEditEvents_OnAfterDialogEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnAfterDialog(IaxMapClassEditEvents_OnAfterDialogEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnBeforeDialog(IaxMapClassEditEvents_OnBeforeDialogEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnBeforeDialog(IaxMapClassEditEvents_OnBeforeDialogEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnButtonClick(IaxMapClassEditEvents_OnButtonClickEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnButtonClick(IaxMapClassEditEvents_OnButtonClickEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnCanResize(IaxMapClassEditEvents_OnCanResizeEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnCanResize(IaxMapClassEditEvents_OnCanResizeEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnChange(IaxMapClassEditEvents_OnChangeEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnChange(IaxMapClassEditEvents_OnChangeEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClick(IaxMapClassEditEvents_OnClickEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClick(IaxMapClassEditEvents_OnClickEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnConstrainedResize(IaxMapClassEditEvents_OnConstrainedResizeEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnConstrainedResize(IaxMapClassEditEvents_OnConstrainedResizeEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDblClick(IaxMapClassEditEvents_OnDblClickEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDblClick(IaxMapClassEditEvents_OnDblClickEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPress(IaxMapClassEditEvents_OnKeyPressEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPress(IaxMapClassEditEvents_OnKeyPressEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnResize(IaxMapClassEditEvents_OnResizeEventHandler value);
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnResize(IaxMapClassEditEvents_OnResizeEventHandler value);
+        [DispIdAttribute(239)]
+        public virtual extern bool AlignDisabled { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        [DispIdAttribute(210)]
+        public virtual extern bool AutoSize { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(211)]
+        public virtual extern axGisToolKit.TxBevelCut BevelInner { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(213)]
+        public virtual extern axGisToolKit.TxBevelKind BevelKind { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(212)]
+        public virtual extern axGisToolKit.TxBevelCut BevelOuter { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(214)]
+        public virtual extern axGisToolKit.TxBorderStyle BorderStyle { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(233)]
+        public virtual extern bool CanUndo { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        [DispIdAttribute(215)]
+        public virtual extern axGisToolKit.TxEditCharCase CharCase { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(207)]
+        public virtual extern ushort ClickKey { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(-501)]
+        public virtual extern uint Color { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(216)]
+        public virtual extern bool Ctl3D { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(201)]
+        public virtual extern axGisToolKit.TxDialogKindClass DialogKind { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(208)]
+        public virtual extern bool DirectInput { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(217)]
+        public virtual extern bool DockSite { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(238)]
+        public virtual extern bool DoubleBuffered { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(218)]
+        public virtual extern short DragCursor { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(219)]
+        public virtual extern axGisToolKit.TxDragMode DragMode { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(226)]
+        public virtual extern string EditText { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(-514)]
+        public virtual extern bool Enabled { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(220)]
+        public virtual extern bool HideSelection { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(202)]
+        public virtual extern int InCode { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(225)]
+        public virtual extern bool IsMasked { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        [DispIdAttribute(203)]
+        public virtual extern string Key { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(205)]
+        public virtual extern int Locals { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(234)]
+        public virtual extern bool Modified { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(221)]
+        public virtual extern bool ParentCtl3D { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(209)]
+        public virtual extern bool ReadOnly { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(235)]
+        public virtual extern int SelLength { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(236)]
+        public virtual extern int SelStart { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(237)]
+        public virtual extern string SelText { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(204)]
+        public virtual extern int SiteNum { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(-517)]
+        public virtual extern string Text { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(222)]
+        public virtual extern bool Visible { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        [DispIdAttribute(240)]
+        public virtual extern int VisibleDockClientCount { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        [DispIdAttribute(247)]
+        public virtual extern axGisToolKit.axcMapView cMapView { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>

@@ -92,6 +92,18 @@ namespace axGisToolKit
         /// </param>
         [DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void SetSubComponent(bool IsSubComponent);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnShow(IaxMapWMSPopupDialogEvents_OnShowEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnShow(IaxMapWMSPopupDialogEvents_OnShowEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClose(IaxMapWMSPopupDialogEvents_OnCloseEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClose(IaxMapWMSPopupDialogEvents_OnCloseEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDataChange(IaxMapWMSPopupDialogEvents_OnDataChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDataChange(IaxMapWMSPopupDialogEvents_OnDataChangeEventHandler value);
     }
 
     /// <summary>
@@ -452,6 +464,164 @@ namespace axGisToolKit
         /// <returns>Координата точки</returns>
         [DispId(0x11c), MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual TxDoublePoint GetMapWindowPlanePoint(TxDoublePoint aPoint);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnChangeViewScale(IaxMapWindowEvents_OnChangeViewScaleEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnChangeViewScale(IaxMapWindowEvents_OnChangeViewScaleEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnCanResize(IaxMapWindowEvents_OnCanResizeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnCanResize(IaxMapWindowEvents_OnCanResizeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClick(IaxMapWindowEvents_OnClickEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClick(IaxMapWindowEvents_OnClickEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnConstrainedResize(IaxMapWindowEvents_OnConstrainedResizeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnConstrainedResize(IaxMapWindowEvents_OnConstrainedResizeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDblClick(IaxMapWindowEvents_OnDblClickEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDblClick(IaxMapWindowEvents_OnDblClickEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPress(IaxMapWindowEvents_OnKeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPress(IaxMapWindowEvents_OnKeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnResize(IaxMapWindowEvents_OnResizeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnResize(IaxMapWindowEvents_OnResizeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseMove(IaxMapWindowEvents_OnMouseMoveEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseMove(IaxMapWindowEvents_OnMouseMoveEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnChangeMapView(IaxMapWindowEvents_OnChangeMapViewEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnChangeMapView(IaxMapWindowEvents_OnChangeMapViewEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMapPaint(IaxMapWindowEvents_OnMapPaintEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMapPaint(IaxMapWindowEvents_OnMapPaintEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseDown(IaxMapWindowEvents_OnMouseDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseDown(IaxMapWindowEvents_OnMouseDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseUp(IaxMapWindowEvents_OnMouseUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseUp(IaxMapWindowEvents_OnMouseUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyUp(IaxMapWindowEvents_OnKeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyUp(IaxMapWindowEvents_OnKeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyDown(IaxMapWindowEvents_OnKeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyDown(IaxMapWindowEvents_OnKeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMapMouseUp(IaxMapWindowEvents_OnMapMouseUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMapMouseUp(IaxMapWindowEvents_OnMapMouseUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMapMouseMove(IaxMapWindowEvents_OnMapMouseMoveEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMapMouseMove(IaxMapWindowEvents_OnMapMouseMoveEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMapMouseDown(IaxMapWindowEvents_OnMapMouseDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMapMouseDown(IaxMapWindowEvents_OnMapMouseDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMapPaintObject(IaxMapWindowEvents_OnMapPaintObjectEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMapPaintObject(IaxMapWindowEvents_OnMapPaintObjectEventHandler value);
+        [DispId(254)]
+        public virtual extern bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(237)]
+        public virtual extern bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(233)]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(230)]
+        public virtual extern stdole.IPictureDisp BackPicture { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(231)]
+        public virtual extern bool BackStretch { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(232)]
+        public virtual extern bool BackTile { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(238)]
+        public virtual extern axGisToolKit.TxBevelCut BevelInner { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(240)]
+        public virtual extern axGisToolKit.TxBevelKind BevelKind { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(239)]
+        public virtual extern axGisToolKit.TxBevelCut BevelOuter { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(241)]
+        public virtual extern axGisToolKit.TxBorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(245)]
+        public virtual extern bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(279)]
+        public virtual extern short Cursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(242)]
+        public virtual extern bool DockSite { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(253)]
+        public virtual extern bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(243)]
+        public virtual extern short DragCursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(244)]
+        public virtual extern axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(262)]
+        public virtual extern long FSelfObject { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(271)]
+        public virtual extern axGisToolKit.TxRect GetRegionRect { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(209)]
+        public virtual extern int MapBright { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(211)]
+        public virtual extern bool MapContour { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(210)]
+        public virtual extern int MapContrast { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(248)]
+        public virtual extern axGisToolKit.TxMapFrame MapFrame { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(205)]
+        public virtual extern long MapHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(265)]
+        public virtual extern int MapHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(250)]
+        public virtual extern int MapLeft { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(249)]
+        public virtual extern int MapTop { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(208)]
+        public virtual extern bool MapVisible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(264)]
+        public virtual extern int MapWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(246)]
+        public virtual extern bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(235)]
+        public virtual extern axGisToolKit.TxPPLACE PlaceOut { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(236)]
+        public virtual extern axGisToolKit.TxPrintMapType PrintMapType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(234)]
+        public virtual extern int PrintScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(266)]
+        public virtual extern axGisToolKit.aiMapSelect PrintSelect { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(219)]
+        public virtual extern bool PrinteredNow { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(229)]
+        public virtual extern bool Rendering { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(218)]
+        public virtual extern bool Selecting { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(206)]
+        public virtual extern int ViewScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(267)]
+        public virtual extern axGisToolKit.aiMapSelect ViewSelect { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(207)]
+        public virtual extern int ViewType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(247)]
+        public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(255)]
+        public virtual extern int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(263)]
+        public virtual extern axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>
@@ -506,5 +676,47 @@ namespace axGisToolKit
         /// </summary>
         [DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void SetSubComponent(bool IsSubComponent);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnShow(IaxViewScaleRangeDialogEvents_OnShowEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnShow(IaxViewScaleRangeDialogEvents_OnShowEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClose(IaxViewScaleRangeDialogEvents_OnCloseEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClose(IaxViewScaleRangeDialogEvents_OnCloseEventHandler value);
+        [DispId(211)]
+        public virtual extern bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(215)]
+        public virtual extern int BottomScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-501)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(203)]
+        public virtual extern bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(204)]
+        public virtual extern bool DockSite { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(210)]
+        public virtual extern bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(205)]
+        public virtual extern short DragCursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(206)]
+        public virtual extern axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(207)]
+        public virtual extern bool ParentBackground { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(208)]
+        public virtual extern bool ParentColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(209)]
+        public virtual extern bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(216)]
+        public virtual extern string Title { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(214)]
+        public virtual extern int TopScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(218)]
+        public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(212)]
+        public virtual extern int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(220)]
+        public virtual extern axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 }

@@ -853,12 +853,12 @@ namespace axGisToolKit
         }
 
         /// <summary>
-        /// Runs Finalize now, then SuppressFinalize stops the garbage collector from calling it a
+        /// Runs Cleanup now, then SuppressFinalize stops the garbage collector from calling it a
         /// second time.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -916,12 +916,12 @@ namespace axGisToolKit
         }
 
         /// <summary>
-        /// Runs Finalize now, then SuppressFinalize stops the garbage collector from calling it
+        /// Runs Cleanup now, then SuppressFinalize stops the garbage collector from calling it
         /// again.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

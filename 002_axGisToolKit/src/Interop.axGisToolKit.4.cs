@@ -824,7 +824,7 @@ namespace axGisToolKit
 
 	  public  void  Dispose()
 		{
-			GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}

@@ -596,12 +596,12 @@ namespace axGisToolKit
         }
         
         /// <summary>
-        /// SuppressFinalize after the explicit Finalize call keeps the same cleanup from running
+        /// SuppressFinalize after the explicit Cleanup call keeps the same cleanup from running
         /// again when the object is collected.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1363,12 +1363,12 @@ namespace axGisToolKit
         }
         
         /// <summary>
-        /// SuppressFinalize after the explicit Finalize call stops that cleanup from running a
+        /// SuppressFinalize after the explicit Cleanup call stops that cleanup from running a
         /// second time when the object is collected.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -61,10 +61,112 @@ namespace axGisToolKit
     [Guid("53A5F040-79EF-46A7-BF59-013C2BD83246"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IMapPrintDialog
     {
+        [DispId(-518)]
+        string Caption { get; set; }
+
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-501)]
+        uint Color { get; set; }
+
         [DispId(0xc9)]
         bool Execute();
+        [DispId(202)]
+        bool Black { get; set; }
+
+        [DispId(203)]
+        bool Border { get; set; }
+
+        [DispId(204)]
+        int Copies { get; set; }
+
+        [DispId(205)]
+        int FieldLeft { get; set; }
+
+        [DispId(206)]
+        int FieldTop { get; set; }
+
+        [DispId(207)]
+        int FieldRight { get; set; }
+
+        [DispId(208)]
+        int FieldBottom { get; set; }
+
+        [DispId(209)]
+        bool FilePrn { get; set; }
+
+        [DispId(210)]
+        string FileName { get; set; }
+
+        [DispId(211)]
+        bool FitToPage { get; set; }
+
+        [DispId(212)]
+        sbyte Intensity { get; set; }
+
+        [DispId(213)]
+        bool HelpEnabled { get; set; }
+
+        [DispId(214)]
+        bool PrintSelecting { get; set; }
+
+        [DispId(215)]
+        bool SaveParam { get; set; }
+
+        [DispId(216)]
+        int ShiftLeft { get; set; }
+
+        [DispId(217)]
+        int ShiftTop { get; set; }
+
+        [DispId(218)]
+        axGisToolKit.TxPrnPreview TypePreview { get; set; }
+
+        [DispId(219)]
+        axGisToolKit.TxPrnType TypePrint { get; set; }
+
+        [DispId(220)]
+        axGisToolKit.TxPrnOutput TypeOutput { get; set; }
+
+        [DispId(221)]
+        axGisToolKit.TxPrnOrient TypeOrient { get; set; }
+
+        [DispId(222)]
+        axGisToolKit.TxPPLACE PlaceShow { get; set; }
+
         [DispId(0xdf)]
         void MapAction(TxMapActionType aAction);
+        [DispId(224)]
+        bool Ctl3D { get; set; }
+
+        [DispId(225)]
+        bool DockSite { get; set; }
+
+        [DispId(226)]
+        short DragCursor { get; set; }
+
+        [DispId(227)]
+        axGisToolKit.TxDragMode DragMode { get; set; }
+
+        [DispId(228)]
+        bool ParentBackground { get; set; }
+
+        [DispId(229)]
+        bool ParentColor { get; set; }
+
+        [DispId(230)]
+        bool ParentCtl3D { get; set; }
+
+        [DispId(231)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(232)]
+        bool AlignDisabled { get; }
+
+        [DispId(233)]
+        int VisibleDockClientCount { get; }
+
         [DispId(0xea)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [DispId(0xeb)]
@@ -75,8 +177,17 @@ namespace axGisToolKit
         bool UseRightToLeftReading();
         [DispId(0xee)]
         bool UseRightToLeftScrollBar();
+        [DispId(239)]
+        bool Visible { get; set; }
+
         [DispId(240)]
         void SetSubComponent([In] bool IsSubComponent);
+
+        [DispId(241)]
+        axGisToolKit.axcMapView cMapView { get; set; }
+
+        [DispId(242)]
+        int Scale { get; set; }
     }
 
     /// <summary>

@@ -298,8 +298,8 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            // Runs the cleanup in Finalize directly.
-            this.Finalize();
+            // Runs the finalizer's cleanup directly.
+            this.Cleanup();
             // SuppressFinalize keeps the finalizer from running that cleanup a second time.
             System.GC.SuppressFinalize(this);
         }
@@ -558,7 +558,7 @@ namespace axGisToolKit
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -733,7 +733,7 @@ namespace axGisToolKit
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1081,7 +1081,7 @@ namespace axGisToolKit
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

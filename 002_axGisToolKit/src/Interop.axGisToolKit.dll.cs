@@ -10,7 +10,7 @@ namespace axGisToolKit
     /// Exposes the component's events as .NET add/remove methods. Every subscription gets its own
     /// sink object, advised separately on one shared connection point.
     /// </summary>
-    internal sealed class IaxMapSelectObjectRscEvents_EventProvider : IaxMapSelectObjectRscEvents_Event, IDisposable
+    internal sealed partial class IaxMapSelectObjectRscEvents_EventProvider : IaxMapSelectObjectRscEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -136,7 +136,7 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -164,7 +164,7 @@ namespace axGisToolKit
     /// This provider only keeps the container and can build the connection point and list through
     /// Init. No add or remove methods appear in its class.
     /// </summary>
-    internal sealed class IaxMapCrossEvents_EventProvider : IaxMapCrossEvents_Event, IDisposable
+    internal sealed partial class IaxMapCrossEvents_EventProvider : IaxMapCrossEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -187,7 +187,7 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -242,7 +242,7 @@ namespace axGisToolKit
         }
     }
 
-    internal sealed class IaxOpenAtlasDlgEvents_EventProvider : IaxOpenAtlasDlgEvents_Event, IDisposable
+    internal sealed partial class IaxOpenAtlasDlgEvents_EventProvider : IaxOpenAtlasDlgEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -459,7 +459,7 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -518,7 +518,7 @@ namespace axGisToolKit
         }
     }
 
-    internal sealed class IaxMapDataConversionEvents_EventProvider : IaxMapDataConversionEvents_Event, IDisposable
+    internal sealed partial class IaxMapDataConversionEvents_EventProvider : IaxMapDataConversionEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -733,7 +733,7 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -753,7 +753,7 @@ namespace axGisToolKit
     /// <summary>
     /// Same shape as the cross-events provider: container, lazy Init and Dispose only.
     /// </summary>
-    internal sealed class IaxMapCheckInsideEvents_EventProvider : IaxMapCheckInsideEvents_Event, IDisposable
+    internal sealed partial class IaxMapCheckInsideEvents_EventProvider : IaxMapCheckInsideEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -776,7 +776,7 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

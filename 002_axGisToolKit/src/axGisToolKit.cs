@@ -253,7 +253,7 @@ namespace axGisToolKit
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // Suppressing finalization after the explicit cleanup keeps the finalizer from running
             // it a second time.
             global::System.GC.SuppressFinalize((object)this);

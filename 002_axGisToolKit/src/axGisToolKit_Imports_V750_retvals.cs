@@ -13,8 +13,71 @@ namespace axGisToolKit
 	[ComImport]
 	public interface IaxMapObj
 	{
+		[DispId(-514)]
+		bool Enabled { get; set; }
+
+		[DispId(-501)]
+		uint Color { get; set; }
+
+		[DispId(201)]
+		int Key { get; }
+
+		[DispId(202)]
+		string KeyName { get; }
+
+		[DispId(203)]
+		string ObjName { get; }
+
+		[DispId(204)]
+		int Image { get; set; }
+
+		[DispId(205)]
+		int mode { get; set; }
+
+		[DispId(206)]
+		long ObjHandle { get; set; }
+
+		[DispId(207)]
+		bool IsGroup { get; set; }
+
 		[DispId(208)]
 		void UnionGroup([In] double Limit);
+
+		[DispId(209)]
+		double Square { get; }
+
+		[DispId(210)]
+		double Perimeter { get; }
+
+		[DispId(211)]
+		double Length { get; }
+
+		[DispId(212)]
+		int LayerNumber { get; }
+
+		[DispId(213)]
+		int ExCode { get; }
+
+		[DispId(214)]
+		int InCode { get; }
+
+		[DispId(215)]
+		axGisToolKit.TxObjectLocal Local { get; }
+
+		[DispId(216)]
+		string ListName { get; }
+
+		[DispId(217)]
+		int ListNumber { get; }
+
+		[DispId(218)]
+		int Kind { get; set; }
+
+		[DispId(219)]
+		bool TextType { get; }
+
+		[DispId(220)]
+		int SiteNumber { get; }
 
 		[DispId(221)]
 		void MapAction([In] TxMapActionType aAction);
@@ -73,6 +136,63 @@ namespace axGisToolKit
 		[DispId(239)]
 		int ShowDialogInfo([In] int FrmMode);
 
+		[DispId(240)]
+		axGisToolKit.TxObjectStyle Style { get; set; }
+
+		[DispId(241)]
+		axGisToolKit.TxObjectStyleSelect StyleSelect { get; set; }
+
+		[DispId(242)]
+		uint ColorImage { get; set; }
+
+		[DispId(243)]
+		uint ColorImageUp { get; set; }
+
+		[DispId(244)]
+		float Interval { get; set; }
+
+		[DispId(245)]
+		int TopScale { get; set; }
+
+		[DispId(246)]
+		int BotScale { get; set; }
+
+		[DispId(247)]
+		axGisToolKit.TxSemanticStyle SemanticStyle { get; set; }
+
+		[DispId(248)]
+		axGisToolKit.TxPPLACE PlaceOut { get; set; }
+
+		[DispId(249)]
+		bool Ctl3D { get; set; }
+
+		[DispId(250)]
+		bool DockSite { get; set; }
+
+		[DispId(251)]
+		short DragCursor { get; set; }
+
+		[DispId(252)]
+		axGisToolKit.TxDragMode DragMode { get; set; }
+
+		[DispId(253)]
+		bool ParentBackground { get; set; }
+
+		[DispId(254)]
+		bool ParentColor { get; set; }
+
+		[DispId(255)]
+		bool ParentCtl3D { get; set; }
+
+		[DispId(256)]
+		bool DoubleBuffered { get; set; }
+
+		[DispId(257)]
+		bool AlignDisabled { get; }
+
+		[DispId(258)]
+		int VisibleDockClientCount { get; }
+
 		[DispId(259)]
 		int DrawTextBiDiModeFlagsReadingOnly();
 
@@ -88,8 +208,32 @@ namespace axGisToolKit
 		[DispId(263)]
 		bool UseRightToLeftScrollBar();
 
+		[DispId(264)]
+		bool Visible { get; set; }
+
 		[DispId(265)]
 		void SetSubComponent([In] bool IsSubComponent);
+
+		[DispId(266)]
+		axGisToolKit.axcMapView cMapView { get; set; }
+
+		[DispId(268)]
+		axGisToolKit.axMapObj C_CONTAINER { get; }
+
+		[DispId(269)]
+		axGisToolKit.aiMapSemantic Semantic { get; set; }
+
+		[DispId(270)]
+		axGisToolKit.aiMapMetric Metric { get; set; }
+
+		[DispId(271)]
+		long FSelfObject { get; }
+
+		[DispId(272)]
+		axGisToolKit.TxMapFrame ObjFrame { get; }
+
+		[DispId(273)]
+		long parm { get; set; }
 
 		[DispId(275)]
 		double get_SideLength([In] int Subject, [In] int SideNumber);
@@ -150,6 +294,12 @@ namespace axGisToolKit
 
 		[DispId(279)]
 		int ExecuteDlgFind([In, MarshalAs(UnmanagedType.Interface)] aiMapSelect aMapSelect, [In] bool Next, [In] int aFrmMode);
+
+		[DispId(287)]
+		bool IsObject3D { get; }
+
+		[DispId(288)]
+		axGisToolKit.TxHeightType HeightType { get; set; }
 
 		[DispId(289)]
 		int RelocateObject_EP([In] double deltaX, [In] double deltaY, [In] int place);
@@ -287,11 +437,22 @@ namespace axGisToolKit
 		[DispId(328)]
 		void CreateDrawObject([In] int aSite, [In] int aLayer, [In] int aKind, [In] int aLocal);
 
+		[DispId(329)]
+		int ThickLine { get; set; }
+
+		[DispId(330)]
+		bool IsMultiPolygon { get; }
+
 		[DispId(331)]
 		int SetMultiPolygon([In] bool aSetValue);
 
+		[DispId(332)]
+		string ListNomenclature { get; }
+
 		[DispId(333)]
 		int ReadObjectByNumberEx([In] int aSiteNumber, [In] int aListNumber, [In] int aObjectNumber);
+
+		double get_SideDirection([In] int subject, [In] int sideNumber);
 	}
 
 	/// <summary>

@@ -50,9 +50,9 @@ namespace axGisToolKit
         }
         public void Dispose()
         {
-            // Finalize runs the provider's cleanup, and suppressing finalization afterwards keeps
+            // Cleanup ends the provider's connections, and suppressing finalization afterwards keeps
             // the garbage collector from running it a second time.
-            Finalize();
+            this.Cleanup();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -263,7 +263,7 @@ namespace axGisToolKit
         }
         public void Dispose()
         {
-            Finalize();
+            this.Cleanup();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -488,7 +488,7 @@ namespace axGisToolKit
         }
         public void Dispose()
         {
-            Finalize();
+            this.Cleanup();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -660,7 +660,7 @@ namespace axGisToolKit
         }
         public void Dispose()
         {
-            Finalize();
+            this.Cleanup();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -822,7 +822,7 @@ namespace axGisToolKit
         }
         public void Dispose()
         {
-            Finalize();
+            this.Cleanup();
             global::System.GC.SuppressFinalize(this);
         }
     }

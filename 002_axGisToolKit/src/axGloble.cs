@@ -507,9 +507,9 @@ namespace axGisToolKit
 		
 		public void Dispose()
 		{
-			Finalize();
-			// This keeps the garbage collector from calling the finalizer again after it was run
-			// directly above.
+			this.Cleanup();
+			// This keeps the garbage collector from running the finalizer's cleanup again after it
+			// was run directly above.
 			GC.SuppressFinalize(this);
 		}
 		
@@ -731,7 +731,7 @@ namespace axGisToolKit
 		
 		public void Dispose()
 		{
-			Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 		
@@ -944,7 +944,7 @@ namespace axGisToolKit
 		
 		public void Dispose()
 		{
-			Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 		
@@ -1035,6 +1035,276 @@ namespace axGisToolKit
 			m_OnShowDelegate = null;
 			m_OnCloseDelegate = null;
 			m_OnMarkerChangeDelegate = null;
+		}
+	}
+	
+	internal sealed partial class IaxMoveToDialogEvents_EventProvider : IaxMoveToDialogEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// The move-to dialog provider has the same lifecycle and locking as the other providers in
+		/// this file.
+		/// </summary>
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+		
+		public void add_OnFormatChanged(IaxMoveToDialogEvents_OnFormatChangedEventHandler value)
+		{
+			IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper;
+			int cookie;
+			object obj = this;
+			try
+			{
+				Monitor.Enter(obj);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
+				cookie = 0;
+				m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
+				iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
+				iaxMoveToDialogEvents_SinkHelper.m_OnFormatChangedDelegate = value;
+				m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		public void remove_OnFormatChanged(IaxMoveToDialogEvents_OnFormatChangedEventHandler value)
+		{
+			object obj = this;
+			try
+			{
+				Monitor.Enter(obj);
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper = (IaxMoveToDialogEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (iaxMoveToDialogEvents_SinkHelper.m_OnFormatChangedDelegate != null && ((Delegate)iaxMoveToDialogEvents_SinkHelper.m_OnFormatChangedDelegate).Equals(value))
+						{
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(iaxMoveToDialogEvents_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		public void add_OnShow(IaxMoveToDialogEvents_OnShowEventHandler value)
+		{
+			IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper;
+			int cookie;
+			object obj = this;
+			try
+			{
+				Monitor.Enter(obj);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
+				cookie = 0;
+				m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
+				iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
+				iaxMoveToDialogEvents_SinkHelper.m_OnShowDelegate = value;
+				m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		public void remove_OnShow(IaxMoveToDialogEvents_OnShowEventHandler value)
+		{
+			object obj = this;
+			try
+			{
+				Monitor.Enter(obj);
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper = (IaxMoveToDialogEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (iaxMoveToDialogEvents_SinkHelper.m_OnShowDelegate != null && ((Delegate)iaxMoveToDialogEvents_SinkHelper.m_OnShowDelegate).Equals(value))
+						{
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(iaxMoveToDialogEvents_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		public void add_OnClose(IaxMoveToDialogEvents_OnCloseEventHandler value)
+		{
+			IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper;
+			int cookie;
+			object obj = this;
+			try
+			{
+				Monitor.Enter(obj);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
+				cookie = 0;
+				m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
+				iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
+				iaxMoveToDialogEvents_SinkHelper.m_OnCloseDelegate = value;
+				m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		public void remove_OnClose(IaxMoveToDialogEvents_OnCloseEventHandler value)
+		{
+			object obj = this;
+			try
+			{
+				Monitor.Enter(obj);
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper = (IaxMoveToDialogEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (iaxMoveToDialogEvents_SinkHelper.m_OnCloseDelegate != null && ((Delegate)iaxMoveToDialogEvents_SinkHelper.m_OnCloseDelegate).Equals(value))
+						{
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(iaxMoveToDialogEvents_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		public void add_OnMarkerChange(IaxMoveToDialogEvents_OnMarkerChangeEventHandler value)
+		{
+			IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper;
+			int cookie;
+			object obj = this;
+			try
+			{
+				Monitor.Enter(obj);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
+				cookie = 0;
+				m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
+				iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
+				iaxMoveToDialogEvents_SinkHelper.m_OnMarkerChangeDelegate = value;
+				m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		public void remove_OnMarkerChange(IaxMoveToDialogEvents_OnMarkerChangeEventHandler value)
+		{
+			object obj = this;
+			try
+			{
+				Monitor.Enter(obj);
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper = (IaxMoveToDialogEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (iaxMoveToDialogEvents_SinkHelper.m_OnMarkerChangeDelegate != null && ((Delegate)iaxMoveToDialogEvents_SinkHelper.m_OnMarkerChangeDelegate).Equals(value))
+						{
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(iaxMoveToDialogEvents_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		public IaxMoveToDialogEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+		
+		public void Dispose()
+		{
+			this.Cleanup();
+			GC.SuppressFinalize(this);
+		}
+		
+		private void Init()
+		{
+			IConnectionPoint ppCP = null;
+			// The event interface ID for move-to dialog events, the GUID of IaxMoveToDialogEvents.
+			Guid riid = new Guid(new byte[16]
+			{
+				40, 141, 227, 123, 242, 171, 62, 66, 147, 87,
+				35, 32, 4, 103, 185, 106
+			});
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
+			m_ConnectionPoint = ppCP;
+			m_aEventSinkHelpers = new ArrayList();
 		}
 	}
 }

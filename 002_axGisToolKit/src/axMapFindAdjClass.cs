@@ -89,6 +89,64 @@ namespace axGisToolKit
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(237)]
         public virtual extern void Notification([In()] bool OpRemove);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnStartFind(IaxMapFindAdjEvents_OnStartFindEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnStartFind(IaxMapFindAdjEvents_OnStartFindEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnStopFind(IaxMapFindAdjEvents_OnStopFindEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnStopFind(IaxMapFindAdjEvents_OnStopFindEventHandler value);
+        [DispId(211)]
+        public virtual extern int AdjacentCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(214)]
+        public virtual extern int AdjacentFirst { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(215)]
+        public virtual extern int AdjacentLast { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(213)]
+        public virtual extern int AdjacentNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(224)]
+        public virtual extern bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(206)]
+        public virtual extern bool Bof { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(-501)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(216)]
+        public virtual extern bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(217)]
+        public virtual extern bool DockSite { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(223)]
+        public virtual extern bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(218)]
+        public virtual extern short DragCursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(219)]
+        public virtual extern axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(207)]
+        public virtual extern bool Eof { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(210)]
+        public virtual extern long MapSelectHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(220)]
+        public virtual extern bool ParentBackground { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(221)]
+        public virtual extern bool ParentColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(222)]
+        public virtual extern bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(231)]
+        public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(225)]
+        public virtual extern int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(236)]
+        public virtual extern axGisToolKit.axMapObj cInfoObj { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(235)]
+        public virtual extern axGisToolKit.axMapObj cMapObj { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(234)]
+        public virtual extern axGisToolKit.aiMapSelect cMapSelect { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(233)]
+        public virtual extern axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(212)]
+        public virtual extern double delta { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
 }

@@ -388,5 +388,202 @@ namespace axGisToolKit
     
     [DispIdAttribute(315)]
     public virtual extern void ShowAllMapInWindowByHeight();
+    public virtual extern void add_OnMapOpen(IaxMapViewEvents_OnMapOpenEventHandler value);
+    public virtual extern void remove_OnMapOpen(IaxMapViewEvents_OnMapOpenEventHandler value);
+    public virtual extern void add_OnMapClose(IaxMapViewEvents_OnMapCloseEventHandler value);
+    public virtual extern void remove_OnMapClose(IaxMapViewEvents_OnMapCloseEventHandler value);
+    public virtual extern void add_OnChangeMap(IaxMapViewEvents_OnChangeMapEventHandler value);
+    public virtual extern void remove_OnChangeMap(IaxMapViewEvents_OnChangeMapEventHandler value);
+    public virtual extern void add_OnBuildMtrProcess(IaxMapViewEvents_OnBuildMtrProcessEventHandler value);
+    public virtual extern void remove_OnBuildMtrProcess(IaxMapViewEvents_OnBuildMtrProcessEventHandler value);
+    public virtual extern void add_OnMapSortProcess(IaxMapViewEvents_OnMapSortProcessEventHandler value);
+    public virtual extern void remove_OnMapSortProcess(IaxMapViewEvents_OnMapSortProcessEventHandler value);
+    public virtual extern void add_OnMapSortEvent(IaxMapViewEvents_OnMapSortEventEventHandler value);
+    public virtual extern void remove_OnMapSortEvent(IaxMapViewEvents_OnMapSortEventEventHandler value);
+    public virtual extern void add_OnMapSortListEvent(IaxMapViewEvents_OnMapSortListEventEventHandler value);
+    public virtual extern void remove_OnMapSortListEvent(IaxMapViewEvents_OnMapSortListEventEventHandler value);
+    public virtual extern void add_OnMapSortMapEvent(IaxMapViewEvents_OnMapSortMapEventEventHandler value);
+    public virtual extern void remove_OnMapSortMapEvent(IaxMapViewEvents_OnMapSortMapEventEventHandler value);
+    public virtual extern void add_OnChangeViewScale(IaxMapViewEvents_OnChangeViewScaleEventHandler value);
+    public virtual extern void remove_OnChangeViewScale(IaxMapViewEvents_OnChangeViewScaleEventHandler value);
+    public virtual extern void add_OnCanResize(IaxMapViewEvents_OnCanResizeEventHandler value);
+    public virtual extern void remove_OnCanResize(IaxMapViewEvents_OnCanResizeEventHandler value);
+    public virtual extern void add_OnClick(IaxMapViewEvents_OnClickEventHandler value);
+    public virtual extern void remove_OnClick(IaxMapViewEvents_OnClickEventHandler value);
+    public virtual extern void add_OnConstrainedResize(IaxMapViewEvents_OnConstrainedResizeEventHandler value);
+    public virtual extern void remove_OnConstrainedResize(IaxMapViewEvents_OnConstrainedResizeEventHandler value);
+    public virtual extern void add_OnDblClick(IaxMapViewEvents_OnDblClickEventHandler value);
+    public virtual extern void remove_OnDblClick(IaxMapViewEvents_OnDblClickEventHandler value);
+    public virtual extern void add_OnKeyPress(IaxMapViewEvents_OnKeyPressEventHandler value);
+    public virtual extern void remove_OnKeyPress(IaxMapViewEvents_OnKeyPressEventHandler value);
+    public virtual extern void add_OnResize(IaxMapViewEvents_OnResizeEventHandler value);
+    public virtual extern void remove_OnResize(IaxMapViewEvents_OnResizeEventHandler value);
+    public virtual extern void add_OnAppendMtr(IaxMapViewEvents_OnAppendMtrEventHandler value);
+    public virtual extern void remove_OnAppendMtr(IaxMapViewEvents_OnAppendMtrEventHandler value);
+    public virtual extern void add_OnRemoveMtr(IaxMapViewEvents_OnRemoveMtrEventHandler value);
+    public virtual extern void remove_OnRemoveMtr(IaxMapViewEvents_OnRemoveMtrEventHandler value);
+    public virtual extern void add_OnAppendSite(IaxMapViewEvents_OnAppendSiteEventHandler value);
+    public virtual extern void remove_OnAppendSite(IaxMapViewEvents_OnAppendSiteEventHandler value);
+    public virtual extern void add_OnRemoveSite(IaxMapViewEvents_OnRemoveSiteEventHandler value);
+    public virtual extern void remove_OnRemoveSite(IaxMapViewEvents_OnRemoveSiteEventHandler value);
+    public virtual extern void add_OnAppendRst(IaxMapViewEvents_OnAppendRstEventHandler value);
+    public virtual extern void remove_OnAppendRst(IaxMapViewEvents_OnAppendRstEventHandler value);
+    public virtual extern void add_OnRemoveRst(IaxMapViewEvents_OnRemoveRstEventHandler value);
+    public virtual extern void remove_OnRemoveRst(IaxMapViewEvents_OnRemoveRstEventHandler value);
+    public virtual extern void add_OnMapPaint(IaxMapViewEvents_OnMapPaintEventHandler value);
+    public virtual extern void remove_OnMapPaint(IaxMapViewEvents_OnMapPaintEventHandler value);
+    public virtual extern void add_OnMapPaintObject(IaxMapViewEvents_OnMapPaintObjectEventHandler value);
+    public virtual extern void remove_OnMapPaintObject(IaxMapViewEvents_OnMapPaintObjectEventHandler value);
+    public virtual extern void add_OnMouseMove(IaxMapViewEvents_OnMouseMoveEventHandler value);
+    public virtual extern void remove_OnMouseMove(IaxMapViewEvents_OnMouseMoveEventHandler value);
+    public virtual extern void add_OnMouseUp(IaxMapViewEvents_OnMouseUpEventHandler value);
+    public virtual extern void remove_OnMouseUp(IaxMapViewEvents_OnMouseUpEventHandler value);
+    public virtual extern void add_OnMouseDown(IaxMapViewEvents_OnMouseDownEventHandler value);
+    public virtual extern void remove_OnMouseDown(IaxMapViewEvents_OnMouseDownEventHandler value);
+    public virtual extern void add_OnKeyDown(IaxMapViewEvents_OnKeyDownEventHandler value);
+    public virtual extern void remove_OnKeyDown(IaxMapViewEvents_OnKeyDownEventHandler value);
+    public virtual extern void add_OnKeyUp(IaxMapViewEvents_OnKeyUpEventHandler value);
+    public virtual extern void remove_OnKeyUp(IaxMapViewEvents_OnKeyUpEventHandler value);
+    public virtual extern void add_OnHScroll(IaxMapViewEvents_OnHScrollEventHandler value);
+    public virtual extern void remove_OnHScroll(IaxMapViewEvents_OnHScrollEventHandler value);
+    public virtual extern void add_OnVScroll(IaxMapViewEvents_OnVScrollEventHandler value);
+    public virtual extern void remove_OnVScroll(IaxMapViewEvents_OnVScrollEventHandler value);
+    public virtual extern void add_OnMapMouseMove(IaxMapViewEvents_OnMapMouseMoveEventHandler value);
+    public virtual extern void remove_OnMapMouseMove(IaxMapViewEvents_OnMapMouseMoveEventHandler value);
+    public virtual extern void add_OnMapMouseUp(IaxMapViewEvents_OnMapMouseUpEventHandler value);
+    public virtual extern void remove_OnMapMouseUp(IaxMapViewEvents_OnMapMouseUpEventHandler value);
+    public virtual extern void add_OnMapMouseDown(IaxMapViewEvents_OnMapMouseDownEventHandler value);
+    public virtual extern void remove_OnMapMouseDown(IaxMapViewEvents_OnMapMouseDownEventHandler value);
+    public virtual extern double get_PointHeight([In] axMapPoint point);
+    [DispIdAttribute(210)]
+    public virtual extern bool Active { get; }
+    [DispIdAttribute(275)]
+    public virtual extern bool AlignDisabled { get; }
+    [DispIdAttribute(257)]
+    public virtual extern bool AutoSize { get; set; }
+    [DispIdAttribute(318)]
+    public virtual extern TxBackAlign BackAlign { get; set; }
+    [DispIdAttribute(250)]
+    public virtual extern uint BackColor { get; set; }
+    [DispIdAttribute(247)]
+    public virtual extern stdole.IPictureDisp BackPicture { get; set; }
+    [DispIdAttribute(248)]
+    public virtual extern bool BackStretch { get; set; }
+    [DispIdAttribute(249)]
+    public virtual extern bool BackTile { get; set; }
+    [DispIdAttribute(258)]
+    public virtual extern TxBevelCut BevelInner { get; set; }
+    [DispIdAttribute(260)]
+    public virtual extern TxBevelKind BevelKind { get; set; }
+    [DispIdAttribute(259)]
+    public virtual extern TxBevelCut BevelOuter { get; set; }
+    [DispIdAttribute(261)]
+    public virtual extern TxBorderStyle BorderStyle { get; set; }
+    [DispIdAttribute(290)]
+    public virtual extern axcMapView C_CONTAINER { get; }
+    [DispIdAttribute(265)]
+    public virtual extern bool Ctl3D { get; set; }
+    [DispIdAttribute(361)]
+    public virtual extern short Cursor { get; set; }
+    [DispIdAttribute(262)]
+    public virtual extern bool DockSite { get; set; }
+    [DispIdAttribute(274)]
+    public virtual extern bool DoubleBuffered { get; set; }
+    [DispIdAttribute(263)]
+    public virtual extern short DragCursor { get; set; }
+    [DispIdAttribute(264)]
+    public virtual extern TxDragMode DragMode { get; set; }
+    [DispIdAttribute(-514)]
+    public virtual extern bool Enabled { get; set; }
+    [DispIdAttribute(223)]
+    public virtual extern double ErrorHeight { get; set; }
+    [DispIdAttribute(283)]
+    public virtual extern long FSelfObject { get; }
+    [DispIdAttribute(306)]
+    public virtual extern TxRect GetRegionRect { get; }
+    [DispIdAttribute(222)]
+    public virtual extern bool GroupEnable { get; set; }
+    [DispIdAttribute(377)]
+    public virtual extern bool IsGeoSupported { get; }
+    [DispIdAttribute(253)]
+    public virtual extern int MapBright { get; set; }
+    [DispIdAttribute(255)]
+    public virtual extern bool MapContour { get; set; }
+    [DispIdAttribute(254)]
+    public virtual extern int MapContrast { get; set; }
+    [DispIdAttribute(216)]
+    public virtual extern string MapFileName { get; set; }
+    [DispIdAttribute(303)]
+    public virtual extern TxMapFrame MapFrame { get; }
+    [DispIdAttribute(269)]
+    public virtual extern long MapHandle { get; }
+    [DispIdAttribute(202)]
+    public virtual extern int MapHeight { get; }
+    [DispIdAttribute(285)]
+    public virtual extern aiMapLayers MapLayers { get; }
+    [DispIdAttribute(271)]
+    public virtual extern int MapLeft { get; set; }
+    [DispIdAttribute(268)]
+    public virtual extern aiMapLists MapLists { get; }
+    [DispIdAttribute(287)]
+    public virtual extern aiMapMtrs MapMtrs { get; }
+    [DispIdAttribute(209)]
+    public virtual extern string MapName { get; }
+    [DispIdAttribute(288)]
+    public virtual extern aiMapRsts MapRsts { get; }
+    [DispIdAttribute(208)]
+    public virtual extern int MapScale { get; }
+    [DispIdAttribute(286)]
+    public virtual extern aiMapSemantics MapSemantics { get; }
+    [DispIdAttribute(217)]
+    public virtual extern bool MapShow { get; set; }
+    [DispIdAttribute(284)]
+    public virtual extern aiMapSites MapSites { get; }
+    [DispIdAttribute(270)]
+    public virtual extern int MapTop { get; set; }
+    [DispIdAttribute(211)]
+    public virtual extern int MapType { get; }
+    [DispIdAttribute(236)]
+    public virtual extern bool MapVisible { get; set; }
+    [DispIdAttribute(203)]
+    public virtual extern int MapWidth { get; }
+    [DispIdAttribute(220)]
+    public virtual extern bool MapWinAPI { get; set; }
+    [DispIdAttribute(266)]
+    public virtual extern bool ParentCtl3D { get; set; }
+    [DispIdAttribute(252)]
+    public virtual extern TxPPLACE PlaceOut { get; set; }
+    [DispIdAttribute(224)]
+    public virtual extern bool PrecisionHeight { get; set; }
+    [DispIdAttribute(256)]
+    public virtual extern TxPrintMapType PrintMapType { get; set; }
+    [DispIdAttribute(251)]
+    public virtual extern int PrintScale { get; set; }
+    [DispIdAttribute(292)]
+    public virtual extern aiMapSelect PrintSelect { get; set; }
+    [DispIdAttribute(207)]
+    public virtual extern long PrintSelectHandle { get; }
+    [DispIdAttribute(235)]
+    public virtual extern bool PrinteredNow { get; }
+    [DispIdAttribute(221)]
+    public virtual extern stdole.IFontDisp PropertyFont { get; set; }
+    [DispIdAttribute(246)]
+    public virtual extern bool Rendering { get; set; }
+    [DispIdAttribute(234)]
+    public virtual extern bool Selecting { get; set; }
+    [DispIdAttribute(219)]
+    public virtual extern int ViewScale { get; set; }
+    [DispIdAttribute(291)]
+    public virtual extern aiMapSelect ViewSelect { get; set; }
+    [DispIdAttribute(206)]
+    public virtual extern long ViewSelectHandle { get; }
+    [DispIdAttribute(214)]
+    public virtual extern TxMapViewType ViewType { get; set; }
+    [DispIdAttribute(267)]
+    public virtual extern bool Visible { get; set; }
+    [DispIdAttribute(276)]
+    public virtual extern int VisibleDockClientCount { get; }
+    [DispIdAttribute(363)]
+    public virtual extern int WMSCount { get; }
   }
 }

@@ -322,7 +322,7 @@ namespace axGisToolKit {
         /// a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -411,7 +411,7 @@ namespace axGisToolKit {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -582,7 +582,7 @@ namespace axGisToolKit {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -698,7 +698,7 @@ namespace axGisToolKit {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -773,7 +773,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("get_Color", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int RetObj = this.ocx.Color;
+            int RetObj = this.ocx.get_Color();
             return RetObj;
         }
 
@@ -783,9 +783,8 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("set_Color", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The UInt32 is cast to int. Without overflow checking, values above int.MaxValue wrap
-            // to negative, e.g. 0xFFFFFFFF becomes -1 and 0x80000000 becomes -2147483648.
-            this.ocx.Color = ((int)(value));
+            // The UInt32 is handed to the control as the OLE colour set_Color takes.
+            this.ocx.set_Color(value);
         }
 
         public virtual string ObjectName_get(int aIncode)

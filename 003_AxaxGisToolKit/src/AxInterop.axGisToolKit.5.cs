@@ -9,6 +9,17 @@ namespace AxaxGisToolKit
             this.aTypeFile = aTypeFile;
         }
     }
+    public class IaxMapGisServerEvents_OnBeforeOpenDataEvent
+    {
+        public string aMapFileName;
+        public bool aOpenDataNeed;
+
+        public IaxMapGisServerEvents_OnBeforeOpenDataEvent(string aMapFileName, bool aOpenDataNeed)
+        {
+            this.aMapFileName = aMapFileName;
+            this.aOpenDataNeed = aOpenDataNeed;
+        }
+    }
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxaxMapGisServerEventMulticaster : global::axGisToolKit.IaxMapGisServerEvents
     {

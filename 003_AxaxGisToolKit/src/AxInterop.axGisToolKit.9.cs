@@ -866,5 +866,199 @@ namespace AxaxGisToolKit {
 	public delegate void IaxMapDirectoryEditEvents_OnCanResizeEventHandler(object sender, IaxMapDirectoryEditEvents_OnCanResizeEvent e);
 
 	public delegate void IaxMapDirectoryEditEvents_OnConstrainedResizeEventHandler(object sender, IaxMapDirectoryEditEvents_OnConstrainedResizeEvent e);
+
+	public delegate void IaxMapDirectoryEditEvents_OnKeyPressEventHandler(object sender, IaxMapDirectoryEditEvents_OnKeyPressEvent e);
+
+	public delegate void IaxMapEditMetricEvents_OnGetPointEventHandler(object sender, IaxMapEditMetricEvents_OnGetPointEvent e);
+
+	public delegate void IaxMapEditMetricEvents_OnGetPointExEventHandler(object sender, IaxMapEditMetricEvents_OnGetPointExEvent e);
+
+	public delegate void IaxMapEditMetricEvents_OnMetricChangeEventHandler(object sender, IaxMapEditMetricEvents_OnMetricChangeEvent e);
+
+	public delegate void IaxMapEditMetricEvents_OnMetricPointDeleteEventHandler(object sender, IaxMapEditMetricEvents_OnMetricPointDeleteEvent e);
+
+	public delegate void IaxMapEditMetricEvents_OnStopActionQueryEventHandler(object sender, IaxMapEditMetricEvents_OnStopActionQueryEvent e);
+
+	public delegate void IaxMapGisServerEvents_OnAfterAppendDataEventHandler(object sender, IaxMapGisServerEvents_OnAfterAppendDataEvent e);
+
+	public delegate void IaxMapGisServerEvents_OnBeforeOpenDataEventHandler(object sender, IaxMapGisServerEvents_OnBeforeOpenDataEvent e);
+
+	public delegate void IaxMapSectionsEvents_OnChangeMapViewEventHandler(object sender, IaxMapSectionsEvents_OnChangeMapViewEvent e);
+
+	public delegate void IaxMapFindEvents_OnChangeMapObjEventHandler(object sender, IaxMapFindEvents_OnChangeMapObjEvent e);
+
+	public delegate void IaxMapFindEvents_OnChangeMapViewEventHandler(object sender, IaxMapFindEvents_OnChangeMapViewEvent e);
+
+	public delegate void IaxMapFindEvents_OnFilterObjectEventHandler(object sender, IaxMapFindEvents_OnFilterObjectEvent e);
+
+	public delegate void IaxMapManagerEvents_OnChangeMapViewEventHandler(object sender, IaxMapManagerEvents_OnChangeMapViewEvent e);
+
+	public delegate void IaxMapObjEvents_OnChangeMapViewEventHandler(object sender, IaxMapObjEvents_OnChangeMapViewEvent e);
+
+	public delegate void IaxMapObjEvents_OnObjectPaintEventHandler(object sender, IaxMapObjEvents_OnObjectPaintEvent e);
+
+	public delegate void IaxMapPointEvents_OnChangeMapViewEventHandler(object sender, IaxMapPointEvents_OnChangeMapViewEvent e);
+
+	public delegate void IaxMapScreenEvents_OnAppendMtrEventHandler(object sender, IaxMapScreenEvents_OnAppendMtrEvent e);
+
+	public delegate void IaxMapScreenEvents_OnAppendRstEventHandler(object sender, IaxMapScreenEvents_OnAppendRstEvent e);
+
+	public delegate void IaxMapScreenEvents_OnAppendSiteEventHandler(object sender, IaxMapScreenEvents_OnAppendSiteEvent e);
+
+	public delegate void IaxMapScreenEvents_OnBuildMtrProcessEventHandler(object sender, IaxMapScreenEvents_OnBuildMtrProcessEvent e);
+
+	public delegate void IaxMapScreenEvents_OnCanResizeEventHandler(object sender, IaxMapScreenEvents_OnCanResizeEvent e);
+
+	public delegate void IaxMapScreenEvents_OnChangeMapEventHandler(object sender, IaxMapScreenEvents_OnChangeMapEvent e);
+
+	public delegate void IaxMapScreenEvents_OnChangeViewScaleEventHandler(object sender, IaxMapScreenEvents_OnChangeViewScaleEvent e);
+
+	public delegate void IaxMapScreenEvents_OnConstrainedResizeEventHandler(object sender, IaxMapScreenEvents_OnConstrainedResizeEvent e);
+
+	public delegate void IaxMapScreenEvents_OnHScrollEventHandler(object sender, IaxMapScreenEvents_OnHScrollEvent e);
+
+	public delegate void IaxMapScreenEvents_OnKeyDownEventHandler(object sender, IaxMapScreenEvents_OnKeyDownEvent e);
+
+	public delegate void IaxMapScreenEvents_OnKeyPressEventHandler(object sender, IaxMapScreenEvents_OnKeyPressEvent e);
+
+	public delegate void IaxMapScreenEvents_OnKeyUpEventHandler(object sender, IaxMapScreenEvents_OnKeyUpEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapMouseDownEventHandler(object sender, IaxMapScreenEvents_OnMapMouseDownEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapMouseMoveEventHandler(object sender, IaxMapScreenEvents_OnMapMouseMoveEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapMouseUpEventHandler(object sender, IaxMapScreenEvents_OnMapMouseUpEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapPaintEventHandler(object sender, IaxMapScreenEvents_OnMapPaintEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler(object sender, IaxMapScreenEvents_OnMapPaintObjectBeforeEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapPaintObjectEventHandler(object sender, IaxMapScreenEvents_OnMapPaintObjectEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapScreenUpdateEventHandler(object sender, IaxMapScreenEvents_OnMapScreenUpdateEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapSortEventEventHandler(object sender, IaxMapScreenEvents_OnMapSortEventEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapSortListEventEventHandler(object sender, IaxMapScreenEvents_OnMapSortListEventEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapSortMapEventEventHandler(object sender, IaxMapScreenEvents_OnMapSortMapEventEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMapSortProcessEventHandler(object sender, IaxMapScreenEvents_OnMapSortProcessEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMouseDownEventHandler(object sender, IaxMapScreenEvents_OnMouseDownEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMouseMoveEventHandler(object sender, IaxMapScreenEvents_OnMouseMoveEvent e);
+
+	public delegate void IaxMapScreenEvents_OnMouseUpEventHandler(object sender, IaxMapScreenEvents_OnMouseUpEvent e);
+
+	public delegate void IaxMapScreenEvents_OnRemoveMtrEventHandler(object sender, IaxMapScreenEvents_OnRemoveMtrEvent e);
+
+	public delegate void IaxMapScreenEvents_OnRemoveRstEventHandler(object sender, IaxMapScreenEvents_OnRemoveRstEvent e);
+
+	public delegate void IaxMapScreenEvents_OnRemoveSiteEventHandler(object sender, IaxMapScreenEvents_OnRemoveSiteEvent e);
+
+	public delegate void IaxMapScreenEvents_OnVScrollEventHandler(object sender, IaxMapScreenEvents_OnVScrollEvent e);
+
+	public delegate void IaxMapSelectDialogEvents_OnChangeMapViewEventHandler(object sender, IaxMapSelectDialogEvents_OnChangeMapViewEvent e);
+
+	public delegate void IaxMapSelectObjectRscEvents_OnChangeMapViewEventHandler(object sender, IaxMapSelectObjectRscEvents_OnChangeMapViewEvent e);
+
+	public delegate void IaxMapSelectRectEvents_OnChangeMapViewEventHandler(object sender, IaxMapSelectRectEvents_OnChangeMapViewEvent e);
+
+	public delegate void IaxMapSelectRectEvents_OnMouseDownEventHandler(object sender, IaxMapSelectRectEvents_OnMouseDownEvent e);
+
+	public delegate void IaxMapSelectRectEvents_OnMouseMoveEventHandler(object sender, IaxMapSelectRectEvents_OnMouseMoveEvent e);
+
+	public delegate void IaxMapSelectRectEvents_OnMouseUpEventHandler(object sender, IaxMapSelectRectEvents_OnMouseUpEvent e);
+
+	public delegate void IaxMapSelectRectEvents_OnStopActionQueryEventHandler(object sender, IaxMapSelectRectEvents_OnStopActionQueryEvent e);
+
+	public delegate void IaxMapUndoDialogEvents_OnProcessEventHandler(object sender, IaxMapUndoDialogEvents_OnProcessEvent e);
+
+	public delegate void IaxMapViewEvents_OnAppendMtrEventHandler(object sender, IaxMapViewEvents_OnAppendMtrEvent e);
+
+	public delegate void IaxMapViewEvents_OnAppendRstEventHandler(object sender, IaxMapViewEvents_OnAppendRstEvent e);
+
+	public delegate void IaxMapViewEvents_OnAppendSiteEventHandler(object sender, IaxMapViewEvents_OnAppendSiteEvent e);
+
+	public delegate void IaxMapViewEvents_OnBuildMtrProcessEventHandler(object sender, IaxMapViewEvents_OnBuildMtrProcessEvent e);
+
+	public delegate void IaxMapViewEvents_OnCanResizeEventHandler(object sender, IaxMapViewEvents_OnCanResizeEvent e);
+
+	public delegate void IaxMapViewEvents_OnChangeMapEventHandler(object sender, IaxMapViewEvents_OnChangeMapEvent e);
+
+	public delegate void IaxMapViewEvents_OnChangeViewScaleEventHandler(object sender, IaxMapViewEvents_OnChangeViewScaleEvent e);
+
+	public delegate void IaxMapViewEvents_OnConstrainedResizeEventHandler(object sender, IaxMapViewEvents_OnConstrainedResizeEvent e);
+
+	public delegate void IaxMapViewEvents_OnHScrollEventHandler(object sender, IaxMapViewEvents_OnHScrollEvent e);
+
+	public delegate void IaxMapViewEvents_OnKeyDownEventHandler(object sender, IaxMapViewEvents_OnKeyDownEvent e);
+
+	public delegate void IaxMapViewEvents_OnKeyPressEventHandler(object sender, IaxMapViewEvents_OnKeyPressEvent e);
+
+	public delegate void IaxMapViewEvents_OnKeyUpEventHandler(object sender, IaxMapViewEvents_OnKeyUpEvent e);
+
+	public delegate void IaxMapViewEvents_OnMapMouseDownEventHandler(object sender, IaxMapViewEvents_OnMapMouseDownEvent e);
+
+	public delegate void IaxMapViewEvents_OnMapMouseMoveEventHandler(object sender, IaxMapViewEvents_OnMapMouseMoveEvent e);
+
+	public delegate void IaxMapViewEvents_OnMapMouseUpEventHandler(object sender, IaxMapViewEvents_OnMapMouseUpEvent e);
+
+	public delegate void IaxMapViewEvents_OnMapPaintEventHandler(object sender, IaxMapViewEvents_OnMapPaintEvent e);
+
+	public delegate void IaxMapViewEvents_OnMapPaintObjectEventHandler(object sender, IaxMapViewEvents_OnMapPaintObjectEvent e);
+
+	public delegate void IaxMapViewEvents_OnMapSortEventEventHandler(object sender, IaxMapViewEvents_OnMapSortEventEvent e);
+
+	public delegate void IaxMapViewEvents_OnMapSortListEventEventHandler(object sender, IaxMapViewEvents_OnMapSortListEventEvent e);
+
+	public delegate void IaxMapViewEvents_OnMapSortMapEventEventHandler(object sender, IaxMapViewEvents_OnMapSortMapEventEvent e);
+
+	public delegate void IaxMapViewEvents_OnMapSortProcessEventHandler(object sender, IaxMapViewEvents_OnMapSortProcessEvent e);
+
+	public delegate void IaxMapViewEvents_OnMouseDownEventHandler(object sender, IaxMapViewEvents_OnMouseDownEvent e);
+
+	public delegate void IaxMapViewEvents_OnMouseMoveEventHandler(object sender, IaxMapViewEvents_OnMouseMoveEvent e);
+
+	public delegate void IaxMapViewEvents_OnMouseUpEventHandler(object sender, IaxMapViewEvents_OnMouseUpEvent e);
+
+	public delegate void IaxMapViewEvents_OnRemoveMtrEventHandler(object sender, IaxMapViewEvents_OnRemoveMtrEvent e);
+
+	public delegate void IaxMapViewEvents_OnRemoveRstEventHandler(object sender, IaxMapViewEvents_OnRemoveRstEvent e);
+
+	public delegate void IaxMapViewEvents_OnRemoveSiteEventHandler(object sender, IaxMapViewEvents_OnRemoveSiteEvent e);
+
+	public delegate void IaxMapViewEvents_OnVScrollEventHandler(object sender, IaxMapViewEvents_OnVScrollEvent e);
+
+	public delegate void IaxMapWindowEvents_OnCanResizeEventHandler(object sender, IaxMapWindowEvents_OnCanResizeEvent e);
+
+	public delegate void IaxMapWindowEvents_OnChangeMapViewEventHandler(object sender, IaxMapWindowEvents_OnChangeMapViewEvent e);
+
+	public delegate void IaxMapWindowEvents_OnChangeViewScaleEventHandler(object sender, IaxMapWindowEvents_OnChangeViewScaleEvent e);
+
+	public delegate void IaxMapWindowEvents_OnConstrainedResizeEventHandler(object sender, IaxMapWindowEvents_OnConstrainedResizeEvent e);
+
+	public delegate void IaxMapWindowEvents_OnKeyDownEventHandler(object sender, IaxMapWindowEvents_OnKeyDownEvent e);
+
+	public delegate void IaxMapWindowEvents_OnKeyPressEventHandler(object sender, IaxMapWindowEvents_OnKeyPressEvent e);
+
+	public delegate void IaxMapWindowEvents_OnKeyUpEventHandler(object sender, IaxMapWindowEvents_OnKeyUpEvent e);
+
+	public delegate void IaxMapWindowEvents_OnMapMouseDownEventHandler(object sender, IaxMapWindowEvents_OnMapMouseDownEvent e);
+
+	public delegate void IaxMapWindowEvents_OnMapMouseMoveEventHandler(object sender, IaxMapWindowEvents_OnMapMouseMoveEvent e);
+
+	public delegate void IaxMapWindowEvents_OnMapMouseUpEventHandler(object sender, IaxMapWindowEvents_OnMapMouseUpEvent e);
+
+	public delegate void IaxMapWindowEvents_OnMapPaintEventHandler(object sender, IaxMapWindowEvents_OnMapPaintEvent e);
+
+	public delegate void IaxMapWindowEvents_OnMapPaintObjectEventHandler(object sender, IaxMapWindowEvents_OnMapPaintObjectEvent e);
+
+	public delegate void IaxMapWindowEvents_OnMouseDownEventHandler(object sender, IaxMapWindowEvents_OnMouseDownEvent e);
+
+	public delegate void IaxMapWindowEvents_OnMouseMoveEventHandler(object sender, IaxMapWindowEvents_OnMouseMoveEvent e);
+
+	public delegate void IaxMapWindowEvents_OnMouseUpEventHandler(object sender, IaxMapWindowEvents_OnMouseUpEvent e);
 }
 #pragma warning restore 1591

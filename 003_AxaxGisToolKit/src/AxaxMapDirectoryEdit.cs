@@ -514,7 +514,7 @@ namespace AxaxGisToolKit {
             get {
                 if (((this.ocx != null) 
                             && this.PropsValid())) {
-                    return AxHost.GetFontFromIFont(this.ocx.Font);
+                    return AxHost.GetFontFromIFont(this.ocx.get_Font());
                 }
                 return base.Font;
             }

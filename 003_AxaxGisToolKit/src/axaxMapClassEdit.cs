@@ -512,7 +512,7 @@ namespace AxaxGisToolKit
 				if (((this.ocx != null) 
 							&& this.PropsValid()))
 				{
-					return AxHost.GetFontFromIFont(this.ocx.Font);
+					return AxHost.GetFontFromIFont(this.ocx.get_Font());
 				}
 				else
 				{
