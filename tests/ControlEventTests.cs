@@ -144,7 +144,7 @@ namespace AxaxGisToolKit.Tests
             Assert.Equal(12, args.scale);
             Assert.Equal(13, args.countObject);
             Assert.Equal(14, args.mapType);
-            Assert.Equal(true, bAutoAppendMode);
+            Assert.True(bAutoAppendMode);
         }
 
         [Fact]
@@ -180,7 +180,7 @@ namespace AxaxGisToolKit.Tests
             Assert.Same(control, sender);
             Assert.Equal(11, args.aSubject);
             Assert.Equal(12, args.aNumber);
-            Assert.Equal(true, aAccept);
+            Assert.True(aAccept);
         }
 
         [Fact]
@@ -208,7 +208,7 @@ namespace AxaxGisToolKit.Tests
             sink.OnFilterObject(101L, ref accept);
             Assert.Same(control, sender);
             Assert.Equal(101L, args.objHandle);
-            Assert.Equal(false, accept);
+            Assert.False(accept);
         }
 
         [Fact]
@@ -223,7 +223,7 @@ namespace AxaxGisToolKit.Tests
             sink.OnBeforeOpenData("s1", ref Cancel);
             Assert.Same(control, sender);
             Assert.Equal("s1", args.aMapFileName);
-            Assert.Equal(false, Cancel);
+            Assert.False(Cancel);
         }
 
         [Fact]
@@ -285,13 +285,13 @@ namespace AxaxGisToolKit.Tests
             bool AutoSelect = false;
             sink.OnSelectRect(null, true, ref mTop, ref mLeft, ref mRight, ref mBottom, ref AutoSelect);
             Assert.Same(control, sender);
-            Assert.Equal(null, args.aMapView);
-            Assert.Equal(true, args.changeSelRect);
+            Assert.Null(args.aMapView);
+            Assert.True(args.changeSelRect);
             Assert.Equal(1013, mTop);
             Assert.Equal(1014, mLeft);
             Assert.Equal(1015, mRight);
             Assert.Equal(1016, mBottom);
-            Assert.Equal(true, AutoSelect);
+            Assert.True(AutoSelect);
         }
 
         [Fact]
@@ -347,7 +347,7 @@ namespace AxaxGisToolKit.Tests
             bool CanStop = false;
             sink.OnStopActionQuery(ref CanStop);
             Assert.Same(control, sender);
-            Assert.Equal(true, CanStop);
+            Assert.True(CanStop);
         }
 
         [Fact]
