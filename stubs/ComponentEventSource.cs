@@ -28,14 +28,11 @@ namespace Stubs
             }
             foreach (var name in attr.Value.Split(new[] { '\0' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                var source = coclass.Assembly.GetType(name.Split(',')[0].Trim(), true);
+                var typeName = name.Split(',')[0].Trim();
+                var source = coclass.Assembly.GetType(typeName)
+                    ?? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(typeName)).First(t => t != null);
                 this.points[source.GUID] = new Point(this, source);
             }
-        }
-
-        public IEnumerable<Type> SourceInterfaces
-        {
-            get { return this.points.Values.Select(p => p.Source); }
         }
 
         /// <summary>Sinks advised now on the source interface TSource.</summary>

@@ -634,6 +634,107 @@ namespace axGisToolKit.Tests
         }
     }
 
+    /// <summary>
+    /// Event interfaces that no coclass of the interop assembly names. A program joins them the same
+    /// way, over whichever component object fires them; each marker class stands for that object.
+    /// </summary>
+    public class UnnamedSourceEventTests
+    {
+        [ComSourceInterfaces(typeof(IaxMapDataConversionEvents))]
+        private sealed class DataConversion { }
+
+        [ComSourceInterfaces(typeof(IaxMapDataListEvents))]
+        private sealed class DataList { }
+
+        [ComSourceInterfaces(typeof(IaxMapDirectoryEditEvents))]
+        private sealed class DirectoryEdit { }
+
+        [ComSourceInterfaces(typeof(IaxMapEditMetricEvents))]
+        private sealed class EditMetric { }
+
+        [Fact]
+        public void DataConversion_OnConvProcess_ReachesEachHandlerUntilRemoved()
+        {
+            var host = new ComponentEventSource(typeof(DataConversion));
+            var events = host.Events<IaxMapDataConversionEvents_Event>();
+            var seen = new List<object[]>();
+            IaxMapDataConversionEvents_OnConvProcessEventHandler first = (int lProcessRate, ref bool bCancel) => { seen.Add(new object[] { "first", lProcessRate, bCancel }); bCancel = true; };
+            IaxMapDataConversionEvents_OnConvProcessEventHandler second = (int lProcessRate, ref bool bCancel) => seen.Add(new object[] { "second", lProcessRate, bCancel });
+            events.add_OnConvProcess(first);
+            events.add_OnConvProcess(second);
+            bool bCancel = false;
+            host.Raise<IaxMapDataConversionEvents>(s => s.OnConvProcess(40, ref bCancel));
+            events.remove_OnConvProcess(first);
+            host.Raise<IaxMapDataConversionEvents>(s => s.OnConvProcess(80, ref bCancel));
+            Assert.Equal(3, seen.Count);
+            Assert.Equal(new object[] { "first", 40, false }, seen[0]);
+            Assert.Equal(new object[] { "second", 40, true }, seen[1]);
+            Assert.Equal(new object[] { "second", 80, true }, seen[2]);
+        }
+
+        [Fact]
+        public void DataList_OnBeforChangeData_ReachesEachHandlerUntilRemoved()
+        {
+            var host = new ComponentEventSource(typeof(DataList));
+            var events = host.Events<IaxMapDataListEvents_Event>();
+            var seen = new List<object[]>();
+            IaxMapDataListEvents_OnBeforChangeDataEventHandler first = (TxActionType ActionType, string FileName, TxFileType FileType, ref bool IgnoreChange) => { seen.Add(new object[] { "first", ActionType, FileName, FileType, IgnoreChange }); IgnoreChange = true; };
+            IaxMapDataListEvents_OnBeforChangeDataEventHandler second = (TxActionType ActionType, string FileName, TxFileType FileType, ref bool IgnoreChange) => seen.Add(new object[] { "second", ActionType, FileName, FileType, IgnoreChange });
+            events.add_OnBeforChangeData(first);
+            events.add_OnBeforChangeData(second);
+            bool IgnoreChange = false;
+            host.Raise<IaxMapDataListEvents>(s => s.OnBeforChangeData(TxActionType.AT_OPENFILE, "a.sit", TxFileType.MT_SIT, ref IgnoreChange));
+            events.remove_OnBeforChangeData(first);
+            host.Raise<IaxMapDataListEvents>(s => s.OnBeforChangeData(TxActionType.AT_CLOSEFILE, "b.rsw", TxFileType.MT_RSW, ref IgnoreChange));
+            Assert.Equal(3, seen.Count);
+            Assert.Equal(new object[] { "first", TxActionType.AT_OPENFILE, "a.sit", TxFileType.MT_SIT, false }, seen[0]);
+            Assert.Equal(new object[] { "second", TxActionType.AT_OPENFILE, "a.sit", TxFileType.MT_SIT, true }, seen[1]);
+            Assert.Equal(new object[] { "second", TxActionType.AT_CLOSEFILE, "b.rsw", TxFileType.MT_RSW, true }, seen[2]);
+        }
+
+        [Fact]
+        public void DirectoryEdit_OnBeforeDialog_ReachesEachHandlerUntilRemoved()
+        {
+            var host = new ComponentEventSource(typeof(DirectoryEdit));
+            var events = host.Events<IaxMapDirectoryEditEvents_Event>();
+            var seen = new List<object[]>();
+            IaxMapDirectoryEditEvents_OnBeforeDialogEventHandler first = (ref string Initial, ref bool Cancel) => { seen.Add(new object[] { "first", Initial, Cancel }); Initial = "/data"; Cancel = true; };
+            IaxMapDirectoryEditEvents_OnBeforeDialogEventHandler second = (ref string Initial, ref bool Cancel) => seen.Add(new object[] { "second", Initial, Cancel });
+            events.add_OnBeforeDialog(first);
+            events.add_OnBeforeDialog(second);
+            string Initial = "/home";
+            bool Cancel = false;
+            host.Raise<IaxMapDirectoryEditEvents>(s => s.OnBeforeDialog(ref Initial, ref Cancel));
+            events.remove_OnBeforeDialog(first);
+            Initial = "/tmp";
+            host.Raise<IaxMapDirectoryEditEvents>(s => s.OnBeforeDialog(ref Initial, ref Cancel));
+            Assert.Equal(3, seen.Count);
+            Assert.Equal(new object[] { "first", "/home", false }, seen[0]);
+            Assert.Equal(new object[] { "second", "/data", true }, seen[1]);
+            Assert.Equal(new object[] { "second", "/tmp", true }, seen[2]);
+        }
+
+        [Fact]
+        public void EditMetric_OnMetricChange_ReachesEachHandlerUntilRemoved()
+        {
+            var host = new ComponentEventSource(typeof(EditMetric));
+            var events = host.Events<IaxMapEditMetricEvents_Event>();
+            var seen = new List<object[]>();
+            IaxMapEditMetricEvents_OnMetricChangeEventHandler first = (int subjectNumber, int pointNumber, ref bool allow) => { seen.Add(new object[] { "first", subjectNumber, pointNumber, allow }); allow = false; };
+            IaxMapEditMetricEvents_OnMetricChangeEventHandler second = (int subjectNumber, int pointNumber, ref bool allow) => seen.Add(new object[] { "second", subjectNumber, pointNumber, allow });
+            events.add_OnMetricChange(first);
+            events.add_OnMetricChange(second);
+            bool allow = true;
+            host.Raise<IaxMapEditMetricEvents>(s => s.OnMetricChange(0, 3, ref allow));
+            events.remove_OnMetricChange(first);
+            host.Raise<IaxMapEditMetricEvents>(s => s.OnMetricChange(1, 4, ref allow));
+            Assert.Equal(3, seen.Count);
+            Assert.Equal(new object[] { "first", 0, 3, true }, seen[0]);
+            Assert.Equal(new object[] { "second", 0, 3, false }, seen[1]);
+            Assert.Equal(new object[] { "second", 1, 4, false }, seen[2]);
+        }
+    }
+
     public class EventProviderTests
     {
         [Fact]
