@@ -1,6 +1,5 @@
 namespace axGisToolKit
 {
-
     /// <summary>
     /// The .NET view of the IMapPrintDialogEvents connection point. The runtime builds the provider named
     /// below over the COM object; each add_ advises one sink and each remove_ unadvises it.

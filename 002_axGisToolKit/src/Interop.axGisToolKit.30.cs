@@ -1,6 +1,5 @@
 namespace axGisToolKit
 {
-
     /// <summary>
     /// Coclass interface of aiMapRstClass, named for the class and carrying IMapRst.
     /// </summary>

@@ -1,6 +1,5 @@
 namespace axGisToolKit
 {
-
     /// <summary>
     /// The part of each event provider that ends its connections. Cleanup unadvises every sink
     /// still on the list by its cookie and releases the connection point. It runs from Dispose
