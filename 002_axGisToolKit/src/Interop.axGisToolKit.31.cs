@@ -566,64 +566,93 @@ namespace axGisToolKit {
     public interface IaxMapDataConversion {
 
         [DispId(215)]
-        axGisToolKit.axcMapView cMapView { get; set; }
+        axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int ExportToDir([In] string dirname, [In] int atype, [In] int flag, [In] int total, [In] int precision, [In] long handle, [In] long select, [In] int frsc, [In] int isutf8);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int ExportToSxf([In] string mapName, [In] int list, [In] string sxfName, [In] int flag, [In] long select, [In] int flserv);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int ExportToTxf([In] string mapName, [In] int list, [In] string txfname, [In] int flag, [In] int precision, [In] int isutf8, [In] long select);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void FreeAutoResource();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int ImportFromAnySxf([In] string sxfName, [In] string rscname, ref string mapName, [In] long select, [In] int frscfromsxf, [In] int typesit, [In] string password, [In] int transform);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int LoadDirToMap([In] string dirname, ref string mapName);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int LoadGMLToMap([In] string rscname, ref string mapName);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int LoadKmlToMap([In] string rscname, ref string mapName);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int LoadKmlToMapEx([In] string kmlname, [In] long siteh, ref int error);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int LoadMapToGML([In] string schemafilename, [In] string schemaURL, [In] long site, [In] int list, [In] long select, [In] string metadata, [In] int number, [In] int count, [In] int epsgcode, [In] axGisToolKit.TxMapFrame dframe, [In] int flags, [In] int format, [In] string targetfilename, [In] string mapid, [In] int completed, [In] int force, [In] long wnd, [In] string requestId, [In] int xmlns, [In] axGisToolKit.TxMapFrame secondframe);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int LoadS57ToMap([In] string s57name, ref string mapName, [In] string rscname, [In] string regionname, [In] int safelystate);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int LoadSxfToMap([In] string sxfName, ref string mapName);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int LoadTxfToMap([In] string txfname, ref string mapName);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int SaveMapToDir([In] string dirname);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int SaveMapToGML();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int SaveMapToKML();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int SaveMapToS57([In] long select, [In] long depth, [In] string s57name);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int SaveMapToSxf([In] string sxfName);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int SaveMapToTxf([In] string txfname);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int UpdateFromAnySxf([In] string sxfName, ref string mapName, [In] long select, [In] int mode);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int UpdateMapToDir([In] string dirname);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int UpdateMapToSxf([In] string sxfName);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int UpdateMapToTxf([In] string txfname);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int mapSaveMapToKmlEx([In] long siteh, [In] long select, [In] string kmlname, [In] int imgsize, ref int semcodelist, [In] int semcodecount, ref int error);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int mifLoadSheetFromFolder([In] string folder, [In] string mapName, [In] string rscname, [In] int epsgcode, [In] int iscreate);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int shpLoadOneShape([In] string shpname, [In] string mapName, [In] string rscname, [In] int epsgcode, [In] int iscreate, [In] int scale, ref int error);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int shpLoadSheetFromFolder([In] string shpfolder, [In] string mapName, [In] string rscname, [In] int epsgcode, [In] int iscreate);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int vecLoadPhoto([In] string sourcedir);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         int vecSaveMapToShp(ref axGisToolKit.TXMAPTOSHPPARM parm, [In] string shppath, [In] string xmlparm, ref int error);
     }
 
