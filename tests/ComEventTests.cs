@@ -778,5 +778,28 @@ namespace axGisToolKit.Tests
             host.Raise<IaxMapViewEvents>(s => { s.OnMapOpen(); s.OnMapClose(); });
             Assert.Equal(0, calls);
         }
+
+        // These three providers' Dispose runs their finalizer through reflection.
+        [Fact]
+        public void DisposeThroughTheFinalizerUnadvisesEverySink()
+        {
+            var screen = new ComponentEventSource(typeof(axcMapScreenClass));
+            var screenEvents = screen.Events<IaxMapScreenEvents_Event>();
+            screenEvents.add_OnConstrainedResize((ref int a, ref int b, ref int c, ref int d) => { });
+            ((IDisposable)screenEvents).Dispose();
+            Assert.Equal(0, screen.SinkCount<IaxMapScreenEvents>());
+
+            var sections = new ComponentEventSource(typeof(axMapSectionsClass));
+            var sectionsEvents = sections.Events<IaxMapSectionsEvents_Event>();
+            sectionsEvents.OnChangeMapView += (long OldHandle, long NewHandle) => { };
+            ((IDisposable)sectionsEvents).Dispose();
+            Assert.Equal(0, sections.SinkCount<IaxMapSectionsEvents>());
+
+            var dataView = new ComponentEventSource(typeof(axcMapDataViewClass));
+            var dataViewEvents = dataView.Events<IaxMapDataViewEvents_Event>();
+            dataViewEvents.OnConstrainedResize += (ref int a, ref int b, ref int c, ref int d) => { };
+            ((IDisposable)dataViewEvents).Dispose();
+            Assert.Equal(0, dataView.SinkCount<IaxMapDataViewEvents>());
+        }
     }
 }

@@ -2983,12 +2983,12 @@ namespace axGisToolKit
     }
 
     /// <summary>
-    /// Runs the finalizer's cleanup immediately, on the calling thread.
+    /// Runs the class's finalizer immediately, on the calling thread, through reflection.
     /// </summary>
     public void Dispose()
     {
-      this.Cleanup();
-      // The cleanup has already run, so suppressing the finalizer keeps the garbage collector from running
+      GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+      // The finalizer has already run, so suppressing it keeps the garbage collector from running
       // the same cleanup a second time.
       GC.SuppressFinalize(this);
     }

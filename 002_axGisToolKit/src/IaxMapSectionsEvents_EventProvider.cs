@@ -26,9 +26,10 @@ namespace axGisToolKit
         //     Stops redirection of events and releases the invocation.
         public void Dispose()
         {
-            // Cleanup is the work the finalizer does, run here directly. SuppressFinalize then
-            // keeps the garbage collector from running it a second time.
-            this.Cleanup();
+            // Invoking Object.Finalize through reflection dispatches virtually, so this runs
+            // whatever finalizer this type overrides. SuppressFinalize then keeps the garbage
+            // collector from running it a second time.
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         // Summary:

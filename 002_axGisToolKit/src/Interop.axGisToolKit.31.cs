@@ -300,8 +300,7 @@ namespace axGisToolKit {
     }
 
     /// <summary>
-    /// Default dual interface of axMapGisServerClass: the members the class declares, and the properties
-    /// its AxHost wrapper reads and writes.
+    /// Default dual interface of axMapGisServerClass: the members the class declares.
     /// </summary>
     // GUID not from the component's type library.
     [Guid("09FF8FBA-1AE2-4F88-8974-37C061E4D582")]
@@ -511,8 +510,7 @@ namespace axGisToolKit {
     }
 
     /// <summary>
-    /// Default dual interface of axcMapDataViewClass: the members the class declares, and the properties
-    /// its AxHost wrapper reads and writes.
+    /// Default dual interface of axcMapDataViewClass: the members the class declares.
     /// </summary>
     // GUID not from the component's type library.
     [Guid("D5BE4B4A-AEED-4421-A3B6-DFBF6B1E3C68")]

@@ -824,7 +824,7 @@ namespace axGisToolKit
 
 	  public  void  Dispose()
 		{
-			this.Cleanup();
+			GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
