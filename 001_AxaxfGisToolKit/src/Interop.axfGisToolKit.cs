@@ -10,7 +10,6 @@ namespace axfGisToolKit {
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IaxfMapWorkSet {
-
         [MethodImpl(MethodImplOptions.InternalCall)]
         int SetupRegime([In] int regime);
     }

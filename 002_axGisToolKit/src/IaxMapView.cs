@@ -762,6 +762,6 @@ namespace axGisToolKit {
         void ShowAllMapInWindowByHeight();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double get_PointHeight([System.Runtime.InteropServices.In] axMapPoint point);
+        double get_PointHeight([System.Runtime.InteropServices.In()] axMapPoint point);
     }
 }

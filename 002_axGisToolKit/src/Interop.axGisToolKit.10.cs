@@ -12,28 +12,20 @@ namespace axGisToolKit
     {
         [DispId(-517)]
         string Text { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
         [DispId(-514)]
         bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
         [DispId(-501)]
         uint Color { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(201)]
+        [DispId(0xc9)]
         axGisToolKit.TxDialogKindClass DialogKind { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(202)]
+        [DispId(0xca)]
         int InCode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(203)]
+        [DispId(0xcb)]
         string Key { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(204)]
+        [DispId(0xcc)]
         int SiteNum { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(205)]
+        [DispId(0xcd)]
         int Locals { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(206)]
         void SelectAll();
@@ -60,66 +52,48 @@ namespace axGisToolKit
         [DispId(-512)]
         [SpecialName]
         void set_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Value);
-        [DispId(207)]
+        [DispId(0xcf)]
         ushort ClickKey { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(208)]
+        [DispId(0xd0)]
         bool DirectInput { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(209)]
+        [DispId(0xd1)]
         bool ReadOnly { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(210)]
+        [DispId(0xd2)]
         bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(211)]
+        [DispId(0xd3)]
         axGisToolKit.TxBevelCut BevelInner { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(212)]
+        [DispId(0xd4)]
         axGisToolKit.TxBevelCut BevelOuter { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(213)]
+        [DispId(0xd5)]
         axGisToolKit.TxBevelKind BevelKind { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(214)]
+        [DispId(0xd6)]
         axGisToolKit.TxBorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(215)]
+        [DispId(0xd7)]
         axGisToolKit.TxEditCharCase CharCase { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(216)]
+        [DispId(0xd8)]
         bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(217)]
+        [DispId(0xd9)]
         bool DockSite { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(218)]
+        [DispId(0xda)]
         short DragCursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(219)]
+        [DispId(0xdb)]
         axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(220)]
+        [DispId(0xdc)]
         bool HideSelection { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(221)]
+        [DispId(0xdd)]
         bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(222)]
+        [DispId(0xde)]
         bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xdf)]
         void ValidateEdit();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xe0)]
         void Clear();
-        [DispId(225)]
+        [DispId(0xe1)]
         bool IsMasked { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-
-        [DispId(226)]
+        [DispId(0xe2)]
         string EditText { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xe3)]
         void ClearSelection();
@@ -138,30 +112,22 @@ namespace axGisToolKit
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xe8)]
         void ClearUndo();
-        [DispId(233)]
+        [DispId(0xe9)]
         bool CanUndo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-
-        [DispId(234)]
+        [DispId(0xea)]
         bool Modified { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(235)]
+        [DispId(0xeb)]
         int SelLength { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(236)]
+        [DispId(0xec)]
         int SelStart { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(237)]
+        [DispId(0xed)]
         string SelText { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(238)]
+        [DispId(0xee)]
         bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-
-        [DispId(239)]
+        [DispId(0xef)]
         bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-
-        [DispId(240)]
+        [DispId(0xf0)]
         int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xf1)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -180,8 +146,7 @@ namespace axGisToolKit
         [DispId(0xf6)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetSubComponent([In] bool IsSubComponent);
-
-        [DispId(247)]
+        [DispId(0xf7)]
         axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 

@@ -167,31 +167,22 @@ namespace axGisToolKit
     {
         [System.Runtime.InteropServices.DispId(-518)]
         string Caption { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(-514)]
         bool Enabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(-501)]
         uint Color { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(201)]
         bool HelpEnabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(202)]
         int Note { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(203)]
         bool SeekMapAll { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(204)]
         ushort SeekMapNumber { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(205)]
         bool SeekVisual { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(206)]
         bool RestoreEnabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         /// <summary>
         /// The component interfaces reuse method names, but their DispIds differ. This MapAction is
         /// 207, while the sections interface uses 201.
@@ -201,34 +192,24 @@ namespace axGisToolKit
         void MapAction([System.Runtime.InteropServices.In] axGisToolKit.TxMapActionType aAction);
         [System.Runtime.InteropServices.DispId(208)]
         bool Ctl3D { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(209)]
         bool DockSite { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(210)]
         short DragCursor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(211)]
         axGisToolKit.TxDragMode DragMode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(212)]
         bool ParentBackground { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(213)]
         bool ParentColor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(214)]
         bool ParentCtl3D { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(215)]
         bool DoubleBuffered { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(216)]
         bool AlignDisabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(217)]
         int VisibleDockClientCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(218)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -246,20 +227,16 @@ namespace axGisToolKit
         bool UseRightToLeftScrollBar();
         [System.Runtime.InteropServices.DispId(223)]
         bool Visible { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(224)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSubComponent([System.Runtime.InteropServices.In] bool IsSubComponent);
         [System.Runtime.InteropServices.DispId(225)]
         axGisToolKit.axcMapView cMapView { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(226)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Execute([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] axGisToolKit.aiMapSelect Select, [System.Runtime.InteropServices.In] bool ViewOrFind);
-
         [System.Runtime.InteropServices.DispId(227)]
         int ModalResult { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(228)]
         bool ShowAllFromRSC { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
     }
@@ -285,19 +262,14 @@ namespace axGisToolKit
     {
         [System.Runtime.InteropServices.DispId(-518)]
         string Caption { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(-514)]
         bool Enabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(-501)]
         uint Color { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(201)]
         int SiteNumber { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(202)]
         int ObjectIncode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(203)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool SetBeginObjectForExcode([System.Runtime.InteropServices.In] int aSiteNumber, [System.Runtime.InteropServices.In] int aExcode, [System.Runtime.InteropServices.In] int aLocal);
@@ -306,46 +278,33 @@ namespace axGisToolKit
         bool SetBeginObjectForName([System.Runtime.InteropServices.In] int aSiteNumber, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string aName, [System.Runtime.InteropServices.In] int aLocal);
         [System.Runtime.InteropServices.DispId(205)]
         bool HelpEnabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(206)]
         bool MapEditEnabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(207)]
         bool RestoreEnabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(208)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void MapAction([System.Runtime.InteropServices.In] axGisToolKit.TxMapActionType aAction);
         [System.Runtime.InteropServices.DispId(209)]
         bool Ctl3D { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(210)]
         bool DockSite { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(211)]
         short DragCursor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(212)]
         axGisToolKit.TxDragMode DragMode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(213)]
         bool ParentBackground { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(214)]
         bool ParentColor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(215)]
         bool ParentCtl3D { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(216)]
         bool DoubleBuffered { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(217)]
         bool AlignDisabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(218)]
         int VisibleDockClientCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         /// <summary>
         /// The ids in this interface are shifted by one from IaxMapSelectDialog, for example 219
         /// here against 218 there. Copying ids between interfaces breaks the calls.
@@ -367,16 +326,13 @@ namespace axGisToolKit
         bool UseRightToLeftScrollBar();
         [System.Runtime.InteropServices.DispId(224)]
         bool Visible { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(225)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSubComponent([System.Runtime.InteropServices.In] bool IsSubComponent);
         [System.Runtime.InteropServices.DispId(226)]
         axGisToolKit.axcMapView cMapView { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(227)]
         int Locals { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(228)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Execute([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref axGisToolKit.TxMapObjectInfo aObjInfo);
@@ -386,13 +342,10 @@ namespace axGisToolKit
         [System.Runtime.InteropServices.DispId(230)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool ExecuteChoiceTypeObjectSelect([System.Runtime.InteropServices.In] long aMapSelectHandle, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref axGisToolKit.TxMapObjectInfo aObjInfo);
-
         [System.Runtime.InteropServices.DispId(231)]
         int CreateRegimeCode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(232)]
         bool SemanticRepeatFlag { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(233)]
         bool CreateRegimeEnabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
     }
@@ -418,10 +371,8 @@ namespace axGisToolKit
     {
         [System.Runtime.InteropServices.DispId(-514)]
         bool Enabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(-501)]
         uint Color { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(201)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void StartAction();
@@ -430,28 +381,20 @@ namespace axGisToolKit
         void StopAction();
         [System.Runtime.InteropServices.DispId(203)]
         axGisToolKit.TxPPLACE PPlace { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(204)]
         uint ColorRect { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(205)]
         int LineWidth { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(206)]
         bool Selection { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(207)]
         bool MapMove { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(208)]
         bool MenuEnabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(209)]
         axGisToolKit.TxSelectionMode SelectionMode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(210)]
         bool ActionPreview { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         /// <summary>
         /// This asks the toolkit whether the action may stop. It pairs with the OnStopActionQuery
         /// event, where a handler's CanStop answer decides the result.
@@ -467,7 +410,6 @@ namespace axGisToolKit
         void KeyPress([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref short Key);
         [System.Runtime.InteropServices.DispId(215)]
         bool Active { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(216)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void StartActionEvent();
@@ -483,34 +425,24 @@ namespace axGisToolKit
         void MapAction([System.Runtime.InteropServices.In] axGisToolKit.TxMapActionType aAction);
         [System.Runtime.InteropServices.DispId(219)]
         bool Ctl3D { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(220)]
         bool DockSite { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(221)]
         short DragCursor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(222)]
         axGisToolKit.TxDragMode DragMode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(223)]
         bool ParentBackground { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(224)]
         bool ParentColor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(225)]
         bool ParentCtl3D { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(226)]
         bool DoubleBuffered { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(227)]
         bool AlignDisabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(228)]
         int VisibleDockClientCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(229)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -528,41 +460,31 @@ namespace axGisToolKit
         bool UseRightToLeftScrollBar();
         [System.Runtime.InteropServices.DispId(234)]
         bool Visible { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(235)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSubComponent([System.Runtime.InteropServices.In] bool IsSubComponent);
         [System.Runtime.InteropServices.DispId(236)]
         axGisToolKit.axcMapView cMapView { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(237)]
         short CursorRect { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(238)]
         axGisToolKit.TxMapFrame SelectedRect { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(239)]
         axGisToolKit.axcMapWindow cMapWindow { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(240)]
         int ActionNotForEvent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(241)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SelectedRect_get([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref double aX1, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref double aY1, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref double aX2, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref double aY2);
         [System.Runtime.InteropServices.DispId(242)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SelectedRect_set([System.Runtime.InteropServices.In] double aX1, [System.Runtime.InteropServices.In] double aY1, [System.Runtime.InteropServices.In] double aX2, [System.Runtime.InteropServices.In] double aY2);
-
         [System.Runtime.InteropServices.DispId(243)]
         axGisToolKit.TxDoublePoint point1 { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(245)]
         axGisToolKit.TxDoublePoint point2 { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(246)]
         axGisToolKit.TxDoublePoint point3 { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(247)]
         axGisToolKit.TxDoublePoint Point4 { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
     }
@@ -632,10 +554,8 @@ namespace axGisToolKit
     {
         [System.Runtime.InteropServices.DispId(201)]
         axGisToolKit.axcMapView cMapView { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(202)]
         string PrjFileName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(203)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int ExecSilent();
@@ -654,10 +574,8 @@ namespace axGisToolKit
     {
         [System.Runtime.InteropServices.DispId(-514)]
         bool Enabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(-501)]
         uint Color { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         /// <summary>
         /// Execute returns an int code from the dialog, not a bool as the select dialogs do.
         /// </summary>
@@ -669,34 +587,24 @@ namespace axGisToolKit
         void MapAction([System.Runtime.InteropServices.In] axGisToolKit.TxMapActionType aAction);
         [System.Runtime.InteropServices.DispId(203)]
         bool Ctl3D { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(204)]
         bool DockSite { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(205)]
         short DragCursor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(206)]
         axGisToolKit.TxDragMode DragMode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(207)]
         bool ParentBackground { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(208)]
         bool ParentColor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(209)]
         bool ParentCtl3D { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(210)]
         bool DoubleBuffered { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(211)]
         bool AlignDisabled { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(212)]
         int VisibleDockClientCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
         [System.Runtime.InteropServices.DispId(213)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -714,11 +622,9 @@ namespace axGisToolKit
         bool UseRightToLeftScrollBar();
         [System.Runtime.InteropServices.DispId(218)]
         bool Visible { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
-
         [System.Runtime.InteropServices.DispId(219)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSubComponent([System.Runtime.InteropServices.In] bool IsSubComponent);
-
         [System.Runtime.InteropServices.DispId(220)]
         axGisToolKit.axcMapView cMapView { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
     }

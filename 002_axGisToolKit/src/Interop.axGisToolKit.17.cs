@@ -14,7 +14,6 @@ namespace axGisToolKit
     {
         [DispId(-514)]
         bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
         /// <summary>
         /// Each DispId is scoped to its own interface. The same value, 0xc9, names different
         /// members on the event and dialog interfaces.
@@ -31,27 +30,20 @@ namespace axGisToolKit
         int ConvertMetric([In, Out] ref double aX, [In, Out] ref double aY, [In] TxPPLACE aPlaceInp, [In] TxPPLACE aPlaceOut);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcc)]
         void GetMapPictureSize([In, Out] ref int aMapHeight, [In, Out] ref int aMapWidth);
-        [DispId(205)]
+        [DispId(0xcd)]
         long MapHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(206)]
+        [DispId(0xce)]
         int ViewScale { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(207)]
+        [DispId(0xcf)]
         int ViewType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(208)]
+        [DispId(0xd0)]
         bool MapVisible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(209)]
+        [DispId(0xd1)]
         int MapBright { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(210)]
+        [DispId(0xd2)]
         int MapContrast { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(211)]
+        [DispId(0xd3)]
         bool MapContour { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd5)]
         void AllMapRef([In] TxMapActionType aAction);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd6)]
@@ -62,12 +54,10 @@ namespace axGisToolKit
         void SetViewSelected([In] bool View, [In] uint Color);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd9)]
         void GoPointInWindow([In] double aX, [In] double aY, [In] TxPPLACE aPlaceInp, [In, Out] ref int aLeft, [In, Out] ref int aTop);
-        [DispId(218)]
+        [DispId(0xda)]
         bool Selecting { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(219)]
+        [DispId(0xdb)]
         bool PrinteredNow { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(220)]
         double TurnSetup([In] double aAngle, [In] double aFixation);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xdd)]
@@ -86,85 +76,60 @@ namespace axGisToolKit
         void SavePositionMapInCenterWindow();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xe4)]
         void RestorePositionMapInCenterWindow();
-        [DispId(229)]
+        [DispId(0xe5)]
         bool Rendering { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(230)]
+        [DispId(0xe6)]
         stdole.IPictureDisp BackPicture { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(231)]
+        [DispId(0xe7)]
         bool BackStretch { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(232)]
+        [DispId(0xe8)]
         bool BackTile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(233)]
+        [DispId(0xe9)]
         uint BackColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(234)]
+        [DispId(0xea)]
         int PrintScale { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(235)]
+        [DispId(0xeb)]
         axGisToolKit.TxPPLACE PlaceOut { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(236)]
+        [DispId(0xec)]
         axGisToolKit.TxPrintMapType PrintMapType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(237)]
+        [DispId(0xed)]
         bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(238)]
+        [DispId(0xee)]
         axGisToolKit.TxBevelCut BevelInner { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(239)]
+        [DispId(0xef)]
         axGisToolKit.TxBevelCut BevelOuter { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(240)]
+        [DispId(0xf0)]
         axGisToolKit.TxBevelKind BevelKind { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(241)]
+        [DispId(0xf1)]
         axGisToolKit.TxBorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(242)]
+        [DispId(0xf2)]
         bool DockSite { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(243)]
+        [DispId(0xf3)]
         short DragCursor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(244)]
+        [DispId(0xf4)]
         axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(245)]
+        [DispId(0xf5)]
         bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(246)]
+        [DispId(0xf6)]
         bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(247)]
+        [DispId(0xf7)]
         bool Visible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(248)]
+        [DispId(0xf8)]
         axGisToolKit.TxMapFrame MapFrame { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(249)]
+        [DispId(0xf9)]
         int MapTop { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(250)]
+        [DispId(0xfa)]
         int MapLeft { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xfb)]
         void DisableAutoRange();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xfc)]
         void EnableAutoRange();
-        [DispId(253)]
+        [DispId(0xfd)]
         bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(254)]
+        [DispId(0xfe)]
         bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(255)]
+        [DispId(0xff)]
         int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x100)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x101)]
@@ -177,27 +142,20 @@ namespace axGisToolKit
         bool UseRightToLeftScrollBar();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x105)]
         void SetSubComponent([In] bool IsSubComponent);
-        [DispId(262)]
+        [DispId(0x106)]
         long FSelfObject { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(263)]
+        [DispId(0x107)]
         axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(264)]
+        [DispId(0x108)]
         int MapWidth { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(265)]
+        [DispId(0x109)]
         int MapHeight { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(266)]
+        [DispId(0x10a)]
         axGisToolKit.aiMapSelect PrintSelect { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(267)]
+        [DispId(0x10b)]
         axGisToolKit.aiMapSelect ViewSelect { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(271)]
+        [DispId(0x10f)]
         axGisToolKit.TxRect GetRegionRect { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x110)]
         void ScaleInPoint([In] int NewScale, [In, MarshalAs(UnmanagedType.Interface)] axMapPoint Point);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x111)]
@@ -218,9 +176,8 @@ namespace axGisToolKit
         int CreateLoxodrome([In] TxDoublePoint first, [In] TxDoublePoint second, [In, MarshalAs(UnmanagedType.Struct)] object pArr, [In] int count);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x116)]
         int CreateVisibilityZone_EP([In, MarshalAs(UnmanagedType.BStr)] string rstName, [In, Out] ref double PointCenterX, [In, Out] ref double PointCenterY, [In, Out] ref double RadiusMeter, [In, Out] ref double Azimuth, [In, Out] ref double Angle, [In, Out] ref double DeltaHight, [In, Out] ref double DeltaObservation, [In, Out] ref int VisionRst, [In, Out] ref int StyleRst, [In, Out] ref int ColorRst, [In, Out] ref int Inversion);
-        [DispId(279)]
+        [DispId(0x117)]
         short Cursor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x118)]
         void SetScrollBarsVisible([In] bool Vert, [In] bool Horz);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x119)]
@@ -329,44 +286,32 @@ namespace axGisToolKit
     {
         [DispId(-514)]
         bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
         [DispId(-501)]
         uint Color { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int Execute();
         [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void MapAction([In] TxMapActionType aAction);
-        [DispId(203)]
+        [DispId(0xcb)]
         bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(204)]
+        [DispId(0xcc)]
         bool DockSite { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(205)]
+        [DispId(0xcd)]
         short DragCursor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(206)]
+        [DispId(0xce)]
         axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(207)]
+        [DispId(0xcf)]
         bool ParentBackground { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(208)]
+        [DispId(0xd0)]
         bool ParentColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(209)]
+        [DispId(0xd1)]
         bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(210)]
+        [DispId(0xd2)]
         bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(211)]
+        [DispId(0xd3)]
         bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
-        [DispId(212)]
+        [DispId(0xd4)]
         int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd5)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [DispId(0xd6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -377,16 +322,13 @@ namespace axGisToolKit
         bool UseRightToLeftReading();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd9)]
         bool UseRightToLeftScrollBar();
-        [DispId(218)]
+        [DispId(0xda)]
         bool Visible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xdb)]
         void SetSubComponent([In] bool IsSubComponent);
-
-        [DispId(220)]
+        [DispId(0xdc)]
         axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
-
-        [DispId(221)]
+        [DispId(0xdd)]
         axGisToolKit.axMapFind cMapFind { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
     }
 

@@ -15,13 +15,10 @@ namespace axGisToolKit
     {
         [DispId(-514)]
         bool Enabled { get; set; }
-
         [DispId(-501)]
         uint Color { get; set; }
-
-        [DispId(201)]
+        [DispId(0xc9)]
         axGisToolKit.TxDisplayFormat DisplayFormat { get; set; }
-
         /// <summary>
         /// DispIds here differ from those in the other dialog interfaces, so members cannot be
         /// copied between interfaces without rechecking each number.
@@ -30,36 +27,26 @@ namespace axGisToolKit
         int Execute();
         [DispId(0xcb)]
         void MapAction([In] TxMapActionType aAction);
-        [DispId(204)]
+        [DispId(0xcc)]
         bool Ctl3D { get; set; }
-
-        [DispId(205)]
+        [DispId(0xcd)]
         bool DockSite { get; set; }
-
-        [DispId(206)]
+        [DispId(0xce)]
         short DragCursor { get; set; }
-
-        [DispId(207)]
+        [DispId(0xcf)]
         axGisToolKit.TxDragMode DragMode { get; set; }
-
-        [DispId(208)]
+        [DispId(0xd0)]
         bool ParentBackground { get; set; }
-
-        [DispId(209)]
+        [DispId(0xd1)]
         bool ParentColor { get; set; }
-
-        [DispId(210)]
+        [DispId(0xd2)]
         bool ParentCtl3D { get; set; }
-
-        [DispId(211)]
+        [DispId(0xd3)]
         bool DoubleBuffered { get; set; }
-
-        [DispId(212)]
+        [DispId(0xd4)]
         bool AlignDisabled { get; }
-
-        [DispId(213)]
+        [DispId(0xd5)]
         int VisibleDockClientCount { get; }
-
         [DispId(0xd6)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [DispId(0xd7)]
@@ -70,21 +57,17 @@ namespace axGisToolKit
         bool UseRightToLeftReading();
         [DispId(0xda)]
         bool UseRightToLeftScrollBar();
-        [DispId(219)]
+        [DispId(0xdb)]
         bool Visible { get; set; }
-
         [DispId(220)]
         void SetSubComponent([In] bool IsSubComponent);
-        [DispId(221)]
+        [DispId(0xdd)]
         axGisToolKit.axcMapView cMapView { get; set; }
-
         [DispId(0xdf)]
         TxDoublePoint Marker_get([In] TxPPLACE place);
         [DispId(0xe0)]
         void Marker_set([In] TxPPLACE place, [In] TxDoublePoint Point);
-
         axGisToolKit.TxDoublePoint get_Marker([In] axGisToolKit.TxPPLACE place);
-
         void set_Marker([In] axGisToolKit.TxPPLACE place, [In] axGisToolKit.TxDoublePoint value);
     }
 
@@ -143,44 +126,32 @@ namespace axGisToolKit
     {
         [DispId(-514)]
         bool Enabled { get; set; }
-
         [DispId(-501)]
         uint Color { get; set; }
-
         [DispId(0xc9)]
         int Execute();
         [DispId(0xca)]
         void MapAction([In] TxMapActionType aAction);
-        [DispId(203)]
+        [DispId(0xcb)]
         bool Ctl3D { get; set; }
-
-        [DispId(204)]
+        [DispId(0xcc)]
         bool DockSite { get; set; }
-
-        [DispId(205)]
+        [DispId(0xcd)]
         short DragCursor { get; set; }
-
-        [DispId(206)]
+        [DispId(0xce)]
         axGisToolKit.TxDragMode DragMode { get; set; }
-
-        [DispId(207)]
+        [DispId(0xcf)]
         bool ParentBackground { get; set; }
-
-        [DispId(208)]
+        [DispId(0xd0)]
         bool ParentColor { get; set; }
-
-        [DispId(209)]
+        [DispId(0xd1)]
         bool ParentCtl3D { get; set; }
-
-        [DispId(210)]
+        [DispId(0xd2)]
         bool DoubleBuffered { get; set; }
-
-        [DispId(211)]
+        [DispId(0xd3)]
         bool AlignDisabled { get; }
-
-        [DispId(212)]
+        [DispId(0xd4)]
         int VisibleDockClientCount { get; }
-
         [DispId(0xd5)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [DispId(0xd6)]
@@ -191,16 +162,13 @@ namespace axGisToolKit
         bool UseRightToLeftReading();
         [DispId(0xd9)]
         bool UseRightToLeftScrollBar();
-        [DispId(218)]
+        [DispId(0xda)]
         bool Visible { get; set; }
-
         [DispId(0xdb)]
         void SetSubComponent([In] bool IsSubComponent);
-
-        [DispId(220)]
+        [DispId(0xdc)]
         axGisToolKit.axcMapView cMapView { get; set; }
-
-        [DispId(221)]
+        [DispId(0xdd)]
         axGisToolKit.axMapAtlas cMapAtlas { get; set; }
     }
 
@@ -265,44 +233,32 @@ namespace axGisToolKit
     {
         [DispId(-514)]
         bool Enabled { get; set; }
-
         [DispId(-501)]
         uint Color { get; set; }
-
         [DispId(0xc9)]
         int Execute();
         [DispId(0xca)]
         void MapAction([In] TxMapActionType aAction);
-        [DispId(203)]
+        [DispId(0xcb)]
         bool Ctl3D { get; set; }
-
-        [DispId(204)]
+        [DispId(0xcc)]
         bool DockSite { get; set; }
-
-        [DispId(205)]
+        [DispId(0xcd)]
         short DragCursor { get; set; }
-
-        [DispId(206)]
+        [DispId(0xce)]
         axGisToolKit.TxDragMode DragMode { get; set; }
-
-        [DispId(207)]
+        [DispId(0xcf)]
         bool ParentBackground { get; set; }
-
-        [DispId(208)]
+        [DispId(0xd0)]
         bool ParentColor { get; set; }
-
-        [DispId(209)]
+        [DispId(0xd1)]
         bool ParentCtl3D { get; set; }
-
-        [DispId(210)]
+        [DispId(0xd2)]
         bool DoubleBuffered { get; set; }
-
-        [DispId(211)]
+        [DispId(0xd3)]
         bool AlignDisabled { get; }
-
-        [DispId(212)]
+        [DispId(0xd4)]
         int VisibleDockClientCount { get; }
-
         [DispId(0xd5)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [DispId(0xd6)]
@@ -313,16 +269,13 @@ namespace axGisToolKit
         bool UseRightToLeftReading();
         [DispId(0xd9)]
         bool UseRightToLeftScrollBar();
-        [DispId(218)]
+        [DispId(0xda)]
         bool Visible { get; }
-
         [DispId(0xdb)]
         void SetSubComponent([In] bool IsSubComponent);
-
-        [DispId(220)]
+        [DispId(0xdc)]
         axGisToolKit.axcMapView cMapView { get; set; }
-
-        [DispId(221)]
+        [DispId(0xdd)]
         axGisToolKit.axMapFind cMapFind { get; set; }
     }
 
@@ -350,62 +303,45 @@ namespace axGisToolKit
     {
         [DispId(-514)]
         bool Enabled { get; set; }
-
         [DispId(-501)]
         uint Color { get; set; }
-
         [DispId(0xc9)]
         int Execute();
         [DispId(0xca)]
         void MapAction([In] TxMapActionType aAction);
-        [DispId(203)]
+        [DispId(0xcb)]
         bool Ctl3D { get; set; }
-
-        [DispId(204)]
+        [DispId(0xcc)]
         bool DockSite { get; set; }
-
-        [DispId(205)]
+        [DispId(0xcd)]
         short DragCursor { get; set; }
-
-        [DispId(206)]
+        [DispId(0xce)]
         axGisToolKit.TxDragMode DragMode { get; set; }
-
-        [DispId(207)]
+        [DispId(0xcf)]
         bool ParentBackground { get; set; }
-
-        [DispId(208)]
+        [DispId(0xd0)]
         bool ParentColor { get; set; }
-
-        [DispId(209)]
+        [DispId(0xd1)]
         bool ParentCtl3D { get; set; }
-
-        [DispId(210)]
+        [DispId(0xd2)]
         bool DoubleBuffered { get; set; }
-
-        [DispId(211)]
+        [DispId(0xd3)]
         bool AlignDisabled { get; }
-
-        [DispId(212)]
+        [DispId(0xd4)]
         int VisibleDockClientCount { get; }
-
         [DispId(0xd5)]
         int DrawTextBiDiModeFlagsReadingOnly();
-        [DispId(214)]
+        [DispId(0xd6)]
         int TopScale { get; set; }
-
-        [DispId(215)]
+        [DispId(0xd7)]
         int BottomScale { get; set; }
-
-        [DispId(216)]
+        [DispId(0xd8)]
         string Title { get; set; }
-
-        [DispId(218)]
+        [DispId(0xda)]
         bool Visible { get; set; }
-
         [DispId(0xdb)]
         void SetSubComponent([In] bool IsSubComponent);
-
-        [DispId(220)]
+        [DispId(0xdc)]
         axGisToolKit.axcMapView cMapView { get; set; }
     }
 

@@ -392,46 +392,67 @@ namespace axGisToolKit
         [DispIdAttribute(246)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void SetSubComponent([In()] bool IsSubComponent);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnAfterDialog(IaxMapClassEditEvents_OnAfterDialogEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnAfterDialog(IaxMapClassEditEvents_OnAfterDialogEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnBeforeDialog(IaxMapClassEditEvents_OnBeforeDialogEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnBeforeDialog(IaxMapClassEditEvents_OnBeforeDialogEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnButtonClick(IaxMapClassEditEvents_OnButtonClickEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnButtonClick(IaxMapClassEditEvents_OnButtonClickEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnCanResize(IaxMapClassEditEvents_OnCanResizeEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnCanResize(IaxMapClassEditEvents_OnCanResizeEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChange(IaxMapClassEditEvents_OnChangeEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChange(IaxMapClassEditEvents_OnChangeEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnClick(IaxMapClassEditEvents_OnClickEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnClick(IaxMapClassEditEvents_OnClickEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnConstrainedResize(IaxMapClassEditEvents_OnConstrainedResizeEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnConstrainedResize(IaxMapClassEditEvents_OnConstrainedResizeEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDblClick(IaxMapClassEditEvents_OnDblClickEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDblClick(IaxMapClassEditEvents_OnDblClickEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyPress(IaxMapClassEditEvents_OnKeyPressEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyPress(IaxMapClassEditEvents_OnKeyPressEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnResize(IaxMapClassEditEvents_OnResizeEventHandler value);
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnResize(IaxMapClassEditEvents_OnResizeEventHandler value);
+        
         [DispIdAttribute(239)]
         public virtual extern bool AlignDisabled { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
         [DispIdAttribute(210)]

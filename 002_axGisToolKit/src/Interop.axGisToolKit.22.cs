@@ -94,9 +94,13 @@ namespace axGisToolKit {
         /// </summary>
         [DispId(231)]
         public virtual extern bool UseRightToLeftScrollBar();
+        
         public virtual extern void add_OnMtrUpdate(IaxMapMtr3DEvents_OnMtrUpdateEventHandler value);
+        
         public virtual extern void remove_OnMtrUpdate(IaxMapMtr3DEvents_OnMtrUpdateEventHandler value);
+        
         public virtual extern void add_OnChangeMapView(IaxMapMtr3DEvents_OnChangeMapViewEventHandler value);
+        
         public virtual extern void remove_OnChangeMapView(IaxMapMtr3DEvents_OnChangeMapViewEventHandler value);
     }
     
@@ -311,7 +315,9 @@ namespace axGisToolKit {
         /// <param name="PointPlane">Точка.</param>
         [DispId(231)]
         public virtual extern int GetNodeByPoint([In] long ObjHandle, [In] ref TxDoublePoint PointPlane);
+        
         public virtual extern void add_OnChangeMapView(IaxMapNetEvents_OnChangeMapViewEventHandler value);
+        
         public virtual extern void remove_OnChangeMapView(IaxMapNetEvents_OnChangeMapViewEventHandler value);
     }
 }

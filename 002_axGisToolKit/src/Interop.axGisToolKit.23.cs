@@ -308,145 +308,163 @@ namespace axGisToolKit
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x14d)]
         public virtual extern int ReadObjectByNumberEx([In] int aSiteNumber, [In] int aListNumber, [In] int aObjectNumber);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeObj(IaxMapObjEvents_OnChangeObjEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeObj(IaxMapObjEvents_OnChangeObjEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnCreateNullObj(IaxMapObjEvents_OnCreateNullObjEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnCreateNullObj(IaxMapObjEvents_OnCreateNullObjEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnFreeObj(IaxMapObjEvents_OnFreeObjEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnFreeObj(IaxMapObjEvents_OnFreeObjEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnCommit(IaxMapObjEvents_OnCommitEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnCommit(IaxMapObjEvents_OnCommitEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDelete(IaxMapObjEvents_OnDeleteEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDelete(IaxMapObjEvents_OnDeleteEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnRollback(IaxMapObjEvents_OnRollbackEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnRollback(IaxMapObjEvents_OnRollbackEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeMapView(IaxMapObjEvents_OnChangeMapViewEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeMapView(IaxMapObjEvents_OnChangeMapViewEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnObjectPaint(IaxMapObjEvents_OnObjectPaintEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnObjectPaint(IaxMapObjEvents_OnObjectPaintEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double get_SideDirection([In] int subject, [In] int sideNumber);
-        [DispId(257)]
+
+        [DispId(0x101)]
         public virtual extern bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(246)]
+        [DispId(0xf6)]
         public virtual extern int BotScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(268)]
+        [DispId(0x10c)]
         public virtual extern axGisToolKit.axMapObj C_CONTAINER { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-501)]
         public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(242)]
+        [DispId(0xf2)]
         public virtual extern uint ColorImage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(243)]
+        [DispId(0xf3)]
         public virtual extern uint ColorImageUp { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(249)]
+        [DispId(0xf9)]
         public virtual extern bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(250)]
+        [DispId(0xfa)]
         public virtual extern bool DockSite { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(256)]
+        [DispId(0x100)]
         public virtual extern bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(251)]
+        [DispId(0xfb)]
         public virtual extern short DragCursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(252)]
+        [DispId(0xfc)]
         public virtual extern axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(-514)]
         public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(213)]
+        [DispId(0xd5)]
         public virtual extern int ExCode { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(271)]
+        [DispId(0x10f)]
         public virtual extern long FSelfObject { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(288)]
+        [DispId(0x120)]
         public virtual extern axGisToolKit.TxHeightType HeightType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(204)]
+        [DispId(0xcc)]
         public virtual extern int Image { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(214)]
+        [DispId(0xd6)]
         public virtual extern int InCode { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(244)]
+        [DispId(0xf4)]
         public virtual extern float Interval { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(207)]
+        [DispId(0xcf)]
         public virtual extern bool IsGroup { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(330)]
+        [DispId(0x14a)]
         public virtual extern bool IsMultiPolygon { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(287)]
+        [DispId(0x11f)]
         public virtual extern bool IsObject3D { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(201)]
+        [DispId(0xc9)]
         public virtual extern int Key { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(202)]
+        [DispId(0xca)]
         public virtual extern string KeyName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(218)]
+        [DispId(0xda)]
         public virtual extern int Kind { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(212)]
+        [DispId(0xd4)]
         public virtual extern int LayerNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(211)]
+        [DispId(0xd3)]
         public virtual extern double Length { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(216)]
+        [DispId(0xd8)]
         public virtual extern string ListName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(332)]
+        [DispId(0x14c)]
         public virtual extern string ListNomenclature { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(217)]
+        [DispId(0xd9)]
         public virtual extern int ListNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(215)]
+        [DispId(0xd7)]
         public virtual extern axGisToolKit.TxObjectLocal Local { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(270)]
+        [DispId(0x10e)]
         public virtual extern axGisToolKit.aiMapMetric Metric { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(272)]
+        [DispId(0x110)]
         public virtual extern axGisToolKit.TxMapFrame ObjFrame { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(206)]
+        [DispId(0xce)]
         public virtual extern long ObjHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(203)]
+        [DispId(0xcb)]
         public virtual extern string ObjName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(253)]
+        [DispId(0xfd)]
         public virtual extern bool ParentBackground { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(254)]
+        [DispId(0xfe)]
         public virtual extern bool ParentColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(255)]
+        [DispId(0xff)]
         public virtual extern bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(210)]
+        [DispId(0xd2)]
         public virtual extern double Perimeter { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(248)]
+        [DispId(0xf8)]
         public virtual extern axGisToolKit.TxPPLACE PlaceOut { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(269)]
+        [DispId(0x10d)]
         public virtual extern axGisToolKit.aiMapSemantic Semantic { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(247)]
+        [DispId(0xf7)]
         public virtual extern axGisToolKit.TxSemanticStyle SemanticStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(220)]
+        [DispId(0xdc)]
         public virtual extern int SiteNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(209)]
+        [DispId(0xd1)]
         public virtual extern double Square { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(240)]
+        [DispId(0xf0)]
         public virtual extern axGisToolKit.TxObjectStyle Style { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(241)]
+        [DispId(0xf1)]
         public virtual extern axGisToolKit.TxObjectStyleSelect StyleSelect { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(219)]
+        [DispId(0xdb)]
         public virtual extern bool TextType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(329)]
+        [DispId(0x149)]
         public virtual extern int ThickLine { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(245)]
+        [DispId(0xf5)]
         public virtual extern int TopScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(264)]
+        [DispId(0x108)]
         public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(258)]
+        [DispId(0x102)]
         public virtual extern int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(266)]
+        [DispId(0x10a)]
         public virtual extern axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(205)]
+        [DispId(0xcd)]
         public virtual extern int mode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(273)]
+        [DispId(0x111)]
         public virtual extern long parm { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
@@ -487,15 +505,16 @@ namespace axGisToolKit
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd4)]
         public virtual extern int OverlapTest([In] int func, [In] long Map, [In] long map1, [In] long map2, [In] long Site, [In] long site1, [In] long site2, [In] double precision, [In] int sheetnumber, [In] int multipolygon, [In] int Code);
-        [DispId(205)]
+
+        [DispId(0xcd)]
         public virtual extern bool FlageMessage { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(202)]
+        [DispId(0xca)]
         public virtual extern axGisToolKit.axMapObj cMapObjIn { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(203)]
+        [DispId(0xcb)]
         public virtual extern axGisToolKit.axMapObj cMapObjOut { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(204)]
+        [DispId(0xcc)]
         public virtual extern axGisToolKit.axMapObj cMapObjTemplet { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(201)]
+        [DispId(0xc9)]
         public virtual extern axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 }

@@ -638,148 +638,220 @@ namespace axGisToolKit
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(327)]
         public virtual extern void RepaintWindow();
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapOpen(IaxMapScreenEvents_OnMapOpenEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapOpen(IaxMapScreenEvents_OnMapOpenEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapClose(IaxMapScreenEvents_OnMapCloseEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapClose(IaxMapScreenEvents_OnMapCloseEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeMap(IaxMapScreenEvents_OnChangeMapEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeMap(IaxMapScreenEvents_OnChangeMapEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnBuildMtrProcess(IaxMapScreenEvents_OnBuildMtrProcessEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnBuildMtrProcess(IaxMapScreenEvents_OnBuildMtrProcessEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapSortProcess(IaxMapScreenEvents_OnMapSortProcessEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapSortProcess(IaxMapScreenEvents_OnMapSortProcessEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapSortEvent(IaxMapScreenEvents_OnMapSortEventEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapSortEvent(IaxMapScreenEvents_OnMapSortEventEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapSortListEvent(IaxMapScreenEvents_OnMapSortListEventEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapSortListEvent(IaxMapScreenEvents_OnMapSortListEventEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapSortMapEvent(IaxMapScreenEvents_OnMapSortMapEventEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapSortMapEvent(IaxMapScreenEvents_OnMapSortMapEventEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeViewScale(IaxMapScreenEvents_OnChangeViewScaleEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeViewScale(IaxMapScreenEvents_OnChangeViewScaleEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnCanResize(IaxMapScreenEvents_OnCanResizeEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnCanResize(IaxMapScreenEvents_OnCanResizeEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnClick(IaxMapScreenEvents_OnClickEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnClick(IaxMapScreenEvents_OnClickEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnConstrainedResize(IaxMapScreenEvents_OnConstrainedResizeEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnConstrainedResize(IaxMapScreenEvents_OnConstrainedResizeEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDblClick(IaxMapScreenEvents_OnDblClickEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDblClick(IaxMapScreenEvents_OnDblClickEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyPress(IaxMapScreenEvents_OnKeyPressEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyPress(IaxMapScreenEvents_OnKeyPressEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnResize(IaxMapScreenEvents_OnResizeEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnResize(IaxMapScreenEvents_OnResizeEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseUp(IaxMapScreenEvents_OnMouseUpEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseUp(IaxMapScreenEvents_OnMouseUpEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseMove(IaxMapScreenEvents_OnMouseMoveEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseMove(IaxMapScreenEvents_OnMouseMoveEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseDown(IaxMapScreenEvents_OnMouseDownEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseDown(IaxMapScreenEvents_OnMouseDownEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyUp(IaxMapScreenEvents_OnKeyUpEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyUp(IaxMapScreenEvents_OnKeyUpEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyDown(IaxMapScreenEvents_OnKeyDownEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyDown(IaxMapScreenEvents_OnKeyDownEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnVScroll(IaxMapScreenEvents_OnVScrollEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnVScroll(IaxMapScreenEvents_OnVScrollEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnHScroll(IaxMapScreenEvents_OnHScrollEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnHScroll(IaxMapScreenEvents_OnHScrollEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnAppendMtr(IaxMapScreenEvents_OnAppendMtrEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnAppendMtr(IaxMapScreenEvents_OnAppendMtrEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnAppendRst(IaxMapScreenEvents_OnAppendRstEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnAppendRst(IaxMapScreenEvents_OnAppendRstEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnAppendSite(IaxMapScreenEvents_OnAppendSiteEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnAppendSite(IaxMapScreenEvents_OnAppendSiteEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnRemoveMtr(IaxMapScreenEvents_OnRemoveMtrEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnRemoveMtr(IaxMapScreenEvents_OnRemoveMtrEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnRemoveRst(IaxMapScreenEvents_OnRemoveRstEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnRemoveRst(IaxMapScreenEvents_OnRemoveRstEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnRemoveSite(IaxMapScreenEvents_OnRemoveSiteEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnRemoveSite(IaxMapScreenEvents_OnRemoveSiteEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapMouseMove(IaxMapScreenEvents_OnMapMouseMoveEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapMouseMove(IaxMapScreenEvents_OnMapMouseMoveEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapMouseUp(IaxMapScreenEvents_OnMapMouseUpEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapMouseUp(IaxMapScreenEvents_OnMapMouseUpEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapMouseDown(IaxMapScreenEvents_OnMapMouseDownEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapMouseDown(IaxMapScreenEvents_OnMapMouseDownEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapScreenUpdate(IaxMapScreenEvents_OnMapScreenUpdateEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapScreenUpdate(IaxMapScreenEvents_OnMapScreenUpdateEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapPaintObject(IaxMapScreenEvents_OnMapPaintObjectEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapPaintObject(IaxMapScreenEvents_OnMapPaintObjectEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapPaint(IaxMapScreenEvents_OnMapPaintEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapPaint(IaxMapScreenEvents_OnMapPaintEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapPaintObjectBefore(IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapPaintObjectBefore(IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler value);
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern double get_PointHeight([System.Runtime.InteropServices.In] axMapPoint point);
+        public virtual extern double get_PointHeight([System.Runtime.InteropServices.InAttribute()] axMapPoint point);
+
         [System.Runtime.InteropServices.DispIdAttribute(210)]
         public virtual extern bool Active { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
         [System.Runtime.InteropServices.DispIdAttribute(275)]

@@ -92,16 +92,22 @@ namespace axGisToolKit
         /// </param>
         [DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void SetSubComponent(bool IsSubComponent);
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnShow(IaxMapWMSPopupDialogEvents_OnShowEventHandler value);
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnShow(IaxMapWMSPopupDialogEvents_OnShowEventHandler value);
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnClose(IaxMapWMSPopupDialogEvents_OnCloseEventHandler value);
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnClose(IaxMapWMSPopupDialogEvents_OnCloseEventHandler value);
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDataChange(IaxMapWMSPopupDialogEvents_OnDataChangeEventHandler value);
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDataChange(IaxMapWMSPopupDialogEvents_OnDataChangeEventHandler value);
     }
@@ -464,163 +470,200 @@ namespace axGisToolKit
         /// <returns>Координата точки</returns>
         [DispId(0x11c), MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual TxDoublePoint GetMapWindowPlanePoint(TxDoublePoint aPoint);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeViewScale(IaxMapWindowEvents_OnChangeViewScaleEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeViewScale(IaxMapWindowEvents_OnChangeViewScaleEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnCanResize(IaxMapWindowEvents_OnCanResizeEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnCanResize(IaxMapWindowEvents_OnCanResizeEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnClick(IaxMapWindowEvents_OnClickEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnClick(IaxMapWindowEvents_OnClickEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnConstrainedResize(IaxMapWindowEvents_OnConstrainedResizeEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnConstrainedResize(IaxMapWindowEvents_OnConstrainedResizeEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDblClick(IaxMapWindowEvents_OnDblClickEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnDblClick(IaxMapWindowEvents_OnDblClickEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyPress(IaxMapWindowEvents_OnKeyPressEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyPress(IaxMapWindowEvents_OnKeyPressEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnResize(IaxMapWindowEvents_OnResizeEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnResize(IaxMapWindowEvents_OnResizeEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseMove(IaxMapWindowEvents_OnMouseMoveEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseMove(IaxMapWindowEvents_OnMouseMoveEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeMapView(IaxMapWindowEvents_OnChangeMapViewEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeMapView(IaxMapWindowEvents_OnChangeMapViewEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapPaint(IaxMapWindowEvents_OnMapPaintEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapPaint(IaxMapWindowEvents_OnMapPaintEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseDown(IaxMapWindowEvents_OnMouseDownEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseDown(IaxMapWindowEvents_OnMouseDownEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMouseUp(IaxMapWindowEvents_OnMouseUpEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMouseUp(IaxMapWindowEvents_OnMouseUpEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyUp(IaxMapWindowEvents_OnKeyUpEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyUp(IaxMapWindowEvents_OnKeyUpEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnKeyDown(IaxMapWindowEvents_OnKeyDownEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnKeyDown(IaxMapWindowEvents_OnKeyDownEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapMouseUp(IaxMapWindowEvents_OnMapMouseUpEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapMouseUp(IaxMapWindowEvents_OnMapMouseUpEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapMouseMove(IaxMapWindowEvents_OnMapMouseMoveEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapMouseMove(IaxMapWindowEvents_OnMapMouseMoveEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapMouseDown(IaxMapWindowEvents_OnMapMouseDownEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapMouseDown(IaxMapWindowEvents_OnMapMouseDownEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnMapPaintObject(IaxMapWindowEvents_OnMapPaintObjectEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnMapPaintObject(IaxMapWindowEvents_OnMapPaintObjectEventHandler value);
-        [DispId(254)]
+
+        [DispId(0xfe)]
         public virtual extern bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(237)]
+        [DispId(0xed)]
         public virtual extern bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(233)]
+        [DispId(0xe9)]
         public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(230)]
+        [DispId(0xe6)]
         public virtual extern stdole.IPictureDisp BackPicture { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(231)]
+        [DispId(0xe7)]
         public virtual extern bool BackStretch { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(232)]
+        [DispId(0xe8)]
         public virtual extern bool BackTile { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(238)]
+        [DispId(0xee)]
         public virtual extern axGisToolKit.TxBevelCut BevelInner { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(240)]
+        [DispId(0xf0)]
         public virtual extern axGisToolKit.TxBevelKind BevelKind { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(239)]
+        [DispId(0xef)]
         public virtual extern axGisToolKit.TxBevelCut BevelOuter { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(241)]
+        [DispId(0xf1)]
         public virtual extern axGisToolKit.TxBorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(245)]
+        [DispId(0xf5)]
         public virtual extern bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(279)]
+        [DispId(0x117)]
         public virtual extern short Cursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(242)]
+        [DispId(0xf2)]
         public virtual extern bool DockSite { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(253)]
+        [DispId(0xfd)]
         public virtual extern bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(243)]
+        [DispId(0xf3)]
         public virtual extern short DragCursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(244)]
+        [DispId(0xf4)]
         public virtual extern axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(-514)]
         public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(262)]
+        [DispId(0x106)]
         public virtual extern long FSelfObject { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(271)]
+        [DispId(0x10f)]
         public virtual extern axGisToolKit.TxRect GetRegionRect { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(209)]
+        [DispId(0xd1)]
         public virtual extern int MapBright { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(211)]
+        [DispId(0xd3)]
         public virtual extern bool MapContour { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(210)]
+        [DispId(0xd2)]
         public virtual extern int MapContrast { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(248)]
+        [DispId(0xf8)]
         public virtual extern axGisToolKit.TxMapFrame MapFrame { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(205)]
+        [DispId(0xcd)]
         public virtual extern long MapHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(265)]
+        [DispId(0x109)]
         public virtual extern int MapHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(250)]
+        [DispId(0xfa)]
         public virtual extern int MapLeft { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(249)]
+        [DispId(0xf9)]
         public virtual extern int MapTop { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(208)]
+        [DispId(0xd0)]
         public virtual extern bool MapVisible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(264)]
+        [DispId(0x108)]
         public virtual extern int MapWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(246)]
+        [DispId(0xf6)]
         public virtual extern bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(235)]
+        [DispId(0xeb)]
         public virtual extern axGisToolKit.TxPPLACE PlaceOut { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(236)]
+        [DispId(0xec)]
         public virtual extern axGisToolKit.TxPrintMapType PrintMapType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(234)]
+        [DispId(0xea)]
         public virtual extern int PrintScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(266)]
+        [DispId(0x10a)]
         public virtual extern axGisToolKit.aiMapSelect PrintSelect { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(219)]
+        [DispId(0xdb)]
         public virtual extern bool PrinteredNow { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(229)]
+        [DispId(0xe5)]
         public virtual extern bool Rendering { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(218)]
+        [DispId(0xda)]
         public virtual extern bool Selecting { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(206)]
+        [DispId(0xce)]
         public virtual extern int ViewScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(267)]
+        [DispId(0x10b)]
         public virtual extern axGisToolKit.aiMapSelect ViewSelect { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(207)]
+        [DispId(0xcf)]
         public virtual extern int ViewType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(247)]
+        [DispId(0xf7)]
         public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(255)]
+        [DispId(0xff)]
         public virtual extern int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(263)]
+        [DispId(0x107)]
         public virtual extern axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
@@ -684,39 +727,39 @@ namespace axGisToolKit
         public virtual extern void add_OnClose(IaxViewScaleRangeDialogEvents_OnCloseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnClose(IaxViewScaleRangeDialogEvents_OnCloseEventHandler value);
-        [DispId(211)]
+        [DispId(0xd3)]
         public virtual extern bool AlignDisabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(215)]
+        [DispId(0xd7)]
         public virtual extern int BottomScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(-501)]
         public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(203)]
+        [DispId(0xcb)]
         public virtual extern bool Ctl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(204)]
+        [DispId(0xcc)]
         public virtual extern bool DockSite { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(210)]
+        [DispId(0xd2)]
         public virtual extern bool DoubleBuffered { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(205)]
+        [DispId(0xcd)]
         public virtual extern short DragCursor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(206)]
+        [DispId(0xce)]
         public virtual extern axGisToolKit.TxDragMode DragMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(-514)]
         public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(207)]
+        [DispId(0xcf)]
         public virtual extern bool ParentBackground { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(208)]
+        [DispId(0xd0)]
         public virtual extern bool ParentColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(209)]
+        [DispId(0xd1)]
         public virtual extern bool ParentCtl3D { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(216)]
+        [DispId(0xd8)]
         public virtual extern string Title { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(214)]
+        [DispId(0xd6)]
         public virtual extern int TopScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(218)]
+        [DispId(0xda)]
         public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(212)]
+        [DispId(0xd4)]
         public virtual extern int VisibleDockClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(220)]
+        [DispId(0xdc)]
         public virtual extern axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 }

@@ -183,8 +183,8 @@ namespace axGisToolKit
     /// <summary>
     /// Coclass interface of axMapFindClass: IaxMapFind and its events under one name.
     /// </summary>
-    [System.Runtime.InteropServices.ComImportAttribute()]
     // GUID not from the component's type library.
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A8957586-3626-4439-AE27-C3893334403E")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(axGisToolKit.axMapFindClass))]
     public interface axMapFind : axGisToolKit.IaxMapFind, axGisToolKit.IaxMapFindEvents_Event
@@ -194,8 +194,8 @@ namespace axGisToolKit
     /// <summary>
     /// Coclass interface of axMapFindAdjClass: IaxMapFindAdj and its events under one name.
     /// </summary>
-    [System.Runtime.InteropServices.ComImportAttribute()]
     // GUID not from the component's type library.
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("056B8A8E-BCB8-45F1-A3CE-57352FD8BF1C")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(axGisToolKit.axMapFindAdjClass))]
     public interface axMapFindAdj : axGisToolKit.IaxMapFindAdj, axGisToolKit.IaxMapFindAdjEvents_Event
@@ -205,8 +205,8 @@ namespace axGisToolKit
     /// <summary>
     /// Coclass interface of axMapGisServerClass: IaxMapGisServer and its events under one name.
     /// </summary>
-    [System.Runtime.InteropServices.ComImportAttribute()]
     // GUID not from the component's type library.
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("09FF8FBA-1AE2-4F88-8974-37C061E4D582")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(axGisToolKit.axMapGisServerClass))]
     public interface axMapGisServer : axGisToolKit.IaxMapGisServer, axGisToolKit.IaxMapGisServerEvents_Event
@@ -216,8 +216,8 @@ namespace axGisToolKit
     /// <summary>
     /// Coclass interface of axMapManagerClass: IaxMapManager and its events under one name.
     /// </summary>
-    [System.Runtime.InteropServices.ComImportAttribute()]
     // GUID not from the component's type library.
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9857BD67-296F-48C5-B9DF-77F5647C5DC7")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(axGisToolKit.axMapManagerClass))]
     public interface axMapManager : axGisToolKit.IaxMapManager, axGisToolKit.IaxMapManagerEvents_Event
@@ -417,8 +417,8 @@ namespace axGisToolKit
     /// <summary>
     /// Coclass interface of axcMapDataViewClass: IaxMapDataView and its events under one name.
     /// </summary>
-    [System.Runtime.InteropServices.ComImportAttribute()]
     // GUID not from the component's type library.
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D5BE4B4A-AEED-4421-A3B6-DFBF6B1E3C68")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(axGisToolKit.axcMapDataViewClass))]
     public interface axcMapDataView : axGisToolKit.IaxMapDataView, axGisToolKit.IaxMapDataViewEvents_Event

@@ -517,41 +517,53 @@ namespace axGisToolKit {
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IaxMapDataView {
-        [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void PaintWindow([In] long aDC);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(201)]
+        void PaintWindow([In()] long aDC);
 
-        [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ScaleInPoint([In] int MapX, [In] int MapY, [In] int NewScale);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(202)]
+        void ScaleInPoint([In()] int MapX, [In()] int MapY, [In()] int NewScale);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcb)]
-        bool MapOpen([In, MarshalAs(UnmanagedType.BStr)] string aMapFileName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(203)]
+        bool MapOpen([In(), MarshalAs(UnmanagedType.BStr)] string aMapFileName);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(204)]
         void MapClose();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xe1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(225)]
         void DisableAutoRange();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xe2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(226)]
         void EnableAutoRange();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(230)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(230)]
         int DrawTextBiDiModeFlagsReadingOnly();
 
-        [DispId(0xe7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(231)]
         void InitiateAction();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xe8)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(232)]
         bool IsRightToLeft();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xe9)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(233)]
         bool UseRightToLeftReading();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xea)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(234)]
         bool UseRightToLeftScrollBar();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xeb)]
-        void SetSubComponent([In] bool IsSubComponent);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(235)]
+        void SetSubComponent([In()] bool IsSubComponent);
     }
 
     /// <summary>
@@ -562,51 +574,50 @@ namespace axGisToolKit {
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IaxMapDataConversion {
-
         [DispId(215)]
         axGisToolKit.axcMapView cMapView { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int ExportToDir([In] string dirname, [In] int atype, [In] int flag, [In] int total, [In] int precision, [In] long handle, [In] long select, [In] int frsc, [In] int isutf8);
+        int ExportToDir([In()] string dirname, [In()] int atype, [In()] int flag, [In()] int total, [In()] int precision, [In()] long handle, [In()] long select, [In()] int frsc, [In()] int isutf8);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int ExportToSxf([In] string mapName, [In] int list, [In] string sxfName, [In] int flag, [In] long select, [In] int flserv);
+        int ExportToSxf([In()] string mapName, [In()] int list, [In()] string sxfName, [In()] int flag, [In()] long select, [In()] int flserv);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int ExportToTxf([In] string mapName, [In] int list, [In] string txfname, [In] int flag, [In] int precision, [In] int isutf8, [In] long select);
+        int ExportToTxf([In()] string mapName, [In()] int list, [In()] string txfname, [In()] int flag, [In()] int precision, [In()] int isutf8, [In()] long select);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FreeAutoResource();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int ImportFromAnySxf([In] string sxfName, [In] string rscname, ref string mapName, [In] long select, [In] int frscfromsxf, [In] int typesit, [In] string password, [In] int transform);
+        int ImportFromAnySxf([In()] string sxfName, [In()] string rscname, ref string mapName, [In()] long select, [In()] int frscfromsxf, [In()] int typesit, [In()] string password, [In()] int transform);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int LoadDirToMap([In] string dirname, ref string mapName);
+        int LoadDirToMap([In()] string dirname, ref string mapName);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int LoadGMLToMap([In] string rscname, ref string mapName);
+        int LoadGMLToMap([In()] string rscname, ref string mapName);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int LoadKmlToMap([In] string rscname, ref string mapName);
+        int LoadKmlToMap([In()] string rscname, ref string mapName);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int LoadKmlToMapEx([In] string kmlname, [In] long siteh, ref int error);
+        int LoadKmlToMapEx([In()] string kmlname, [In()] long siteh, ref int error);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int LoadMapToGML([In] string schemafilename, [In] string schemaURL, [In] long site, [In] int list, [In] long select, [In] string metadata, [In] int number, [In] int count, [In] int epsgcode, [In] axGisToolKit.TxMapFrame dframe, [In] int flags, [In] int format, [In] string targetfilename, [In] string mapid, [In] int completed, [In] int force, [In] long wnd, [In] string requestId, [In] int xmlns, [In] axGisToolKit.TxMapFrame secondframe);
+        int LoadMapToGML([In()] string schemafilename, [In()] string schemaURL, [In()] long site, [In()] int list, [In()] long select, [In()] string metadata, [In()] int number, [In()] int count, [In()] int epsgcode, [In()] axGisToolKit.TxMapFrame dframe, [In()] int flags, [In()] int format, [In()] string targetfilename, [In()] string mapid, [In()] int completed, [In()] int force, [In()] long wnd, [In()] string requestId, [In()] int xmlns, [In()] axGisToolKit.TxMapFrame secondframe);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int LoadS57ToMap([In] string s57name, ref string mapName, [In] string rscname, [In] string regionname, [In] int safelystate);
+        int LoadS57ToMap([In()] string s57name, ref string mapName, [In()] string rscname, [In()] string regionname, [In()] int safelystate);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int LoadSxfToMap([In] string sxfName, ref string mapName);
+        int LoadSxfToMap([In()] string sxfName, ref string mapName);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int LoadTxfToMap([In] string txfname, ref string mapName);
+        int LoadTxfToMap([In()] string txfname, ref string mapName);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int SaveMapToDir([In] string dirname);
+        int SaveMapToDir([In()] string dirname);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         int SaveMapToGML();
@@ -615,50 +626,52 @@ namespace axGisToolKit {
         int SaveMapToKML();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int SaveMapToS57([In] long select, [In] long depth, [In] string s57name);
+        int SaveMapToS57([In()] long select, [In()] long depth, [In()] string s57name);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int SaveMapToSxf([In] string sxfName);
+        int SaveMapToSxf([In()] string sxfName);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int SaveMapToTxf([In] string txfname);
+        int SaveMapToTxf([In()] string txfname);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int UpdateFromAnySxf([In] string sxfName, ref string mapName, [In] long select, [In] int mode);
+        int UpdateFromAnySxf([In()] string sxfName, ref string mapName, [In()] long select, [In()] int mode);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int UpdateMapToDir([In] string dirname);
+        int UpdateMapToDir([In()] string dirname);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int UpdateMapToSxf([In] string sxfName);
+        int UpdateMapToSxf([In()] string sxfName);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int UpdateMapToTxf([In] string txfname);
+        int UpdateMapToTxf([In()] string txfname);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int mapSaveMapToKmlEx([In] long siteh, [In] long select, [In] string kmlname, [In] int imgsize, ref int semcodelist, [In] int semcodecount, ref int error);
+        int mapSaveMapToKmlEx([In()] long siteh, [In()] long select, [In()] string kmlname, [In()] int imgsize, ref int semcodelist, [In()] int semcodecount, ref int error);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int mifLoadSheetFromFolder([In] string folder, [In] string mapName, [In] string rscname, [In] int epsgcode, [In] int iscreate);
+        int mifLoadSheetFromFolder([In()] string folder, [In()] string mapName, [In()] string rscname, [In()] int epsgcode, [In()] int iscreate);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int shpLoadOneShape([In] string shpname, [In] string mapName, [In] string rscname, [In] int epsgcode, [In] int iscreate, [In] int scale, ref int error);
+        int shpLoadOneShape([In()] string shpname, [In()] string mapName, [In()] string rscname, [In()] int epsgcode, [In()] int iscreate, [In()] int scale, ref int error);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int shpLoadSheetFromFolder([In] string shpfolder, [In] string mapName, [In] string rscname, [In] int epsgcode, [In] int iscreate);
+        int shpLoadSheetFromFolder([In()] string shpfolder, [In()] string mapName, [In()] string rscname, [In()] int epsgcode, [In()] int iscreate);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int vecLoadPhoto([In] string sourcedir);
+        int vecLoadPhoto([In()] string sourcedir);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int vecSaveMapToShp(ref axGisToolKit.TXMAPTOSHPPARM parm, [In] string shppath, [In] string xmlparm, ref int error);
+        int vecSaveMapToShp(ref axGisToolKit.TXMAPTOSHPPARM parm, [In()] string shppath, [In()] string xmlparm, ref int error);
     }
 
     /// <summary>
     /// The map layers collection, passed through as an interface pointer. No member is called on it here.
     /// </summary>
     // GUID not from the component's type library.
-    [ComImport, Guid("4D818FA9-0F94-45C4-878F-A29EBF4F2F84"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("4D818FA9-0F94-45C4-878F-A29EBF4F2F84")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport()]
     public interface aiMapLayers {
     }
 
@@ -666,7 +679,9 @@ namespace axGisToolKit {
     /// The map sheet list collection, passed through as an interface pointer. No member is called on it here.
     /// </summary>
     // GUID not from the component's type library.
-    [ComImport, Guid("5B4AD877-4ED0-4394-9145-5C801C13191D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("5B4AD877-4ED0-4394-9145-5C801C13191D")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport()]
     public interface aiMapLists {
     }
 
@@ -674,14 +689,17 @@ namespace axGisToolKit {
     /// An object metric, passed through as an interface pointer. No member is called on it here.
     /// </summary>
     // GUID not from the component's type library.
-    [ComImport, Guid("7485C103-6BFB-43A4-8266-F278D421DE8E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("7485C103-6BFB-43A4-8266-F278D421DE8E")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport()]
     public interface aiMapMetric {
     }
 
     /// <summary>
     /// The matrix collection under the name the controls hand it out by; it is IMapMtrs itself.
     /// </summary>
-    [ComImport, Guid("98791E18-EE93-42BF-B9DB-4063A262CBCE")]
+    [Guid("98791E18-EE93-42BF-B9DB-4063A262CBCE")]
+    [ComImport()]
     public interface aiMapMtrs : IMapMtrs {
     }
 }

@@ -63,110 +63,76 @@ namespace axGisToolKit
     {
         [DispId(-518)]
         string Caption { get; set; }
-
         [DispId(-514)]
         bool Enabled { get; set; }
-
         [DispId(-501)]
         uint Color { get; set; }
-
         [DispId(0xc9)]
         bool Execute();
-        [DispId(202)]
+        [DispId(0xca)]
         bool Black { get; set; }
-
-        [DispId(203)]
+        [DispId(0xcb)]
         bool Border { get; set; }
-
-        [DispId(204)]
+        [DispId(0xcc)]
         int Copies { get; set; }
-
-        [DispId(205)]
+        [DispId(0xcd)]
         int FieldLeft { get; set; }
-
-        [DispId(206)]
+        [DispId(0xce)]
         int FieldTop { get; set; }
-
-        [DispId(207)]
+        [DispId(0xcf)]
         int FieldRight { get; set; }
-
-        [DispId(208)]
+        [DispId(0xd0)]
         int FieldBottom { get; set; }
-
-        [DispId(209)]
+        [DispId(0xd1)]
         bool FilePrn { get; set; }
-
-        [DispId(210)]
+        [DispId(0xd2)]
         string FileName { get; set; }
-
-        [DispId(211)]
+        [DispId(0xd3)]
         bool FitToPage { get; set; }
-
-        [DispId(212)]
+        [DispId(0xd4)]
         sbyte Intensity { get; set; }
-
-        [DispId(213)]
+        [DispId(0xd5)]
         bool HelpEnabled { get; set; }
-
-        [DispId(214)]
+        [DispId(0xd6)]
         bool PrintSelecting { get; set; }
-
-        [DispId(215)]
+        [DispId(0xd7)]
         bool SaveParam { get; set; }
-
-        [DispId(216)]
+        [DispId(0xd8)]
         int ShiftLeft { get; set; }
-
-        [DispId(217)]
+        [DispId(0xd9)]
         int ShiftTop { get; set; }
-
-        [DispId(218)]
+        [DispId(0xda)]
         axGisToolKit.TxPrnPreview TypePreview { get; set; }
-
-        [DispId(219)]
+        [DispId(0xdb)]
         axGisToolKit.TxPrnType TypePrint { get; set; }
-
-        [DispId(220)]
+        [DispId(0xdc)]
         axGisToolKit.TxPrnOutput TypeOutput { get; set; }
-
-        [DispId(221)]
+        [DispId(0xdd)]
         axGisToolKit.TxPrnOrient TypeOrient { get; set; }
-
-        [DispId(222)]
+        [DispId(0xde)]
         axGisToolKit.TxPPLACE PlaceShow { get; set; }
-
         [DispId(0xdf)]
         void MapAction(TxMapActionType aAction);
-        [DispId(224)]
+        [DispId(0xe0)]
         bool Ctl3D { get; set; }
-
-        [DispId(225)]
+        [DispId(0xe1)]
         bool DockSite { get; set; }
-
-        [DispId(226)]
+        [DispId(0xe2)]
         short DragCursor { get; set; }
-
-        [DispId(227)]
+        [DispId(0xe3)]
         axGisToolKit.TxDragMode DragMode { get; set; }
-
-        [DispId(228)]
+        [DispId(0xe4)]
         bool ParentBackground { get; set; }
-
-        [DispId(229)]
+        [DispId(0xe5)]
         bool ParentColor { get; set; }
-
-        [DispId(230)]
+        [DispId(0xe6)]
         bool ParentCtl3D { get; set; }
-
-        [DispId(231)]
+        [DispId(0xe7)]
         bool DoubleBuffered { get; set; }
-
-        [DispId(232)]
+        [DispId(0xe8)]
         bool AlignDisabled { get; }
-
-        [DispId(233)]
+        [DispId(0xe9)]
         int VisibleDockClientCount { get; }
-
         [DispId(0xea)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [DispId(0xeb)]
@@ -177,16 +143,13 @@ namespace axGisToolKit
         bool UseRightToLeftReading();
         [DispId(0xee)]
         bool UseRightToLeftScrollBar();
-        [DispId(239)]
+        [DispId(0xef)]
         bool Visible { get; set; }
-
         [DispId(240)]
         void SetSubComponent([In] bool IsSubComponent);
-
-        [DispId(241)]
+        [DispId(0xf1)]
         axGisToolKit.axcMapView cMapView { get; set; }
-
-        [DispId(242)]
+        [DispId(0xf2)]
         int Scale { get; set; }
     }
 

@@ -1038,12 +1038,12 @@ namespace axGisToolKit
 		}
 	}
 	
+	/// <summary>
+	/// The move-to dialog provider has the same lifecycle and locking as the other providers in
+	/// this file.
+	/// </summary>
 	internal sealed partial class IaxMoveToDialogEvents_EventProvider : IaxMoveToDialogEvents_Event, IDisposable
 	{
-		/// <summary>
-		/// The move-to dialog provider has the same lifecycle and locking as the other providers in
-		/// this file.
-		/// </summary>
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
 		private ArrayList m_aEventSinkHelpers;
@@ -1055,23 +1055,26 @@ namespace axGisToolKit
 			IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper;
 			int cookie;
 			object obj = this;
-			try
+			checked
 			{
-				Monitor.Enter(obj);
-				if (m_ConnectionPoint == null)
+				try
 				{
-					Init();
+					Monitor.Enter(obj);
+					if (m_ConnectionPoint == null)
+					{
+						Init();
+					}
+					iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
+					cookie = 0;
+					m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
+					iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
+					iaxMoveToDialogEvents_SinkHelper.m_OnFormatChangedDelegate = value;
+					m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
 				}
-				iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
-				cookie = 0;
-				m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
-				iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
-				iaxMoveToDialogEvents_SinkHelper.m_OnFormatChangedDelegate = value;
-				m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
-			}
-			finally
-			{
-				Monitor.Exit(obj);
+				finally
+				{
+					Monitor.Exit(obj);
+				}
 			}
 		}
 		
@@ -1113,23 +1116,26 @@ namespace axGisToolKit
 			IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper;
 			int cookie;
 			object obj = this;
-			try
+			checked
 			{
-				Monitor.Enter(obj);
-				if (m_ConnectionPoint == null)
+				try
 				{
-					Init();
+					Monitor.Enter(obj);
+					if (m_ConnectionPoint == null)
+					{
+						Init();
+					}
+					iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
+					cookie = 0;
+					m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
+					iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
+					iaxMoveToDialogEvents_SinkHelper.m_OnShowDelegate = value;
+					m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
 				}
-				iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
-				cookie = 0;
-				m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
-				iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
-				iaxMoveToDialogEvents_SinkHelper.m_OnShowDelegate = value;
-				m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
-			}
-			finally
-			{
-				Monitor.Exit(obj);
+				finally
+				{
+					Monitor.Exit(obj);
+				}
 			}
 		}
 		
@@ -1171,23 +1177,26 @@ namespace axGisToolKit
 			IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper;
 			int cookie;
 			object obj = this;
-			try
+			checked
 			{
-				Monitor.Enter(obj);
-				if (m_ConnectionPoint == null)
+				try
 				{
-					Init();
+					Monitor.Enter(obj);
+					if (m_ConnectionPoint == null)
+					{
+						Init();
+					}
+					iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
+					cookie = 0;
+					m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
+					iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
+					iaxMoveToDialogEvents_SinkHelper.m_OnCloseDelegate = value;
+					m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
 				}
-				iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
-				cookie = 0;
-				m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
-				iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
-				iaxMoveToDialogEvents_SinkHelper.m_OnCloseDelegate = value;
-				m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
-			}
-			finally
-			{
-				Monitor.Exit(obj);
+				finally
+				{
+					Monitor.Exit(obj);
+				}
 			}
 		}
 		
@@ -1229,23 +1238,26 @@ namespace axGisToolKit
 			IaxMoveToDialogEvents_SinkHelper iaxMoveToDialogEvents_SinkHelper;
 			int cookie;
 			object obj = this;
-			try
+			checked
 			{
-				Monitor.Enter(obj);
-				if (m_ConnectionPoint == null)
+				try
 				{
-					Init();
+					Monitor.Enter(obj);
+					if (m_ConnectionPoint == null)
+					{
+						Init();
+					}
+					iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
+					cookie = 0;
+					m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
+					iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
+					iaxMoveToDialogEvents_SinkHelper.m_OnMarkerChangeDelegate = value;
+					m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
 				}
-				iaxMoveToDialogEvents_SinkHelper = new IaxMoveToDialogEvents_SinkHelper();
-				cookie = 0;
-				m_ConnectionPoint.Advise(iaxMoveToDialogEvents_SinkHelper, out cookie);
-				iaxMoveToDialogEvents_SinkHelper.m_dwCookie = cookie;
-				iaxMoveToDialogEvents_SinkHelper.m_OnMarkerChangeDelegate = value;
-				m_aEventSinkHelpers.Add(iaxMoveToDialogEvents_SinkHelper);
-			}
-			finally
-			{
-				Monitor.Exit(obj);
+				finally
+				{
+					Monitor.Exit(obj);
+				}
 			}
 		}
 		

@@ -89,14 +89,19 @@ namespace axGisToolKit
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(237)]
         public virtual extern void Notification([In()] bool OpRemove);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnStartFind(IaxMapFindAdjEvents_OnStartFindEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnStartFind(IaxMapFindAdjEvents_OnStartFindEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnStopFind(IaxMapFindAdjEvents_OnStopFindEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnStopFind(IaxMapFindAdjEvents_OnStopFindEventHandler value);
+
         [DispId(211)]
         public virtual extern int AdjacentCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(214)]

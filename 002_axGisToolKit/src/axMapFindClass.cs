@@ -81,26 +81,37 @@ namespace axGisToolKit
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(242)]
         public virtual extern void SetOnlyVisualObject([In()] bool flag);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnStartFind(IaxMapFindEvents_OnStartFindEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnStartFind(IaxMapFindEvents_OnStartFindEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnStopFind(IaxMapFindEvents_OnStopFindEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnStopFind(IaxMapFindEvents_OnStopFindEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeMapView(IaxMapFindEvents_OnChangeMapViewEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeMapView(IaxMapFindEvents_OnChangeMapViewEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeMapObj(IaxMapFindEvents_OnChangeMapObjEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeMapObj(IaxMapFindEvents_OnChangeMapObjEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnFilterObject(IaxMapFindEvents_OnFilterObjectEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnFilterObject(IaxMapFindEvents_OnFilterObjectEventHandler value);
+
         [DispId(206)]
         public virtual extern bool Active { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(225)]

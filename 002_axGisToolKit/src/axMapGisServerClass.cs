@@ -218,12 +218,16 @@ namespace axGisToolKit
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(255)]
         public virtual extern bool GetFolderItemByIndex([In()] int aNumber, [In(), MarshalAs(UnmanagedType.LPWStr)] string aFolder, [In()] int aIndex, [In(), Out()] ref TxMCDATALISTITEM aItem);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnBeforeOpenData(IaxMapGisServerEvents_OnBeforeOpenDataEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnBeforeOpenData(IaxMapGisServerEvents_OnBeforeOpenDataEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnAfterAppendData(IaxMapGisServerEvents_OnAfterAppendDataEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnAfterAppendData(IaxMapGisServerEvents_OnAfterAppendDataEventHandler value);
     }

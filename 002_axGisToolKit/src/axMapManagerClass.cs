@@ -40,14 +40,19 @@ namespace axGisToolKit
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(205)]
         public virtual extern int SetViewFhoto([In()] int left, [In()] int top, [In()] int height, [In(), MarshalAs(UnmanagedType.BStr)] string ininame);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeMapView(IaxMapManagerEvents_OnChangeMapViewEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeMapView(IaxMapManagerEvents_OnChangeMapViewEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeStatusText(IaxMapManagerEvents_OnChangeStatusTextEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeStatusText(IaxMapManagerEvents_OnChangeStatusTextEventHandler value);
+
         [DispId(209)]
         public virtual extern string MapName { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(207)]

@@ -104,8 +104,10 @@ namespace axGisToolKit
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(231)]
         public virtual extern void SetSubComponent([In()] bool IsSubComponent);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnChangeMapView(IaxMapMiniMapEvents_OnChangeMapViewEventHandler value);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void remove_OnChangeMapView(IaxMapMiniMapEvents_OnChangeMapViewEventHandler value);
     }

@@ -388,73 +388,141 @@ namespace axGisToolKit
     
     [DispIdAttribute(315)]
     public virtual extern void ShowAllMapInWindowByHeight();
+    
     public virtual extern void add_OnMapOpen(IaxMapViewEvents_OnMapOpenEventHandler value);
+    
     public virtual extern void remove_OnMapOpen(IaxMapViewEvents_OnMapOpenEventHandler value);
+    
     public virtual extern void add_OnMapClose(IaxMapViewEvents_OnMapCloseEventHandler value);
+    
     public virtual extern void remove_OnMapClose(IaxMapViewEvents_OnMapCloseEventHandler value);
+    
     public virtual extern void add_OnChangeMap(IaxMapViewEvents_OnChangeMapEventHandler value);
+    
     public virtual extern void remove_OnChangeMap(IaxMapViewEvents_OnChangeMapEventHandler value);
+    
     public virtual extern void add_OnBuildMtrProcess(IaxMapViewEvents_OnBuildMtrProcessEventHandler value);
+    
     public virtual extern void remove_OnBuildMtrProcess(IaxMapViewEvents_OnBuildMtrProcessEventHandler value);
+    
     public virtual extern void add_OnMapSortProcess(IaxMapViewEvents_OnMapSortProcessEventHandler value);
+    
     public virtual extern void remove_OnMapSortProcess(IaxMapViewEvents_OnMapSortProcessEventHandler value);
+    
     public virtual extern void add_OnMapSortEvent(IaxMapViewEvents_OnMapSortEventEventHandler value);
+    
     public virtual extern void remove_OnMapSortEvent(IaxMapViewEvents_OnMapSortEventEventHandler value);
+    
     public virtual extern void add_OnMapSortListEvent(IaxMapViewEvents_OnMapSortListEventEventHandler value);
+    
     public virtual extern void remove_OnMapSortListEvent(IaxMapViewEvents_OnMapSortListEventEventHandler value);
+    
     public virtual extern void add_OnMapSortMapEvent(IaxMapViewEvents_OnMapSortMapEventEventHandler value);
+    
     public virtual extern void remove_OnMapSortMapEvent(IaxMapViewEvents_OnMapSortMapEventEventHandler value);
+    
     public virtual extern void add_OnChangeViewScale(IaxMapViewEvents_OnChangeViewScaleEventHandler value);
+    
     public virtual extern void remove_OnChangeViewScale(IaxMapViewEvents_OnChangeViewScaleEventHandler value);
+    
     public virtual extern void add_OnCanResize(IaxMapViewEvents_OnCanResizeEventHandler value);
+    
     public virtual extern void remove_OnCanResize(IaxMapViewEvents_OnCanResizeEventHandler value);
+    
     public virtual extern void add_OnClick(IaxMapViewEvents_OnClickEventHandler value);
+    
     public virtual extern void remove_OnClick(IaxMapViewEvents_OnClickEventHandler value);
+    
     public virtual extern void add_OnConstrainedResize(IaxMapViewEvents_OnConstrainedResizeEventHandler value);
+    
     public virtual extern void remove_OnConstrainedResize(IaxMapViewEvents_OnConstrainedResizeEventHandler value);
+    
     public virtual extern void add_OnDblClick(IaxMapViewEvents_OnDblClickEventHandler value);
+    
     public virtual extern void remove_OnDblClick(IaxMapViewEvents_OnDblClickEventHandler value);
+    
     public virtual extern void add_OnKeyPress(IaxMapViewEvents_OnKeyPressEventHandler value);
+    
     public virtual extern void remove_OnKeyPress(IaxMapViewEvents_OnKeyPressEventHandler value);
+    
     public virtual extern void add_OnResize(IaxMapViewEvents_OnResizeEventHandler value);
+    
     public virtual extern void remove_OnResize(IaxMapViewEvents_OnResizeEventHandler value);
+    
     public virtual extern void add_OnAppendMtr(IaxMapViewEvents_OnAppendMtrEventHandler value);
+    
     public virtual extern void remove_OnAppendMtr(IaxMapViewEvents_OnAppendMtrEventHandler value);
+    
     public virtual extern void add_OnRemoveMtr(IaxMapViewEvents_OnRemoveMtrEventHandler value);
+    
     public virtual extern void remove_OnRemoveMtr(IaxMapViewEvents_OnRemoveMtrEventHandler value);
+    
     public virtual extern void add_OnAppendSite(IaxMapViewEvents_OnAppendSiteEventHandler value);
+    
     public virtual extern void remove_OnAppendSite(IaxMapViewEvents_OnAppendSiteEventHandler value);
+    
     public virtual extern void add_OnRemoveSite(IaxMapViewEvents_OnRemoveSiteEventHandler value);
+    
     public virtual extern void remove_OnRemoveSite(IaxMapViewEvents_OnRemoveSiteEventHandler value);
+    
     public virtual extern void add_OnAppendRst(IaxMapViewEvents_OnAppendRstEventHandler value);
+    
     public virtual extern void remove_OnAppendRst(IaxMapViewEvents_OnAppendRstEventHandler value);
+    
     public virtual extern void add_OnRemoveRst(IaxMapViewEvents_OnRemoveRstEventHandler value);
+    
     public virtual extern void remove_OnRemoveRst(IaxMapViewEvents_OnRemoveRstEventHandler value);
+    
     public virtual extern void add_OnMapPaint(IaxMapViewEvents_OnMapPaintEventHandler value);
+    
     public virtual extern void remove_OnMapPaint(IaxMapViewEvents_OnMapPaintEventHandler value);
+    
     public virtual extern void add_OnMapPaintObject(IaxMapViewEvents_OnMapPaintObjectEventHandler value);
+    
     public virtual extern void remove_OnMapPaintObject(IaxMapViewEvents_OnMapPaintObjectEventHandler value);
+    
     public virtual extern void add_OnMouseMove(IaxMapViewEvents_OnMouseMoveEventHandler value);
+    
     public virtual extern void remove_OnMouseMove(IaxMapViewEvents_OnMouseMoveEventHandler value);
+    
     public virtual extern void add_OnMouseUp(IaxMapViewEvents_OnMouseUpEventHandler value);
+    
     public virtual extern void remove_OnMouseUp(IaxMapViewEvents_OnMouseUpEventHandler value);
+    
     public virtual extern void add_OnMouseDown(IaxMapViewEvents_OnMouseDownEventHandler value);
+    
     public virtual extern void remove_OnMouseDown(IaxMapViewEvents_OnMouseDownEventHandler value);
+    
     public virtual extern void add_OnKeyDown(IaxMapViewEvents_OnKeyDownEventHandler value);
+    
     public virtual extern void remove_OnKeyDown(IaxMapViewEvents_OnKeyDownEventHandler value);
+    
     public virtual extern void add_OnKeyUp(IaxMapViewEvents_OnKeyUpEventHandler value);
+    
     public virtual extern void remove_OnKeyUp(IaxMapViewEvents_OnKeyUpEventHandler value);
+    
     public virtual extern void add_OnHScroll(IaxMapViewEvents_OnHScrollEventHandler value);
+    
     public virtual extern void remove_OnHScroll(IaxMapViewEvents_OnHScrollEventHandler value);
+    
     public virtual extern void add_OnVScroll(IaxMapViewEvents_OnVScrollEventHandler value);
+    
     public virtual extern void remove_OnVScroll(IaxMapViewEvents_OnVScrollEventHandler value);
+    
     public virtual extern void add_OnMapMouseMove(IaxMapViewEvents_OnMapMouseMoveEventHandler value);
+    
     public virtual extern void remove_OnMapMouseMove(IaxMapViewEvents_OnMapMouseMoveEventHandler value);
+    
     public virtual extern void add_OnMapMouseUp(IaxMapViewEvents_OnMapMouseUpEventHandler value);
+    
     public virtual extern void remove_OnMapMouseUp(IaxMapViewEvents_OnMapMouseUpEventHandler value);
+    
     public virtual extern void add_OnMapMouseDown(IaxMapViewEvents_OnMapMouseDownEventHandler value);
+    
     public virtual extern void remove_OnMapMouseDown(IaxMapViewEvents_OnMapMouseDownEventHandler value);
-    public virtual extern double get_PointHeight([In] axMapPoint point);
+    
+    public virtual extern double get_PointHeight([InAttribute()] axMapPoint point);
+    
     [DispIdAttribute(210)]
     public virtual extern bool Active { get; }
     [DispIdAttribute(275)]
