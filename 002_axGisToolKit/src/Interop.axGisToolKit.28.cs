@@ -72,15 +72,15 @@ namespace axGisToolKit {
   {
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(201)]
-  void OnConvProcess([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int lProcessRate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool bCancel);
+  void OnConvProcess([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Persent, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool StopProcess);
 
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(202)]
-  void OnConvErrorEvent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool bCancel);
+  void OnConvErrorEvent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool StopProcess);
 
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(203)]
-  void OnConvInfoListEvent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string szSrcFileName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int nCurPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int nTotalPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int nCurFileIndex, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool bAutoAppendMode);
+  void OnConvInfoListEvent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Nomenclature, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Scale, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int CountObject, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int MapType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool StopProcess);
   }
 
   /// <summary>
@@ -137,15 +137,15 @@ namespace axGisToolKit {
 
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(203)]
-  void OnChangeMapView([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long mapHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long viewHandle);
+  void OnChangeMapView([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long OldHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long NewHandle);
 
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(204)]
-  void OnChangeMapObj([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long mapHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long objectHandle);
+  void OnChangeMapObj([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long OldHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long NewHandle);
 
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(205)]
-  void OnFilterObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long objectHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool accept);
+  void OnFilterObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long ObjHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Accept);
   }
 
   /// <summary>
@@ -160,11 +160,11 @@ namespace axGisToolKit {
   {
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(201)]
-  void OnBeforeOpenData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ws, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
+  void OnBeforeOpenData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string aMapFileName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool aOpenDataNeed);
 
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(202)]
-  void OnAfterAppendData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int iSemantic);
+  void OnAfterAppendData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int aTypeFile);
   }
 
   /// <summary>
@@ -179,7 +179,7 @@ namespace axGisToolKit {
   {
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(201)]
-  void OnChangeMapView([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long oldMapLeft, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long oldMapRight);
+  void OnChangeMapView([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long OldHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)] long NewHandle);
 
   [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
   [System.Runtime.InteropServices.DispIdAttribute(202)]
@@ -199,13 +199,13 @@ namespace axGisToolKit {
   }
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  public delegate void IaxMapDataConversionEvents_OnConvProcessEventHandler([System.Runtime.InteropServices.InAttribute()] int lProcessRate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool bCancel);
+  public delegate void IaxMapDataConversionEvents_OnConvProcessEventHandler([System.Runtime.InteropServices.InAttribute()] int Persent, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool StopProcess);
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  public delegate void IaxMapDataConversionEvents_OnConvErrorEventEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool bCancel);
+  public delegate void IaxMapDataConversionEvents_OnConvErrorEventEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool StopProcess);
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  public delegate void IaxMapDataConversionEvents_OnConvInfoListEventEventHandler([System.Runtime.InteropServices.InAttribute()] string szSrcFileName, [System.Runtime.InteropServices.InAttribute()] int nCurPage, [System.Runtime.InteropServices.InAttribute()] int nTotalPage, [System.Runtime.InteropServices.InAttribute()] int nCurFileIndex, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool bAutoAppendMode);
+  public delegate void IaxMapDataConversionEvents_OnConvInfoListEventEventHandler([System.Runtime.InteropServices.InAttribute()] string Nomenclature, [System.Runtime.InteropServices.InAttribute()] int Scale, [System.Runtime.InteropServices.InAttribute()] int CountObject, [System.Runtime.InteropServices.InAttribute()] int MapType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool StopProcess);
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
   public delegate void IaxMapDataListEvents_OnBeforChangeDataEventHandler([System.Runtime.InteropServices.InAttribute()] axGisToolKit.TxActionType ActionType, [System.Runtime.InteropServices.InAttribute()] string FileName, [System.Runtime.InteropServices.InAttribute()] axGisToolKit.TxFileType FileType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool IgnoreChange);
@@ -223,22 +223,22 @@ namespace axGisToolKit {
   public delegate void IaxMapFindEvents_OnStopFindEventHandler();
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  public delegate void IaxMapFindEvents_OnChangeMapViewEventHandler([System.Runtime.InteropServices.InAttribute()] long mapHandle, [System.Runtime.InteropServices.InAttribute()] long viewHandle);
+  public delegate void IaxMapFindEvents_OnChangeMapViewEventHandler([System.Runtime.InteropServices.InAttribute()] long OldHandle, [System.Runtime.InteropServices.InAttribute()] long NewHandle);
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  public delegate void IaxMapFindEvents_OnChangeMapObjEventHandler([System.Runtime.InteropServices.InAttribute()] long mapHandle, [System.Runtime.InteropServices.InAttribute()] long objectHandle);
+  public delegate void IaxMapFindEvents_OnChangeMapObjEventHandler([System.Runtime.InteropServices.InAttribute()] long OldHandle, [System.Runtime.InteropServices.InAttribute()] long NewHandle);
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  public delegate void IaxMapFindEvents_OnFilterObjectEventHandler([System.Runtime.InteropServices.InAttribute()] long objectHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool accept);
+  public delegate void IaxMapFindEvents_OnFilterObjectEventHandler([System.Runtime.InteropServices.InAttribute()] long ObjHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Accept);
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  public delegate void IaxMapGisServerEvents_OnBeforeOpenDataEventHandler([System.Runtime.InteropServices.InAttribute()] string ws, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Cancel);
+  public delegate void IaxMapGisServerEvents_OnBeforeOpenDataEventHandler([System.Runtime.InteropServices.InAttribute()] string aMapFileName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool aOpenDataNeed);
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  public delegate void IaxMapGisServerEvents_OnAfterAppendDataEventHandler([System.Runtime.InteropServices.InAttribute()] int iSemantic);
+  public delegate void IaxMapGisServerEvents_OnAfterAppendDataEventHandler([System.Runtime.InteropServices.InAttribute()] int aTypeFile);
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  public delegate void IaxMapManagerEvents_OnChangeMapViewEventHandler([System.Runtime.InteropServices.InAttribute()] long oldMapLeft, [System.Runtime.InteropServices.InAttribute()] long oldMapRight);
+  public delegate void IaxMapManagerEvents_OnChangeMapViewEventHandler([System.Runtime.InteropServices.InAttribute()] long OldHandle, [System.Runtime.InteropServices.InAttribute()] long NewHandle);
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
   public delegate void IaxMapManagerEvents_OnChangeStatusTextEventHandler();
