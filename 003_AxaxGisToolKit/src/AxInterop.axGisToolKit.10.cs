@@ -6,42 +6,42 @@ namespace AxaxGisToolKit
 	/// </summary>
 	public class IaxAddressLocationEvents_OnDLGCloseEventEvent
 	{
-		public int left;
-		public int top;
-		public IaxAddressLocationEvents_OnDLGCloseEventEvent(int left, int top)
+		public int aTop;
+		public int aLeft;
+		public IaxAddressLocationEvents_OnDLGCloseEventEvent(int aTop, int aLeft)
 		{
-			this.left = left;
-			this.top = top;
+			this.aTop = aTop;
+			this.aLeft = aLeft;
 		}
 	}
 	public class IaxAddressLocationEvents_OnPointIsFoundEvent
 	{
-		public double @long;
-		public double lat;
-		public string msg;
-		public IaxAddressLocationEvents_OnPointIsFoundEvent(double @long, double lat, string msg)
+		public double aB;
+		public double aL;
+		public string uRequest;
+		public IaxAddressLocationEvents_OnPointIsFoundEvent(double aB, double aL, string uRequest)
 		{
-			this.@long = @long;
-			this.lat = lat;
-			this.msg = msg;
+			this.aB = aB;
+			this.aL = aL;
+			this.uRequest = uRequest;
 		}
 	}
 	public class IaxGetMapPointEvents_OnChangeMapViewEvent
 	{
-		public long oldMapLeft;
-		public long oldMapRight;
-		public IaxGetMapPointEvents_OnChangeMapViewEvent(long oldMapLeft, long oldMapRight)
+		public long oldHandle;
+		public long newHandle;
+		public IaxGetMapPointEvents_OnChangeMapViewEvent(long oldHandle, long newHandle)
 		{
-			this.oldMapLeft = oldMapLeft;
-			this.oldMapRight = oldMapRight;
+			this.oldHandle = oldHandle;
+			this.newHandle = newHandle;
 		}
 	}
 	public class IaxGetMapPointEvents_OnStopActionQueryEvent
 	{
-		public bool done;
-		public IaxGetMapPointEvents_OnStopActionQueryEvent(bool done)
+		public bool canStop;
+		public IaxGetMapPointEvents_OnStopActionQueryEvent(bool canStop)
 		{
-			this.done = done;
+			this.canStop = canStop;
 		}
 	}
 	public class IaxMapDataListEvents_OnBeforChangeDataEvent
@@ -72,12 +72,12 @@ namespace AxaxGisToolKit
 	}
 	public class IaxMapDataViewEvents_OnChangeViewScaleEvent
 	{
-		public int percent;
-		public int oldPercent;
-		public IaxMapDataViewEvents_OnChangeViewScaleEvent(int percent, int oldPercent)
+		public int oldScale;
+		public int newScale;
+		public IaxMapDataViewEvents_OnChangeViewScaleEvent(int oldScale, int newScale)
 		{
-			this.percent = percent;
-			this.oldPercent = oldPercent;
+			this.oldScale = oldScale;
+			this.newScale = newScale;
 		}
 	}
 	public class IaxMapDataViewEvents_OnConstrainedResizeEvent
@@ -96,58 +96,58 @@ namespace AxaxGisToolKit
 	}
 	public class IaxMapDataViewEvents_OnKeyDownEvent
 	{
-		public int keyCode;
+		public int key;
 		public int shift;
-		public IaxMapDataViewEvents_OnKeyDownEvent(int keyCode, int shift)
+		public IaxMapDataViewEvents_OnKeyDownEvent(int key, int shift)
 		{
-			this.keyCode = keyCode;
+			this.key = key;
 			this.shift = shift;
 		}
 	}
 	public class IaxMapDataViewEvents_OnKeyPressEvent
 	{
-		public short keyAscii;
-		public IaxMapDataViewEvents_OnKeyPressEvent(short keyAscii)
+		public short key;
+		public IaxMapDataViewEvents_OnKeyPressEvent(short key)
 		{
-			this.keyAscii = keyAscii;
+			this.key = key;
 		}
 	}
 	public class IaxMapDataViewEvents_OnKeyUpEvent
 	{
-		public int keyCode;
+		public int key;
 		public int shift;
-		public IaxMapDataViewEvents_OnKeyUpEvent(int keyCode, int shift)
+		public IaxMapDataViewEvents_OnKeyUpEvent(int key, int shift)
 		{
-			this.keyCode = keyCode;
+			this.key = key;
 			this.shift = shift;
 		}
 	}
 	public class IaxMapDataViewEvents_OnMapAfterPaintEvent
 	{
-		public int x1;
-		public int y1;
-		public int x2;
-		public int y2;
-		public IaxMapDataViewEvents_OnMapAfterPaintEvent(int x1, int y1, int x2, int y2)
+		public int pLeft;
+		public int pTop;
+		public int pRight;
+		public int pBottom;
+		public IaxMapDataViewEvents_OnMapAfterPaintEvent(int pLeft, int pTop, int pRight, int pBottom)
 		{
-			this.x1 = x1;
-			this.y1 = y1;
-			this.x2 = x2;
-			this.y2 = y2;
+			this.pLeft = pLeft;
+			this.pTop = pTop;
+			this.pRight = pRight;
+			this.pBottom = pBottom;
 		}
 	}
 	public class IaxMapDataViewEvents_OnMapBeforePaintEvent
 	{
-		public int x1;
-		public int y1;
-		public int x2;
-		public int y2;
-		public IaxMapDataViewEvents_OnMapBeforePaintEvent(int x1, int y1, int x2, int y2)
+		public int pLeft;
+		public int pTop;
+		public int pRight;
+		public int pBottom;
+		public IaxMapDataViewEvents_OnMapBeforePaintEvent(int pLeft, int pTop, int pRight, int pBottom)
 		{
-			this.x1 = x1;
-			this.y1 = y1;
-			this.x2 = x2;
-			this.y2 = y2;
+			this.pLeft = pLeft;
+			this.pTop = pTop;
+			this.pRight = pRight;
+			this.pBottom = pBottom;
 		}
 	}
 	public class IaxMapDataViewEvents_OnMouseDownEvent
@@ -166,14 +166,14 @@ namespace AxaxGisToolKit
 	}
 	public class IaxMapDataViewEvents_OnMouseMoveEvent
 	{
-		public int button;
 		public int shift;
 		public int x;
-		public IaxMapDataViewEvents_OnMouseMoveEvent(int button, int shift, int x)
+		public int y;
+		public IaxMapDataViewEvents_OnMouseMoveEvent(int shift, int x, int y)
 		{
-			this.button = button;
 			this.shift = shift;
 			this.x = x;
+			this.y = y;
 		}
 	}
 	public class IaxMapDataViewEvents_OnMouseUpEvent
