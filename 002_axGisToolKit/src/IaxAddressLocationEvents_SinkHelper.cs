@@ -29,23 +29,23 @@ namespace axGisToolKit
         public int m_dwCookie;
 
         /// <summary>
-        /// Long, Lat and Msg are passed to the handler unchanged.
+        /// aB, aL and uRequest are passed to the handler unchanged.
         /// </summary>
-        public void OnPointIsFound(double Long, double Lat, string Msg)
+        public void OnPointIsFound(double aB, double aL, string uRequest)
         {
             // Helpers added for other events hold null here and ignore the call.
-            if (m_OnPointIsFoundDelegate != null) m_OnPointIsFoundDelegate(Long, Lat, Msg);
+            if (m_OnPointIsFoundDelegate != null) m_OnPointIsFoundDelegate(aB, aL, uRequest);
         }
         public void OnDLGShowEvent()
         {
             if (m_OnDLGShowEventDelegate != null) m_OnDLGShowEventDelegate();
         }
         /// <summary>
-        /// Left and Top are passed through as they arrive from the source.
+        /// aTop and aLeft are passed through as they arrive from the source.
         /// </summary>
-        public void OnDLGCloseEvent(int Left, int Top)
+        public void OnDLGCloseEvent(int aTop, int aLeft)
         {
-            if (m_OnDLGCloseEventDelegate != null) m_OnDLGCloseEventDelegate(Left, Top);
+            if (m_OnDLGCloseEventDelegate != null) m_OnDLGCloseEventDelegate(aTop, aLeft);
         }
 
         // 

@@ -33,13 +33,13 @@ namespace axGisToolKit
         /// Cookie returned by Advise. It stays 0 until the sink has been connected.
         /// </summary>
         public int m_dwCookie;
-        public void OnChangeViewScale(int Percent, int OldPercent)
+        public void OnChangeViewScale(int OldScale, int NewScale)
         {
             // With no delegate set, the native notification is accepted and dropped instead of
             // raising NullReferenceException back across COM.
             if(this.m_OnChangeViewScaleDelegate != null)
             {
-                this.m_OnChangeViewScaleDelegate(Percent,OldPercent);
+                this.m_OnChangeViewScaleDelegate(OldScale,NewScale);
             }
         }
 
@@ -111,11 +111,11 @@ namespace axGisToolKit
             }
         }
 
-        public void OnMouseMove(int Button, int Shift, int X)
+        public void OnMouseMove(int Shift, int X, int Y)
         {
             if (this.m_OnMouseMoveDelegate != null)
             {
-                this.m_OnMouseMoveDelegate(Button,Shift,X);
+                this.m_OnMouseMoveDelegate(Shift,X,Y);
             }
         }
 

@@ -162,23 +162,23 @@ namespace axGisToolKit
         }
 
         /// <summary>
-        /// listNumber and objectNumber come straight from the control and reach the handler
-        /// unchecked; cancel is written back through the reference.
+        /// ListCount and ListNumber come straight from the control and reach the handler
+        /// unchecked; StopProcess is written back through the reference.
         /// </summary>
-        public void OnMapSortListEvent(int listNumber, int objectNumber, ref bool cancel)
+        public void OnMapSortListEvent(int ListCount, int ListNumber, ref bool StopProcess)
         {
             if (m_OnMapSortListEventDelegate != null)
             {
-                m_OnMapSortListEventDelegate(listNumber, objectNumber, ref cancel);
+                m_OnMapSortListEventDelegate(ListCount, ListNumber, ref StopProcess);
                 return;
             }
         }
 
-        public void OnMapSortMapEvent(int mapNumber, int objectNumber, ref bool cancel)
+        public void OnMapSortMapEvent(int MapCount, int MapNumber, ref bool StopProcess)
         {
             if (m_OnMapSortMapEventDelegate != null)
             {
-                m_OnMapSortMapEventDelegate(mapNumber, objectNumber, ref cancel);
+                m_OnMapSortMapEventDelegate(MapCount, MapNumber, ref StopProcess);
                 return;
             }
         }
@@ -309,23 +309,23 @@ namespace axGisToolKit
         }
 
         /// <summary>
-        /// message is by reference so a handler can alter it; scrollCode, position and result are
+        /// Message is by reference so a handler can alter it; WPARAM, LPARAM and MsgResult are
         /// passed through unchanged.
         /// </summary>
-        public void OnVScroll(ref uint message, int scrollCode, int position, int result)
+        public void OnVScroll(ref uint Message, int WPARAM, int LPARAM, int MsgResult)
         {
             if (m_OnVScrollDelegate != null)
             {
-                m_OnVScrollDelegate(ref message, scrollCode, position, result);
+                m_OnVScrollDelegate(ref Message, WPARAM, LPARAM, MsgResult);
                 return;
             }
         }
 
-        public void OnHScroll(ref uint message, int scrollCode, int position, int result)
+        public void OnHScroll(ref uint Message, int WPARAM, int LPARAM, int MasResult)
         {
             if (m_OnHScrollDelegate != null)
             {
-                m_OnHScrollDelegate(ref message, scrollCode, position, result);
+                m_OnHScrollDelegate(ref Message, WPARAM, LPARAM, MasResult);
                 return;
             }
         }
@@ -420,15 +420,13 @@ namespace axGisToolKit
         }
 
         /// <summary>
-        /// deviceContext arrives as a 32-bit int; handlers that turn it into a handle must keep to
-        /// that width. The rectangle is given as left, top, right and bottom edges, not a width and
-        /// height.
+        /// The rectangle is given as left, top, right and bottom edges, not a width and height.
         /// </summary>
-        public void OnMapScreenUpdate(int deviceContext, int left, int top, int right, int bottom, int flags)
+        public void OnMapScreenUpdate(int wLeft, int wTop, int wRight, int wBottom, int aLeftInWin, int aTopInWin)
         {
             if (m_OnMapScreenUpdateDelegate != null)
             {
-                m_OnMapScreenUpdateDelegate(deviceContext, left, top, right, bottom, flags);
+                m_OnMapScreenUpdateDelegate(wLeft, wTop, wRight, wBottom, aLeftInWin, aTopInWin);
                 return;
             }
         }
@@ -437,32 +435,32 @@ namespace axGisToolKit
         /// Called for each painted object with its bounds. OnMapPaintObjectBefore shares this
         /// signature, so the two handlers can be swapped only with care over when each is called.
         /// </summary>
-        public void OnMapPaintObject(int deviceContext, int mapObject, int left, int top, int right, int bottom, int flags)
+        public void OnMapPaintObject(int paintLeft, int paintRight, int paintTop, int paintBottom, int oTopPos, int oLeftPos, int aMapPaintEventType)
         {
             if (m_OnMapPaintObjectDelegate != null)
             {
-                m_OnMapPaintObjectDelegate(deviceContext, mapObject, left, top, right, bottom, flags);
+                m_OnMapPaintObjectDelegate(paintLeft, paintRight, paintTop, paintBottom, oTopPos, oLeftPos, aMapPaintEventType);
                 return;
             }
         }
 
         /// <summary>
-        /// Gets only a top-left origin, not a full rectangle, unlike OnMapScreenUpdate.
+        /// The rectangle is given as left, top, right and bottom edges, as in OnMapScreenUpdate.
         /// </summary>
-        public void OnMapPaint(int deviceContext, int left, int top, int flags)
+        public void OnMapPaint(int paintLeft, int paintTop, int paintRight, int paintBottom)
         {
             if (m_OnMapPaintDelegate != null)
             {
-                m_OnMapPaintDelegate(deviceContext, left, top, flags);
+                m_OnMapPaintDelegate(paintLeft, paintTop, paintRight, paintBottom);
                 return;
             }
         }
 
-        public void OnMapPaintObjectBefore(int deviceContext, int mapObject, int left, int top, int right, int bottom, int flags)
+        public void OnMapPaintObjectBefore(int paintLeft, int paintRight, int paintTop, int paintBottom, int oTopPos, int oLeftPos, int aMapPaintEventType)
         {
             if (m_OnMapPaintObjectBeforeDelegate != null)
             {
-                m_OnMapPaintObjectBeforeDelegate(deviceContext, mapObject, left, top, right, bottom, flags);
+                m_OnMapPaintObjectBeforeDelegate(paintLeft, paintRight, paintTop, paintBottom, oTopPos, oLeftPos, aMapPaintEventType);
                 return;
             }
         }

@@ -65,11 +65,11 @@ namespace axGisToolKit
             this.m_OnMapPaintObjectDelegate = null;
         }
 
-        public void OnChangeViewScale(int a, int b)
+        public void OnChangeViewScale(int OldScale, int NewScale)
         {
             if (this.m_OnChangeViewScaleDelegate != null)
             {
-                this.m_OnChangeViewScaleDelegate(a, b);
+                this.m_OnChangeViewScaleDelegate(OldScale, NewScale);
             }
         }
 
@@ -77,11 +77,11 @@ namespace axGisToolKit
         /// The ref arguments pass the handler's assignments back to the caller; with no handler
         /// they return unchanged.
         /// </summary>
-        public void OnCanResize(ref int a, ref int b, ref bool c)
+        public void OnCanResize(ref int NewWidth, ref int NewHeight, ref bool Resize)
         {
             if (this.m_OnCanResizeDelegate != null)
             {
-                this.m_OnCanResizeDelegate(ref a, ref b, ref c);
+                this.m_OnCanResizeDelegate(ref NewWidth, ref NewHeight, ref Resize);
             }
         }
 
@@ -96,11 +96,11 @@ namespace axGisToolKit
         /// <summary>
         /// As with OnCanResize, the handler's changes to the four ref values reach the caller.
         /// </summary>
-        public void OnConstrainedResize(ref int a, ref int b, ref int c, ref int d)
+        public void OnConstrainedResize(ref int MinWidth, ref int MinHeight, ref int MaxWidth, ref int MaxHeight)
         {
             if (this.m_OnConstrainedResizeDelegate != null)
             {
-                this.m_OnConstrainedResizeDelegate(ref a, ref b, ref c, ref d);
+                this.m_OnConstrainedResizeDelegate(ref MinWidth, ref MinHeight, ref MaxWidth, ref MaxHeight);
             }
         }
 
@@ -115,11 +115,11 @@ namespace axGisToolKit
         /// <summary>
         /// The ref short lets the handler replace the value seen by the caller.
         /// </summary>
-        public void OnKeyPress(ref short a)
+        public void OnKeyPress(ref short Key)
         {
             if (this.m_OnKeyPressDelegate != null)
             {
-                this.m_OnKeyPressDelegate(ref a);
+                this.m_OnKeyPressDelegate(ref Key);
             }
         }
 
@@ -131,73 +131,73 @@ namespace axGisToolKit
             }
         }
 
-        public void OnMouseMove(int a, int b, int c)
+        public void OnMouseMove(int Shift, int X, int Y)
         {
             if (this.m_OnMouseMoveDelegate != null)
             {
-                this.m_OnMouseMoveDelegate(a, b, c);
+                this.m_OnMouseMoveDelegate(Shift, X, Y);
             }
         }
 
         /// <summary>
         /// Unlike the other events, both arguments are 64-bit long values.
         /// </summary>
-        public void OnChangeMapView(long a, long b)
+        public void OnChangeMapView(long OldHandle, long NewHandle)
         {
             if (this.m_OnChangeMapViewDelegate != null)
             {
-                this.m_OnChangeMapViewDelegate(a, b);
+                this.m_OnChangeMapViewDelegate(OldHandle, NewHandle);
             }
         }
 
-        public void OnMapPaint(int a, int b, int c, int d)
+        public void OnMapPaint(int paintLeft, int paintTop, int paintRight, int paintBottom)
         {
             if (this.m_OnMapPaintDelegate != null)
             {
-                this.m_OnMapPaintDelegate(a, b, c, d);
+                this.m_OnMapPaintDelegate(paintLeft, paintTop, paintRight, paintBottom);
             }
         }
 
-        public void OnMouseDown(int a, int b, int c, int d)
+        public void OnMouseDown(int Button, int Shift, int X, int Y)
         {
             if (this.m_OnMouseDownDelegate != null)
             {
-                this.m_OnMouseDownDelegate(a, b, c, d);
+                this.m_OnMouseDownDelegate(Button, Shift, X, Y);
             }
         }
 
-        public void OnMouseUp(int a, int b, int c, int d)
+        public void OnMouseUp(int Button, int Shift, int X, int Y)
         {
             if (this.m_OnMouseUpDelegate != null)
             {
-                this.m_OnMouseUpDelegate(a, b, c, d);
+                this.m_OnMouseUpDelegate(Button, Shift, X, Y);
             }
         }
 
         /// <summary>
-        /// Only a is passed by ref, so the handler can change it but not b.
+        /// Only Key is passed by ref, so the handler can change it but not Shift.
         /// </summary>
-        public void OnKeyUp(ref int a, int b)
+        public void OnKeyUp(ref int Key, int Shift)
         {
             if (this.m_OnKeyUpDelegate != null)
             {
-                this.m_OnKeyUpDelegate(ref a, b);
+                this.m_OnKeyUpDelegate(ref Key, Shift);
             }
         }
 
-        public void OnKeyDown(ref int a, int b)
+        public void OnKeyDown(ref int Key, int Shift)
         {
             if (this.m_OnKeyDownDelegate != null)
             {
-                this.m_OnKeyDownDelegate(ref a, b);
+                this.m_OnKeyDownDelegate(ref Key, Shift);
             }
         }
 
-        public void OnMapMouseUp(int a, int b, double c, double d, double e)
+        public void OnMapMouseUp(int Button, int Shift, double X, double Y, double H)
         {
             if (this.m_OnMapMouseUpDelegate != null)
             {
-                this.m_OnMapMouseUpDelegate(a, b, c, d, e);
+                this.m_OnMapMouseUpDelegate(Button, Shift, X, Y, H);
             }
         }
 
@@ -205,27 +205,27 @@ namespace axGisToolKit
         /// This has one int before the doubles, while OnMapMouseUp and OnMapMouseDown have two, so
         /// each signature must keep matching its interface member.
         /// </summary>
-        public void OnMapMouseMove(int a, double b, double c, double d)
+        public void OnMapMouseMove(int Shift, double X, double Y, double H)
         {
             if (this.m_OnMapMouseMoveDelegate != null)
             {
-                this.m_OnMapMouseMoveDelegate(a, b, c, d);
+                this.m_OnMapMouseMoveDelegate(Shift, X, Y, H);
             }
         }
 
-        public void OnMapMouseDown(int a, int b, double c, double d, double e)
+        public void OnMapMouseDown(int Button, int Shift, double X, double Y, double H)
         {
             if (this.m_OnMapMouseDownDelegate != null)
             {
-                this.m_OnMapMouseDownDelegate(a, b, c, d, e);
+                this.m_OnMapMouseDownDelegate(Button, Shift, X, Y, H);
             }
         }
 
-        public void OnMapPaintObject(int a, int b, int c, int d, int e, int f, TxObjectPaint g)
+        public void OnMapPaintObject(int paintLeft, int paintRight, int paintTop, int paintBottom, int oTopPos, int oLeftPos, TxObjectPaint aMapPaintEventType)
         {
             if (this.m_OnMapPaintObjectDelegate != null)
             {
-                this.m_OnMapPaintObjectDelegate(a, b, c, d, e, f, g);
+                this.m_OnMapPaintObjectDelegate(paintLeft, paintRight, paintTop, paintBottom, oTopPos, oLeftPos, aMapPaintEventType);
             }
         }
     }

@@ -293,21 +293,21 @@ namespace axGisToolKit
         public int m_dwCookie;
 
         /// <summary>
-        /// Cancel is passed by reference, so a value a handler sets is returned to the control.
+        /// aOpenDataNeed is passed by reference, so a value a handler sets is returned to the control.
         /// </summary>
-        public void OnBeforeOpenData(string ws, ref bool Cancel)
+        public void OnBeforeOpenData(string aMapFileName, ref bool aOpenDataNeed)
         {
             if (this.m_OnBeforeOpenDataDelegate != null)
             {
-                this.m_OnBeforeOpenDataDelegate(ws, ref Cancel);
+                this.m_OnBeforeOpenDataDelegate(aMapFileName, ref aOpenDataNeed);
             }
         }
 
-        public void OnAfterAppendData(int iSemantic)
+        public void OnAfterAppendData(int aTypeFile)
         {
             if (this.m_OnAfterAppendDataDelegate != null)
             {
-                this.m_OnAfterAppendDataDelegate(iSemantic);
+                this.m_OnAfterAppendDataDelegate(aTypeFile);
             }
         }
 
@@ -548,26 +548,26 @@ namespace axGisToolKit
         public int m_dwCookie;
 
         /// <summary>
-        /// Initial and Cancel are passed by reference, so a handler's changes to them are returned
+        /// Name and Action are passed by reference, so a handler's changes to them are returned
         /// to the control.
         /// </summary>
-        public void OnBeforeDialog(ref string Initial, ref bool Cancel)
+        public void OnBeforeDialog(ref string Name, ref bool Action)
         {
             if (this.m_OnBeforeDialogDelegate != null)
             {
-                this.m_OnBeforeDialogDelegate(ref Initial, ref Cancel);
+                this.m_OnBeforeDialogDelegate(ref Name, ref Action);
             }
         }
 
         /// <summary>
-        /// PathName and Cancel are passed by reference, so a handler's changes to them are returned
+        /// Name and Action are passed by reference, so a handler's changes to them are returned
         /// to the control.
         /// </summary>
-        public void OnAfterDialog(ref string PathName, ref bool Cancel)
+        public void OnAfterDialog(ref string Name, ref bool Action)
         {
             if (this.m_OnAfterDialogDelegate != null)
             {
-                this.m_OnAfterDialogDelegate(ref PathName, ref Cancel);
+                this.m_OnAfterDialogDelegate(ref Name, ref Action);
             }
         }
 

@@ -963,13 +963,13 @@ namespace axGisToolKit
             }
         }
 
-        public void OnChangeMapView(System.Int64 X, System.Int64 Y)
+        public void OnChangeMapView(System.Int64 OldHandle, System.Int64 NewHandle)
         {
             // X and Y are passed on unchanged as 64-bit values. With no handler attached, the call
             // does nothing.
             if ((m_OnChangeMapViewDelegate != null))
             {
-                m_OnChangeMapViewDelegate(X, Y);
+                m_OnChangeMapViewDelegate(OldHandle, NewHandle);
             }
             else
             {

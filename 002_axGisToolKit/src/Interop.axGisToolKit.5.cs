@@ -55,20 +55,20 @@ namespace axGisToolKit
         /// <summary>
         /// The two handles are passed through unchanged as 64-bit values.
         /// </summary>
-        public void OnChangeMapView(long mapHandle, long viewHandle)
+        public void OnChangeMapView(long OldHandle, long NewHandle)
         {
             if ((this.m_OnChangeMapViewDelegate != null))
             {
-                this.m_OnChangeMapViewDelegate(mapHandle, viewHandle);
+                this.m_OnChangeMapViewDelegate(OldHandle, NewHandle);
                 return;
             }
         }
         
-        public void OnChangeMapObj(long mapHandle, long objectHandle)
+        public void OnChangeMapObj(long OldHandle, long NewHandle)
         {
             if ((this.m_OnChangeMapObjDelegate != null))
             {
-                this.m_OnChangeMapObjDelegate(mapHandle, objectHandle);
+                this.m_OnChangeMapObjDelegate(OldHandle, NewHandle);
                 return;
             }
         }
@@ -668,11 +668,11 @@ namespace axGisToolKit
             }
         }
         
-        public void OnGetPoint(int pointNumber)
+        public void OnGetPoint(int Shift)
         {
             if ((this.m_OnGetPointDelegate != null))
             {
-                this.m_OnGetPointDelegate(pointNumber);
+                this.m_OnGetPointDelegate(Shift);
                 return;
             }
         }
@@ -681,11 +681,11 @@ namespace axGisToolKit
         /// The three integers are passed through unchanged. Their meaning is the control's and the
         /// handler's concern.
         /// </summary>
-        public void OnGetPointEx(int pointNumber, int subjectNumber, int flags)
+        public void OnGetPointEx(int Shift, int aSubject, int aNumber)
         {
             if ((this.m_OnGetPointExDelegate != null))
             {
-                this.m_OnGetPointExDelegate(pointNumber, subjectNumber, flags);
+                this.m_OnGetPointExDelegate(Shift, aSubject, aNumber);
                 return;
             }
         }

@@ -584,11 +584,11 @@ namespace axGisToolKit
         /// <summary>
         /// Both values are handed to the delegate unchanged.
         /// </summary>
-        public void OnChangeMapView(long l, long lltd)
+        public void OnChangeMapView(long OldHandle, long NewHandle)
         {
             if ((m_OnChangeMapViewDelegate != null))
             {
-                m_OnChangeMapViewDelegate(l, lltd);
+                m_OnChangeMapViewDelegate(OldHandle, NewHandle);
             }
         }
         

@@ -498,14 +498,14 @@ namespace axGisToolKit
         }
 
         /// <summary>
-        /// bAutoAppendMode is passed by ref, so the handler's value is returned to the component.
+        /// StopProcess is passed by ref, so the handler's value is returned to the component.
         /// The other arguments are handed over as received.
         /// </summary>
-        public void OnConvInfoListEvent(string szSrcFileName, int nCurPage, int nTotalPage, int nCurFileIndex, ref bool bAutoAppendMode)
+        public void OnConvInfoListEvent(string Nomenclature, int Scale, int CountObject, int MapType, ref bool StopProcess)
         {
             if (this.m_OnConvInfoListEventDelegate != null)
             {
-                this.m_OnConvInfoListEventDelegate(szSrcFileName, nCurPage, nTotalPage, nCurFileIndex, ref bAutoAppendMode);
+                this.m_OnConvInfoListEventDelegate(Nomenclature, Scale, CountObject, MapType, ref StopProcess);
             }
         }
 
@@ -794,26 +794,26 @@ namespace axGisToolKit
         public int m_dwCookie;
 
         /// <summary>
-        /// The old and new positions are passed to the handler unchanged as 64-bit values.
+        /// The old and new handles are passed to the handler unchanged as 64-bit values.
         /// </summary>
-        public void OnChangeMapView(long nOldPos, long nNewPos)
+        public void OnChangeMapView(long OldHandle, long NewHandle)
         {
             if (this.m_OnChangeMapViewDelegate != null)
             {
-                this.m_OnChangeMapViewDelegate(nOldPos, nNewPos);
+                this.m_OnChangeMapViewDelegate(OldHandle, NewHandle);
             }
         }
 
         /// <summary>
-        /// The four rectangle edges and bCancel are passed by ref. Edits the handler makes to the
-        /// rectangle or the cancel flag go back to the component. pMapView and bSelect are passed
+        /// The four rectangle edges and AutoSelect are passed by ref. Edits the handler makes to the
+        /// rectangle or AutoSelect go back to the component. aMapView and ChangeSelRect are passed
         /// only one way.
         /// </summary>
-        public void OnSelectRect(axcMapView pMapView, bool bSelect, ref int lLeft, ref int lTop, ref int lRight, ref int lBottom, ref bool bCancel)
+        public void OnSelectRect(axcMapView aMapView, bool ChangeSelRect, ref int mTop, ref int mLeft, ref int mRight, ref int mBottom, ref bool AutoSelect)
         {
             if (this.m_OnSelectRectDelegate != null)
             {
-                this.m_OnSelectRectDelegate(pMapView, bSelect, ref lLeft, ref lTop, ref lRight, ref lBottom, ref bCancel);
+                this.m_OnSelectRectDelegate(aMapView, ChangeSelRect, ref mTop, ref mLeft, ref mRight, ref mBottom, ref AutoSelect);
             }
         }
 

@@ -135,20 +135,20 @@ namespace axGisToolKit {
         }
         
         /// <summary>
-        /// Both IDs are passed to the handler unchanged.
+        /// Both handles are passed to the handler unchanged.
         /// </summary>
-        public void OnChangeMapView(long nMapID, long nLayerID) {
+        public void OnChangeMapView(long OldHandle, long NewHandle) {
             if ((this.m_OnChangeMapViewDelegate != null)) {
-                this.m_OnChangeMapViewDelegate(nMapID, nLayerID);
+                this.m_OnChangeMapViewDelegate(OldHandle, NewHandle);
             }
         }
 
         /// <summary>
         /// All four values are passed to the handler unchanged.
         /// </summary>
-        public void OnObjectPaint(int nMapID, int nLayerID, int dcit, int nFlag) {
+        public void OnObjectPaint(int paintLeft, int paintTop, int paintRight, int paintBottom) {
             if ((this.m_OnObjectPaintDelegate != null)) {
-                this.m_OnObjectPaintDelegate(nMapID, nLayerID, dcit, nFlag);
+                this.m_OnObjectPaintDelegate(paintLeft, paintTop, paintRight, paintBottom);
             }
         }
 
@@ -735,9 +735,9 @@ namespace axGisToolKit {
         /// </summary>
         public int m_dwCookie;
 
-        public void OnChangeMapView(long nMapID, long nLayerID) {
+        public void OnChangeMapView(long OldHandle, long NewHandle) {
             if ((this.m_OnChangeMapViewDelegate != null)) {
-                this.m_OnChangeMapViewDelegate(nMapID, nLayerID);
+                this.m_OnChangeMapViewDelegate(OldHandle, NewHandle);
             }
         }
 

@@ -33,14 +33,14 @@ namespace axGisToolKit
             }
         }
 
-        public void OnChangeMapView(long first, long second)
+        public void OnChangeMapView(long OldHandle, long NewHandle)
         {
             // Copied to a local so the check and the call use the same delegate even if the field
             // changes meanwhile.
             global::axGisToolKit.IaxMapMtr3DEvents_OnChangeMapViewEventHandler handler = this.m_OnChangeMapViewDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(first, second);
+                handler(OldHandle, NewHandle);
             }
         }
 
@@ -362,12 +362,12 @@ namespace axGisToolKit
                 handler();
             }
         }
-        public void OnChangeMap(string mapPath, string mapID)
+        public void OnChangeMap(string OldMapFileName, string NewMapFileName)
         {
             global::axGisToolKit.IaxMapViewEvents_OnChangeMapEventHandler handler = this.m_OnChangeMapDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(mapPath, mapID);
+                handler(OldMapFileName, NewMapFileName);
             }
         }
         public void OnBuildMtrProcess(string mtrKeyName, int rate, ref bool bAbort)
@@ -400,28 +400,28 @@ namespace axGisToolKit
                 handler(ref bAbort);
             }
         }
-        public void OnMapSortListEvent(int subIndex, int type, ref bool bAbort)
+        public void OnMapSortListEvent(int ListCount, int ListNumber, ref bool StopProcess)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapSortListEventEventHandler handler = this.m_OnMapSortListEventDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(subIndex, type, ref bAbort);
+                handler(ListCount, ListNumber, ref StopProcess);
             }
         }
-        public void OnMapSortMapEvent(int mapSn, int type, ref bool bAbort)
+        public void OnMapSortMapEvent(int MapCount, int MapNumber, ref bool StopProcess)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapSortMapEventEventHandler handler = this.m_OnMapSortMapEventDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(mapSn, type, ref bAbort);
+                handler(MapCount, MapNumber, ref StopProcess);
             }
         }
-        public void OnChangeViewScale(int Width, int Height)
+        public void OnChangeViewScale(int OldScale, int NewScale)
         {
             global::axGisToolKit.IaxMapViewEvents_OnChangeViewScaleEventHandler handler = this.m_OnChangeViewScaleDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(Width, Height);
+                handler(OldScale, NewScale);
             }
         }
         public void OnCanResize(ref int NewWidth, ref int NewHeight, ref bool Resize)
@@ -529,44 +529,44 @@ namespace axGisToolKit
                 handler(rst);
             }
         }
-        public void OnMapPaint(int Xx, int Xy, int Rx, int Ry)
+        public void OnMapPaint(int paintLeft, int paintTop, int paintRight, int painBottom)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapPaintEventHandler handler = this.m_OnMapPaintDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(Xx, Xy, Rx, Ry);
+                handler(paintLeft, paintTop, paintRight, painBottom);
             }
         }
-        public void OnMapPaintObject(int Xx, int Xy, int Rx, int Ry, int objID, int curStep, global::axGisToolKit.TxObjectPaint objPaint)
+        public void OnMapPaintObject(int paintLeft, int paintTop, int paintRight, int paintBottom, int oTopPos, int oLeftPos, global::axGisToolKit.TxObjectPaint aMapPaintEventType)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapPaintObjectEventHandler handler = this.m_OnMapPaintObjectDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(Xx, Xy, Rx, Ry, objID, curStep, objPaint);
+                handler(paintLeft, paintTop, paintRight, paintBottom, oTopPos, oLeftPos, aMapPaintEventType);
             }
         }
-        public void OnMouseMove(int button, int X, int Y)
+        public void OnMouseMove(int Shift, int X, int Y)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMouseMoveEventHandler handler = this.m_OnMouseMoveDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(button, X, Y);
+                handler(Shift, X, Y);
             }
         }
-        public void OnMouseUp(int button, int X, int Y, int Shift)
+        public void OnMouseUp(int Button, int Shift, int X, int Y)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMouseUpEventHandler handler = this.m_OnMouseUpDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(button, X, Y, Shift);
+                handler(Button, Shift, X, Y);
             }
         }
-        public void OnMouseDown(int button, int X, int Y, int Shift)
+        public void OnMouseDown(int Button, int Shift, int X, int Y)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMouseDownEventHandler handler = this.m_OnMouseDownDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(button, X, Y, Shift);
+                handler(Button, Shift, X, Y);
             }
         }
         public void OnKeyDown(ref int KeyCode, int Shift)
@@ -588,32 +588,32 @@ namespace axGisToolKit
                 handler(ref KeyCode, Shift);
             }
         }
-        public void OnHScroll(ref uint SBCode, ref int Pos, ref int Min, ref int Max)
+        public void OnHScroll(ref uint Message, ref int WPARAM, ref int LPARAM, ref int result)
         {
             global::axGisToolKit.IaxMapViewEvents_OnHScrollEventHandler handler = this.m_OnHScrollDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
                 // All four scroll values are by reference, so the handler's changes go back to the
                 // control.
-                handler(ref SBCode, ref Pos, ref Min, ref Max);
+                handler(ref Message, ref WPARAM, ref LPARAM, ref result);
             }
         }
-        public void OnVScroll(ref uint SBCode, ref int Pos, ref int Min, ref int Max)
+        public void OnVScroll(ref uint Msg, ref int WPARAM, ref int LPARAM, ref int result)
         {
             global::axGisToolKit.IaxMapViewEvents_OnVScrollEventHandler handler = this.m_OnVScrollDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
                 // All four scroll values are by reference, so the handler's changes go back to the
                 // control.
-                handler(ref SBCode, ref Pos, ref Min, ref Max);
+                handler(ref Msg, ref WPARAM, ref LPARAM, ref result);
             }
         }
-        public void OnMapMouseMove(int button, double mx, double my, double mz)
+        public void OnMapMouseMove(int Shift, double X, double Y, double H)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapMouseMoveEventHandler handler = this.m_OnMapMouseMoveDelegate;
             if ((global::System.Delegate)handler != (global::System.Delegate)null)
             {
-                handler(button, mx, my, mz);
+                handler(Shift, X, Y, H);
             }
         }
         public void OnMapMouseUp(int button, int Shift, double mx, double my, double mz)

@@ -508,16 +508,16 @@ namespace axGisToolKit
         public int m_dwCookie;
 
         /// <summary>
-        /// done is passed by reference, so a value the handler assigns goes back to the control
+        /// CanStop is passed by reference, so a value the handler assigns goes back to the control
         /// through the COM call.
         /// </summary>
-        public void OnStopActionQuery(ref bool done)
+        public void OnStopActionQuery(ref bool CanStop)
         {
             // A sink whose delegate for this event was never set ignores the call. That is what
             // lets one sink per handler coexist with callbacks for all four events.
             if (null != m_OnStopActionQueryDelegate)
             {
-                m_OnStopActionQueryDelegate(ref done);
+                m_OnStopActionQueryDelegate(ref CanStop);
                 return;
             }
         }
@@ -537,11 +537,11 @@ namespace axGisToolKit
                 return;
             }
         }
-        public void OnChangeMapView(long oldMapLeft, long oldMapRight)
+        public void OnChangeMapView(long OldHandle, long NewHandle)
         {
             if (null != m_OnChangeMapViewDelegate)
             {
-                m_OnChangeMapViewDelegate(oldMapLeft, oldMapRight);
+                m_OnChangeMapViewDelegate(OldHandle, NewHandle);
                 return;
             }
         }
@@ -571,11 +571,11 @@ namespace axGisToolKit
         public IaxMapMiniMapEvents_OnChangeMapViewEventHandler m_OnChangeMapViewDelegate;
         public int m_dwCookie;
 
-        public void OnChangeMapView(long oldMapLeft, long oldMapRight)
+        public void OnChangeMapView(long OldHandle, long NewHandle)
         {
             if (null != m_OnChangeMapViewDelegate)
             {
-                m_OnChangeMapViewDelegate(oldMapLeft, oldMapRight);
+                m_OnChangeMapViewDelegate(OldHandle, NewHandle);
                 return;
             }
         }
@@ -677,11 +677,11 @@ namespace axGisToolKit
         public IaxMapManagerEvents_OnChangeStatusTextEventHandler m_OnChangeStatusTextDelegate;
         public int m_dwCookie;
 
-        public void OnChangeMapView(long oldMapLeft, long oldMapRight)
+        public void OnChangeMapView(long OldHandle, long NewHandle)
         {
             if (null != m_OnChangeMapViewDelegate)
             {
-                m_OnChangeMapViewDelegate(oldMapLeft, oldMapRight);
+                m_OnChangeMapViewDelegate(OldHandle, NewHandle);
                 return;
             }
         }

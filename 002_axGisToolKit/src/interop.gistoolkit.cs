@@ -37,12 +37,12 @@ namespace axGisToolKit {
         public int m_dwCookie;
         
         /// <summary>
-        /// IgnoreStoping is passed by reference, so a value the handler assigns goes back to the
+        /// CanStop is passed by reference, so a value the handler assigns goes back to the
         /// control. Without a handler, the value the control sent is left as it was.
         /// </summary>
-        public void OnStopActionQuery(ref bool IgnoreStoping) {
+        public void OnStopActionQuery(ref bool CanStop) {
             if ((this.m_OnStopActionQueryDelegate != null)) {
-                this.m_OnStopActionQueryDelegate(ref IgnoreStoping);
+                this.m_OnStopActionQueryDelegate(ref CanStop);
             }
         }
         
@@ -58,27 +58,27 @@ namespace axGisToolKit {
             }
         }
         
-        public void OnChangeMapView(long xlow, long xhigh) {
+        public void OnChangeMapView(long OldHandle, long NewHandle) {
             if ((this.m_OnChangeMapViewDelegate != null)) {
-                this.m_OnChangeMapViewDelegate(xlow, xhigh);
+                this.m_OnChangeMapViewDelegate(OldHandle, NewHandle);
             }
         }
         
-        public void OnMouseMove(int X, int Y, int Button) {
+        public void OnMouseMove(int Shift, int X, int Y) {
             if ((this.m_OnMouseMoveDelegate != null)) {
-                this.m_OnMouseMoveDelegate(X, Y, Button);
+                this.m_OnMouseMoveDelegate(Shift, X, Y);
             }
         }
         
-        public void OnMouseDown(int X, int Y, int Button, int Shift) {
+        public void OnMouseDown(int Button, int Shift, int X, int Y) {
             if ((this.m_OnMouseDownDelegate != null)) {
-                this.m_OnMouseDownDelegate(X, Y, Button, Shift);
+                this.m_OnMouseDownDelegate(Button, Shift, X, Y);
             }
         }
         
-        public void OnMouseUp(int X, int Y, int Button, int Shift) {
+        public void OnMouseUp(int Button, int Shift, int X, int Y) {
             if ((this.m_OnMouseUpDelegate != null)) {
-                this.m_OnMouseUpDelegate(X, Y, Button, Shift);
+                this.m_OnMouseUpDelegate(Button, Shift, X, Y);
             }
         }
         
@@ -110,11 +110,11 @@ namespace axGisToolKit {
         public int m_dwCookie;
         
         /// <summary>
-        /// The two coordinates are forwarded unchanged, in the order the control supplied them.
+        /// The two handles are forwarded unchanged, in the order the control supplied them.
         /// </summary>
-        public void OnChangeMapView(long xlow, long ylow) {
+        public void OnChangeMapView(long OldHandle, long NewHandle) {
             if ((this.m_OnChangeMapViewDelegate != null)) {
-                this.m_OnChangeMapViewDelegate(xlow, ylow);
+                this.m_OnChangeMapViewDelegate(OldHandle, NewHandle);
             }
         }
         
