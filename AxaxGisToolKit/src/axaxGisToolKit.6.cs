@@ -214,7 +214,7 @@ namespace AxaxGisToolKit
             // Casting to object forces a reference comparison. ocx is null until AttachInterfaces
             // succeeds, which means before the control is created or after a failed cast. Every
             // member below repeats this guard, and a new member needs it too.
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 // The exception names the member and the kind of access, so a call made too early
                 // can be traced to its source.
@@ -226,7 +226,7 @@ namespace AxaxGisToolKit
 
         public virtual void mapSetMapAccessLanguage(int code)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetMapAccessLanguage", ActiveXInvokeKind.MethodInvoke);
             }
@@ -235,7 +235,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapMessageEnable(int aEnable)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapMessageEnable", ActiveXInvokeKind.MethodInvoke);
             }
@@ -245,7 +245,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapIsMessageEnable()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapIsMessageEnable", ActiveXInvokeKind.MethodInvoke);
             }
@@ -255,7 +255,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapSetHandleForMessage(int aHwnd)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetHandleForMessage", ActiveXInvokeKind.MethodInvoke);
             }
@@ -265,7 +265,7 @@ namespace AxaxGisToolKit
 
         public virtual long mapGetHandleForMessage()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetHandleForMessage", ActiveXInvokeKind.MethodInvoke);
             }
@@ -275,7 +275,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapSetCommonRscPath(string aRscPath)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetCommonRscPath", ActiveXInvokeKind.MethodInvoke);
             }
@@ -285,7 +285,7 @@ namespace AxaxGisToolKit
 
         public virtual string mapGetCommonRscPath()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetCommonRscPath", ActiveXInvokeKind.MethodInvoke);
             }
@@ -297,7 +297,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapSetScreenImageSize(int aWidth, int aHeight)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetScreenImageSize", ActiveXInvokeKind.MethodInvoke);
             }
@@ -307,7 +307,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapGetScreenWidth()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetScreenWidth", ActiveXInvokeKind.MethodInvoke);
             }
@@ -317,7 +317,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapGetScreenHeight()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetScreenHeight", ActiveXInvokeKind.MethodInvoke);
             }
@@ -327,7 +327,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapGetScreenSize()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetScreenSize", ActiveXInvokeKind.MethodInvoke);
             }
@@ -337,7 +337,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapSetScreenSize(int aSize)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetScreenSize", ActiveXInvokeKind.MethodInvoke);
             }
@@ -347,7 +347,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapSetScreenSizeEx(int aSize, long aHdc)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetScreenSizeEx", ActiveXInvokeKind.MethodInvoke);
             }
@@ -357,7 +357,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapGetScreenScale()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetScreenScale", ActiveXInvokeKind.MethodInvoke);
             }
@@ -367,7 +367,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapSetScreenScale(int aScale)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetScreenScale", ActiveXInvokeKind.MethodInvoke);
             }
@@ -377,7 +377,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapGetScreenPrecision()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetScreenPrecision", ActiveXInvokeKind.MethodInvoke);
             }
@@ -387,7 +387,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapSetScreenPrecision(int aPrecision)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetScreenPrecision", ActiveXInvokeKind.MethodInvoke);
             }
@@ -397,7 +397,7 @@ namespace AxaxGisToolKit
 
         public virtual void mapSetScreenPrecisionEx(double aValueHor, double aValueVer)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetScreenPrecisionEx", ActiveXInvokeKind.MethodInvoke);
             }
@@ -406,7 +406,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapScreenMeter2Pixel(double aMetric)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapScreenMeter2Pixel", ActiveXInvokeKind.MethodInvoke);
             }
@@ -416,7 +416,7 @@ namespace AxaxGisToolKit
 
         public virtual double mapScreenPixel2Meter(int aPixel)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapScreenPixel2Meter", ActiveXInvokeKind.MethodInvoke);
             }
@@ -428,7 +428,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapSetExclusiveAccess(int access)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetExclusiveAccess", ActiveXInvokeKind.MethodInvoke);
             }
@@ -438,7 +438,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapGetExclusiveAccess()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetExclusiveAccess", ActiveXInvokeKind.MethodInvoke);
             }
@@ -448,7 +448,7 @@ namespace AxaxGisToolKit
 
         public virtual void mapSetPathShell(string value)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetPathShell", ActiveXInvokeKind.MethodInvoke);
             }
@@ -457,7 +457,7 @@ namespace AxaxGisToolKit
 
         public virtual string mapGetPathShell()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetPathShell", ActiveXInvokeKind.MethodInvoke);
             }
@@ -467,7 +467,7 @@ namespace AxaxGisToolKit
 
         public virtual void mapSetIniPath(string value)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetIniPath", ActiveXInvokeKind.MethodInvoke);
             }
@@ -476,7 +476,7 @@ namespace AxaxGisToolKit
 
         public virtual string mapGetIniPath()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetIniPath", ActiveXInvokeKind.MethodInvoke);
             }
@@ -486,7 +486,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapSetTextQuality(int flag)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetTextQuality", ActiveXInvokeKind.MethodInvoke);
             }
@@ -496,7 +496,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapGetTextQuality()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapGetTextQuality", ActiveXInvokeKind.MethodInvoke);
             }
@@ -506,7 +506,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapCloseMapAccess()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapCloseMapAccess", ActiveXInvokeKind.MethodInvoke);
             }
@@ -516,7 +516,7 @@ namespace AxaxGisToolKit
 
         public virtual void mapSetPathShellForGisAccess()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapSetPathShellForGisAccess", ActiveXInvokeKind.MethodInvoke);
             }
@@ -529,7 +529,7 @@ namespace AxaxGisToolKit
         /// </summary>
         public virtual int mapOpenDiagnostics(ref string logname)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapOpenDiagnostics", ActiveXInvokeKind.MethodInvoke);
             }
@@ -539,7 +539,7 @@ namespace AxaxGisToolKit
 
         public virtual int mapIsDiagnostics()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapIsDiagnostics", ActiveXInvokeKind.MethodInvoke);
             }
@@ -549,7 +549,7 @@ namespace AxaxGisToolKit
 
         public virtual void mapCloseDiagnostics()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapCloseDiagnostics", ActiveXInvokeKind.MethodInvoke);
             }
@@ -562,7 +562,7 @@ namespace AxaxGisToolKit
         /// </summary>
         public virtual void mapWriteToDiagnosticsLog(ref string amessage, ref string amessageex, int atype)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapWriteToDiagnosticsLog", ActiveXInvokeKind.MethodInvoke);
             }
@@ -574,7 +574,7 @@ namespace AxaxGisToolKit
         /// </summary>
         public virtual void mapWriteErrorToDiagnosticsLog(int code, ref string amessage, int atype)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapWriteErrorToDiagnosticsLog", ActiveXInvokeKind.MethodInvoke);
             }
@@ -583,7 +583,7 @@ namespace AxaxGisToolKit
 
         public virtual void mapWriteToLogLastError(ref string amessage, ref string amessageex, int atype)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapWriteToLogLastError", ActiveXInvokeKind.MethodInvoke);
             }
@@ -592,7 +592,7 @@ namespace AxaxGisToolKit
 
         public virtual void mapWriteToLogInt(ref string amessage, int aValue, int atype)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("mapWriteToLogInt", ActiveXInvokeKind.MethodInvoke);
             }
@@ -640,7 +640,7 @@ namespace AxaxGisToolKit
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapView", ActiveXInvokeKind.PropertyGet);
                 }
@@ -648,7 +648,7 @@ namespace AxaxGisToolKit
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapView", ActiveXInvokeKind.PropertySet);
                 }
@@ -665,7 +665,7 @@ namespace AxaxGisToolKit
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("PrjFileName", ActiveXInvokeKind.PropertyGet);
                 }
@@ -673,7 +673,7 @@ namespace AxaxGisToolKit
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("PrjFileName", ActiveXInvokeKind.PropertySet);
                 }
@@ -683,7 +683,7 @@ namespace AxaxGisToolKit
 
         public virtual int ExecSilent()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("ExecSilent", ActiveXInvokeKind.MethodInvoke);
             }
@@ -693,7 +693,7 @@ namespace AxaxGisToolKit
 
         public virtual int ExecDialog()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("ExecDialog", ActiveXInvokeKind.MethodInvoke);
             }
@@ -703,7 +703,7 @@ namespace AxaxGisToolKit
 
         public virtual int SetParams()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("SetParams", ActiveXInvokeKind.MethodInvoke);
             }
@@ -750,7 +750,7 @@ namespace AxaxGisToolKit
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapView", ActiveXInvokeKind.PropertyGet);
                 }
@@ -758,7 +758,7 @@ namespace AxaxGisToolKit
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapView", ActiveXInvokeKind.PropertySet);
                 }
@@ -775,7 +775,7 @@ namespace AxaxGisToolKit
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapObjIn", ActiveXInvokeKind.PropertyGet);
                 }
@@ -783,7 +783,7 @@ namespace AxaxGisToolKit
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapObjIn", ActiveXInvokeKind.PropertySet);
                 }
@@ -800,7 +800,7 @@ namespace AxaxGisToolKit
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapObjOut", ActiveXInvokeKind.PropertyGet);
                 }
@@ -808,7 +808,7 @@ namespace AxaxGisToolKit
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapObjOut", ActiveXInvokeKind.PropertySet);
                 }
@@ -821,7 +821,7 @@ namespace AxaxGisToolKit
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapObjTemplet", ActiveXInvokeKind.PropertyGet);
                 }
@@ -829,7 +829,7 @@ namespace AxaxGisToolKit
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("cMapObjTemplet", ActiveXInvokeKind.PropertySet);
                 }
@@ -846,7 +846,7 @@ namespace AxaxGisToolKit
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("FlageMessage", ActiveXInvokeKind.PropertyGet);
                 }
@@ -854,7 +854,7 @@ namespace AxaxGisToolKit
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new InvalidActiveXStateException("FlageMessage", ActiveXInvokeKind.PropertySet);
                 }
@@ -868,7 +868,7 @@ namespace AxaxGisToolKit
         /// </summary>
         public virtual int CreateOVL(int flagIntersect, double precision, int tempNumSubject, int adjust)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("CreateOVL", ActiveXInvokeKind.MethodInvoke);
             }
@@ -878,7 +878,7 @@ namespace AxaxGisToolKit
 
         public virtual int SetObjectCross(int objInNumSubject, double precision, int flag3d, int method, int location)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("SetObjectCross", ActiveXInvokeKind.MethodInvoke);
             }
@@ -892,7 +892,7 @@ namespace AxaxGisToolKit
         /// </summary>
         public virtual int GetNextObject()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("GetNextObject", ActiveXInvokeKind.MethodInvoke);
             }
@@ -902,7 +902,7 @@ namespace AxaxGisToolKit
 
         public virtual int GetAdjustTemplet(int subject)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("GetAdjustTemplet", ActiveXInvokeKind.MethodInvoke);
             }
@@ -912,7 +912,7 @@ namespace AxaxGisToolKit
 
         public virtual int GetCrossPoints()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("GetCrossPoints", ActiveXInvokeKind.MethodInvoke);
             }
@@ -926,7 +926,7 @@ namespace AxaxGisToolKit
         /// </summary>
         public virtual void FreeOVL()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("FreeOVL", ActiveXInvokeKind.MethodInvoke);
             }
@@ -939,7 +939,7 @@ namespace AxaxGisToolKit
         /// </summary>
         public virtual int OverlapTest(int func, long map, long map1, long map2, long site, long site1, long site2, double precision, int sheetnumber, int multipolygon, int code)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("OverlapTest", ActiveXInvokeKind.MethodInvoke);
             }

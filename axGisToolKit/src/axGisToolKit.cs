@@ -27,7 +27,7 @@ namespace axGisToolKit
             // The public field is copied first, so a reassignment to null between the check and
             // the call cannot cause a NullReferenceException.
             global::axGisToolKit.IaxMapMtr3DEvents_OnMtrUpdateEventHandler handler = this.m_OnMtrUpdateDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler();
             }
@@ -38,7 +38,7 @@ namespace axGisToolKit
             // Copied to a local so the check and the call use the same delegate even if the field
             // changes meanwhile.
             global::axGisToolKit.IaxMapMtr3DEvents_OnChangeMapViewEventHandler handler = this.m_OnChangeMapViewDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(OldHandle, NewHandle);
             }
@@ -103,7 +103,7 @@ namespace axGisToolKit
         {
             // The lock is on the provider instance itself. Any outside code that locks the same
             // object contends with add and remove.
-            global::System.Threading.Monitor.Enter((object)this);
+            global::System.Threading.Monitor.Enter(this);
             try
             {
                 // The connection point is looked up on first use, and again after the last
@@ -129,13 +129,13 @@ namespace axGisToolKit
             }
             finally
             {
-                global::System.Threading.Monitor.Exit((object)this);
+                global::System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_OnMtrUpdate(global::axGisToolKit.IaxMapMtr3DEvents_OnMtrUpdateEventHandler handler)
         {
-            global::System.Threading.Monitor.Enter((object)this);
+            global::System.Threading.Monitor.Enter(this);
             try
             {
                 // With no subscriptions, or after the last one was removed, the list is null and
@@ -173,13 +173,13 @@ namespace axGisToolKit
             }
             finally
             {
-                global::System.Threading.Monitor.Exit((object)this);
+                global::System.Threading.Monitor.Exit(this);
             }
         }
 
         public void add_OnChangeMapView(global::axGisToolKit.IaxMapMtr3DEvents_OnChangeMapViewEventHandler handler)
         {
-            global::System.Threading.Monitor.Enter((object)this);
+            global::System.Threading.Monitor.Enter(this);
             try
             {
                 if (this.m_ConnectionPoint == null)
@@ -198,13 +198,13 @@ namespace axGisToolKit
             }
             finally
             {
-                global::System.Threading.Monitor.Exit((object)this);
+                global::System.Threading.Monitor.Exit(this);
             }
         }
 
         public void remove_OnChangeMapView(global::axGisToolKit.IaxMapMtr3DEvents_OnChangeMapViewEventHandler handler)
         {
-            global::System.Threading.Monitor.Enter((object)this);
+            global::System.Threading.Monitor.Enter(this);
             try
             {
                 if (this.m_aEventSinkHelpers != null)
@@ -239,7 +239,7 @@ namespace axGisToolKit
             }
             finally
             {
-                global::System.Threading.Monitor.Exit((object)this);
+                global::System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -256,7 +256,7 @@ namespace axGisToolKit
             this.Cleanup();
             // Suppressing finalization after the explicit cleanup keeps the finalizer from running
             // it a second time.
-            global::System.GC.SuppressFinalize((object)this);
+            global::System.GC.SuppressFinalize(this);
         }
     }
 
@@ -349,7 +349,7 @@ namespace axGisToolKit
             // The public field is read once into a local, so a concurrent reset to null cannot
             // fall between the null check and the call.
             global::axGisToolKit.IaxMapViewEvents_OnMapOpenEventHandler handler = this.m_OnMapOpenDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler();
             }
@@ -357,7 +357,7 @@ namespace axGisToolKit
         public void OnMapClose()
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapCloseEventHandler handler = this.m_OnMapCloseDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler();
             }
@@ -365,7 +365,7 @@ namespace axGisToolKit
         public void OnChangeMap(string OldMapFileName, string NewMapFileName)
         {
             global::axGisToolKit.IaxMapViewEvents_OnChangeMapEventHandler handler = this.m_OnChangeMapDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(OldMapFileName, NewMapFileName);
             }
@@ -373,7 +373,7 @@ namespace axGisToolKit
         public void OnBuildMtrProcess(string mtrKeyName, int rate, ref bool bAbort)
         {
             global::axGisToolKit.IaxMapViewEvents_OnBuildMtrProcessEventHandler handler = this.m_OnBuildMtrProcessDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // bAbort is passed by reference, so a value the handler writes goes back to the
                 // control. With no handler it returns unchanged.
@@ -383,7 +383,7 @@ namespace axGisToolKit
         public void OnMapSortProcess(int rate, ref bool bAbort)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapSortProcessEventHandler handler = this.m_OnMapSortProcessDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // The handler can write bAbort, and that value is returned to the control. Without
                 // a handler it is left as the control passed it.
@@ -393,7 +393,7 @@ namespace axGisToolKit
         public void OnMapSortEvent(ref bool bAbort)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapSortEventEventHandler handler = this.m_OnMapSortEventDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // Only bAbort is exchanged; whatever the handler leaves in it is what the control
                 // reads back.
@@ -403,7 +403,7 @@ namespace axGisToolKit
         public void OnMapSortListEvent(int ListCount, int ListNumber, ref bool StopProcess)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapSortListEventEventHandler handler = this.m_OnMapSortListEventDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(ListCount, ListNumber, ref StopProcess);
             }
@@ -411,7 +411,7 @@ namespace axGisToolKit
         public void OnMapSortMapEvent(int MapCount, int MapNumber, ref bool StopProcess)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapSortMapEventEventHandler handler = this.m_OnMapSortMapEventDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(MapCount, MapNumber, ref StopProcess);
             }
@@ -419,7 +419,7 @@ namespace axGisToolKit
         public void OnChangeViewScale(int OldScale, int NewScale)
         {
             global::axGisToolKit.IaxMapViewEvents_OnChangeViewScaleEventHandler handler = this.m_OnChangeViewScaleDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(OldScale, NewScale);
             }
@@ -427,7 +427,7 @@ namespace axGisToolKit
         public void OnCanResize(ref int NewWidth, ref int NewHeight, ref bool Resize)
         {
             global::axGisToolKit.IaxMapViewEvents_OnCanResizeEventHandler handler = this.m_OnCanResizeDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // All three arguments are by reference. The handler's changes to the size or to
                 // Resize return to the control; with no handler the control's values come back
@@ -438,7 +438,7 @@ namespace axGisToolKit
         public void OnClick()
         {
             global::axGisToolKit.IaxMapViewEvents_OnClickEventHandler handler = this.m_OnClickDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler();
             }
@@ -446,7 +446,7 @@ namespace axGisToolKit
         public void OnConstrainedResize(ref int MinWidth, ref int MinHeight, ref int MaxWidth, ref int MaxHeight)
         {
             global::axGisToolKit.IaxMapViewEvents_OnConstrainedResizeEventHandler handler = this.m_OnConstrainedResizeDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // The four limits are by reference, so a handler narrows or widens them by writing
                 // to them. Unset values return as passed.
@@ -456,7 +456,7 @@ namespace axGisToolKit
         public void OnDblClick()
         {
             global::axGisToolKit.IaxMapViewEvents_OnDblClickEventHandler handler = this.m_OnDblClickDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler();
             }
@@ -464,7 +464,7 @@ namespace axGisToolKit
         public void OnKeyPress(ref short KeyAscii)
         {
             global::axGisToolKit.IaxMapViewEvents_OnKeyPressEventHandler handler = this.m_OnKeyPressDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // KeyAscii is by reference, so the handler can replace the character before the
                 // control sees it again.
@@ -474,7 +474,7 @@ namespace axGisToolKit
         public void OnResize()
         {
             global::axGisToolKit.IaxMapViewEvents_OnResizeEventHandler handler = this.m_OnResizeDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler();
             }
@@ -482,7 +482,7 @@ namespace axGisToolKit
         public void OnAppendMtr(global::axGisToolKit.aiMapMtr mtr)
         {
             global::axGisToolKit.IaxMapViewEvents_OnAppendMtrEventHandler handler = this.m_OnAppendMtrDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // The control's object is passed through as received, with no copy or null check.
                 // A handler exception is not caught here and propagates to the caller.
@@ -492,7 +492,7 @@ namespace axGisToolKit
         public void OnRemoveMtr(global::axGisToolKit.aiMapMtr mtr)
         {
             global::axGisToolKit.IaxMapViewEvents_OnRemoveMtrEventHandler handler = this.m_OnRemoveMtrDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(mtr);
             }
@@ -500,7 +500,7 @@ namespace axGisToolKit
         public void OnAppendSite(global::axGisToolKit.aiMapSite site)
         {
             global::axGisToolKit.IaxMapViewEvents_OnAppendSiteEventHandler handler = this.m_OnAppendSiteDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(site);
             }
@@ -508,7 +508,7 @@ namespace axGisToolKit
         public void OnRemoveSite(global::axGisToolKit.aiMapSite site)
         {
             global::axGisToolKit.IaxMapViewEvents_OnRemoveSiteEventHandler handler = this.m_OnRemoveSiteDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(site);
             }
@@ -516,7 +516,7 @@ namespace axGisToolKit
         public void OnAppendRst(global::axGisToolKit.aiMapRst rst)
         {
             global::axGisToolKit.IaxMapViewEvents_OnAppendRstEventHandler handler = this.m_OnAppendRstDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(rst);
             }
@@ -524,7 +524,7 @@ namespace axGisToolKit
         public void OnRemoveRst(global::axGisToolKit.aiMapRst rst)
         {
             global::axGisToolKit.IaxMapViewEvents_OnRemoveRstEventHandler handler = this.m_OnRemoveRstDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(rst);
             }
@@ -532,7 +532,7 @@ namespace axGisToolKit
         public void OnMapPaint(int paintLeft, int paintTop, int paintRight, int painBottom)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapPaintEventHandler handler = this.m_OnMapPaintDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(paintLeft, paintTop, paintRight, painBottom);
             }
@@ -540,7 +540,7 @@ namespace axGisToolKit
         public void OnMapPaintObject(int paintLeft, int paintTop, int paintRight, int paintBottom, int oTopPos, int oLeftPos, global::axGisToolKit.TxObjectPaint aMapPaintEventType)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapPaintObjectEventHandler handler = this.m_OnMapPaintObjectDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(paintLeft, paintTop, paintRight, paintBottom, oTopPos, oLeftPos, aMapPaintEventType);
             }
@@ -548,7 +548,7 @@ namespace axGisToolKit
         public void OnMouseMove(int Shift, int X, int Y)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMouseMoveEventHandler handler = this.m_OnMouseMoveDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(Shift, X, Y);
             }
@@ -556,7 +556,7 @@ namespace axGisToolKit
         public void OnMouseUp(int Button, int Shift, int X, int Y)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMouseUpEventHandler handler = this.m_OnMouseUpDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(Button, Shift, X, Y);
             }
@@ -564,7 +564,7 @@ namespace axGisToolKit
         public void OnMouseDown(int Button, int Shift, int X, int Y)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMouseDownEventHandler handler = this.m_OnMouseDownDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(Button, Shift, X, Y);
             }
@@ -572,7 +572,7 @@ namespace axGisToolKit
         public void OnKeyDown(ref int KeyCode, int Shift)
         {
             global::axGisToolKit.IaxMapViewEvents_OnKeyDownEventHandler handler = this.m_OnKeyDownDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // KeyCode is by reference and is returned to the control as the handler leaves it.
                 // Shift is read-only here.
@@ -582,7 +582,7 @@ namespace axGisToolKit
         public void OnKeyUp(ref int KeyCode, int Shift)
         {
             global::axGisToolKit.IaxMapViewEvents_OnKeyUpEventHandler handler = this.m_OnKeyUpDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // KeyCode returns to the control as the handler leaves it.
                 handler(ref KeyCode, Shift);
@@ -591,7 +591,7 @@ namespace axGisToolKit
         public void OnHScroll(ref uint Message, ref int WPARAM, ref int LPARAM, ref int result)
         {
             global::axGisToolKit.IaxMapViewEvents_OnHScrollEventHandler handler = this.m_OnHScrollDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // All four scroll values are by reference, so the handler's changes go back to the
                 // control.
@@ -601,7 +601,7 @@ namespace axGisToolKit
         public void OnVScroll(ref uint Msg, ref int WPARAM, ref int LPARAM, ref int result)
         {
             global::axGisToolKit.IaxMapViewEvents_OnVScrollEventHandler handler = this.m_OnVScrollDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 // All four scroll values are by reference, so the handler's changes go back to the
                 // control.
@@ -611,7 +611,7 @@ namespace axGisToolKit
         public void OnMapMouseMove(int Shift, double X, double Y, double H)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapMouseMoveEventHandler handler = this.m_OnMapMouseMoveDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(Shift, X, Y, H);
             }
@@ -619,7 +619,7 @@ namespace axGisToolKit
         public void OnMapMouseUp(int button, int Shift, double mx, double my, double mz)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapMouseUpEventHandler handler = this.m_OnMapMouseUpDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(button, Shift, mx, my, mz);
             }
@@ -627,7 +627,7 @@ namespace axGisToolKit
         public void OnMapMouseDown(int button, int Shift, double mx, double my, double mz)
         {
             global::axGisToolKit.IaxMapViewEvents_OnMapMouseDownEventHandler handler = this.m_OnMapMouseDownDelegate;
-            if ((global::System.Delegate)handler != (global::System.Delegate)null)
+            if (handler != null)
             {
                 handler(button, Shift, mx, my, mz);
             }
