@@ -421,8 +421,7 @@ namespace AxaxGisToolKit {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Execute", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.Execute();
-            return ret;
+            return this.ocx.Execute();
         }
         
         /// <summary>
@@ -440,8 +439,7 @@ namespace AxaxGisToolKit {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return ret;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
         
         public virtual void InitiateAction() {
@@ -455,24 +453,21 @@ namespace AxaxGisToolKit {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRightToLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.IsRightToLeft();
-            return ret;
+            return this.ocx.IsRightToLeft();
         }
         
         public virtual bool UseRightToLeftReading() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftReading", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.UseRightToLeftReading();
-            return ret;
+            return this.ocx.UseRightToLeftReading();
         }
         
         public virtual bool UseRightToLeftScrollBar() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.UseRightToLeftScrollBar();
-            return ret;
+            return this.ocx.UseRightToLeftScrollBar();
         }
         
         /// <summary>

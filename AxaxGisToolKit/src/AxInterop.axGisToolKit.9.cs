@@ -428,8 +428,7 @@ namespace AxaxGisToolKit {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Execute", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.Execute();
-            return result;
+            return this.ocx.Execute();
         }
         
         public virtual void MapAction(axGisToolKit.TxMapActionType aAction) {
@@ -443,8 +442,7 @@ namespace AxaxGisToolKit {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return result;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
         
         public virtual void SetSubComponent(bool isSubComponent) {
@@ -709,8 +707,7 @@ namespace AxaxGisToolKit {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetViewFhoto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetViewFhoto(left, top, height, ininame);
-            return result;
+            return this.ocx.SetViewFhoto(left, top, height, ininame);
         }
         
         /// <summary>

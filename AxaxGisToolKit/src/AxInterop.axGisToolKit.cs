@@ -2468,8 +2468,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("SetRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetRegion();
-            return num;
+            return this.ocx.SetRegion();
         }
 
         /// <summary>
@@ -2485,10 +2484,9 @@ namespace AxaxGisToolKit
             }
             // Every argument except rstName goes by reference, so any of the caller's variables
             // may be changed by the control. Pass copies of values that have to survive the call.
-            int num = this.ocx.CreateVisibilityZone_EP(rstName, ref pointCenterX, ref pointCenterY, ref radiusMeter, 
+            return this.ocx.CreateVisibilityZone_EP(rstName, ref pointCenterX, ref pointCenterY, ref radiusMeter, 
                                                        ref azimuth, ref angle, ref deltaHight, ref deltaObservation, 
                                                        ref visionRst, ref styleRst, ref colorRst, ref inversion);
-            return num;
         }
 
         /// <summary>
@@ -2501,8 +2499,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreateOrthodrome", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateOrthodrome(first, second, pArr, count);
-            return num;
+            return this.ocx.CreateOrthodrome(first, second, pArr, count);
         }
 
         public virtual int CreateLoxodrome(TxDoublePoint first, TxDoublePoint second, object pArr, int count)
@@ -2511,8 +2508,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreateLoxodrome", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateLoxodrome(first, second, pArr, count);
-            return num;
+            return this.ocx.CreateLoxodrome(first, second, pArr, count);
         }
 
         public virtual int GeneralFilterInMap(long site, int list, double precision, long aHwnd)
@@ -2521,8 +2517,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("GeneralFilterInMap", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GeneralFilterInMap(site, list, precision, aHwnd);
-            return num;
+            return this.ocx.GeneralFilterInMap(site, list, precision, aHwnd);
         }
 
         public virtual int WMSBuildURLDialog(int regime, ref string connstring)
@@ -2533,8 +2528,7 @@ namespace AxaxGisToolKit
             }
             // connstring is passed by reference, and the dialog can replace the caller's string.
             // The int result is passed back unchanged.
-            int num = this.ocx.WMSBuildURLDialog(regime, ref connstring);
-            return num;
+            return this.ocx.WMSBuildURLDialog(regime, ref connstring);
         }
 
         public virtual string WMSName(int number)
@@ -2547,8 +2541,7 @@ namespace AxaxGisToolKit
             // control's layers is handled, or rejected, by the control. WMSCount reports how many
             // layers the control currently has. The other WMS*_get and WMS*_set methods forward
             // their number the same way.
-            string str = this.ocx.WMSName(number);
-            return str;
+            return this.ocx.WMSName(number);
         }
 
         public virtual int WMSEPSGcode(int number)
@@ -2557,8 +2550,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("WMSEPSGcode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSEPSGcode(number);
-            return num;
+            return this.ocx.WMSEPSGcode(number);
         }
 
         public virtual void WMSViewOrder_set(int number, int order)
@@ -2578,8 +2570,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("WMSViewOrder_get", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSViewOrder_get(number);
-            return num;
+            return this.ocx.WMSViewOrder_get(number);
         }
 
         public virtual void WMSContrast_set(int number, int contrast)
@@ -2597,8 +2588,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("WMSContrast_get", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSContrast_get(number);
-            return num;
+            return this.ocx.WMSContrast_get(number);
         }
 
         public virtual void WMSBright_set(int number, int bright)
@@ -2616,8 +2606,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("WMSBright_get", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSBright_get(number);
-            return num;
+            return this.ocx.WMSBright_get(number);
         }
 
         public virtual void WMSTransparent_set(int number, int transparent)
@@ -2635,8 +2624,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("WMSTransparent_get", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSTransparent_get(number);
-            return num;
+            return this.ocx.WMSTransparent_get(number);
         }
 
         public virtual void WMSScaleRange_set(int number, int top, int bottom)
@@ -2674,8 +2662,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreateAndAppendTempSite", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            long num = this.ocx.CreateAndAppendTempSite(rscname);
-            return num;
+            return this.ocx.CreateAndAppendTempSite(rscname);
         }
 
         public virtual void ScaleByFrame(TxMapFrame frame, TxPPLACE place)
@@ -2693,8 +2680,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("SaveMapToSxfUnDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SaveMapToSxfUnDialog(sxfName);
-            return num;
+            return this.ocx.SaveMapToSxfUnDialog(sxfName);
         }
 
         public virtual int CreateAndAppendSiteUn(string mapName, string rscname, ref TxCreateSiteUn aSiteRecord)
@@ -2705,8 +2691,7 @@ namespace AxaxGisToolKit
             }
             // aSiteRecord is passed by reference, so the control can write back into the caller's
             // record. CreateSiteUn, CreatePlane, CreateSite and CreateAndAppendSite do the same.
-            int num = this.ocx.CreateAndAppendSiteUn(mapName, rscname, ref aSiteRecord);
-            return num;
+            return this.ocx.CreateAndAppendSiteUn(mapName, rscname, ref aSiteRecord);
         }
 
         public virtual int CreateAndAppendSiteForMapUn(string mapName, string rscname, int issitx)
@@ -2715,8 +2700,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreateAndAppendSiteForMapUn", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateAndAppendSiteForMapUn(mapName, rscname, issitx);
-            return num;
+            return this.ocx.CreateAndAppendSiteForMapUn(mapName, rscname, issitx);
         }
 
         public virtual int CreateSiteUn(string mapName, string rscname, ref TxCreateSiteUn aSiteRecord)
@@ -2725,8 +2709,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreateSiteUn", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateSiteUn(mapName, rscname, ref aSiteRecord);
-            return num;
+            return this.ocx.CreateSiteUn(mapName, rscname, ref aSiteRecord);
         }
 
         public virtual void ShowAllMapInWindowByWidth()
@@ -2823,8 +2806,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return num;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
 
         public virtual void InitiateAction()
@@ -2910,8 +2892,7 @@ namespace AxaxGisToolKit
             }
             // The value is handed back as the double the control returns. PointHeight_get below
             // forwards the same kind of call through a differently named member.
-            double num = (double) this.ocx.get_PointHeight(point);
-            return num;
+            return (double) this.ocx.get_PointHeight(point);
         }
 
         public virtual void DoViewSelect(aiMapSelect select, TxColorRef selColor)
@@ -2971,10 +2952,9 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreatePlane_EP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreatePlane_EP(mapFileName, rscFileName, mapName, scale, listNomenclature,  listName, 
+            return this.ocx.CreatePlane_EP(mapFileName, rscFileName, mapName, scale, listNomenclature,  listName, 
                                               listFileName, xSouthWest, ySouthWest, xNorthWest, yNorthWest, xNorthEast, 
                                               yNorthEast, xSouthEast, ySouthEast);
-            return num;
         }
 
         /// <summary>
@@ -2988,8 +2968,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreateSite_EP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateSite_EP(siteFileName, rscFileName, mapName, mapType, materialProjection, scale, firstMainParallel, secondMainParallel, axisMeridian, mainPointParallel);
-            return num;
+            return this.ocx.CreateSite_EP(siteFileName, rscFileName, mapName, mapType, materialProjection, scale, firstMainParallel, secondMainParallel, axisMeridian, mainPointParallel);
         }
 
         public virtual int CreateAndAppendSite_EP(string siteFileName, string rscFileName, string mapName, int mapType, int materialProjection, 
@@ -2999,8 +2978,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreateAndAppendSite_EP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateAndAppendSite_EP(siteFileName, rscFileName, mapName, mapType, materialProjection, scale, firstMainParallel, secondMainParallel, axisMeridian, mainPointParallel);
-            return num;
+            return this.ocx.CreateAndAppendSite_EP(siteFileName, rscFileName, mapName, mapType, materialProjection, scale, firstMainParallel, secondMainParallel, axisMeridian, mainPointParallel);
         }
 
         public virtual System.Drawing.Color ColorRgbToOleColor(int colorR, int colorG, int colorB)
@@ -3022,8 +3000,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreatePlane", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreatePlane(mapFileName, rscFileName, ref aPlaneRecord);
-            return num;
+            return this.ocx.CreatePlane(mapFileName, rscFileName, ref aPlaneRecord);
         }
 
         public virtual int CreateSite(string siteFileName, string rscFileName, ref TxCreateSite aSiteRecord)
@@ -3032,8 +3009,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreateSite", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateSite(siteFileName, rscFileName, ref aSiteRecord);
-            return num;
+            return this.ocx.CreateSite(siteFileName, rscFileName, ref aSiteRecord);
         }
 
         public virtual int CreateAndAppendSite(string siteFileName, string rscFileName, ref TxCreateSite aSiteRecord)
@@ -3042,8 +3018,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CreateAndAppendSite", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateAndAppendSite(siteFileName, rscFileName, ref aSiteRecord);
-            return num;
+            return this.ocx.CreateAndAppendSite(siteFileName, rscFileName, ref aSiteRecord);
         }
 
         public virtual void SaveFrameToEmf(string emfFileName, ref TxMetaFileBuildParam buildParm)
@@ -3096,8 +3071,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("PointHeight_get", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double num = (double) this.ocx.PointHeight_get(point);
-            return num;
+            return (double) this.ocx.PointHeight_get(point);
         }
 
         public virtual TxMapFrame ConvertMapDFrame(TxMapFrame aFrameInp, TxPPLACE placeInp, TxPPLACE placeOut)
@@ -3146,8 +3120,7 @@ namespace AxaxGisToolKit
             }
             // The int comes back from the control unchanged. Unlike ColorRgbToOleColor, it is not
             // turned into a System.Drawing.Color.
-            int num = this.ocx.ColorRgbToInteger(colorR, colorG, colorB, colorA);
-            return num;
+            return this.ocx.ColorRgbToInteger(colorR, colorG, colorB, colorA);
         }
 
         public virtual int SetAppendDataMode(int mode)
@@ -3158,8 +3131,7 @@ namespace AxaxGisToolKit
             }
             // The mode value is forwarded as given. The returned int comes straight from the
             // control.
-            int num = this.ocx.SetAppendDataMode(mode);
-            return num;
+            return this.ocx.SetAppendDataMode(mode);
         }
 
         public virtual int MapSortDialog()
@@ -3168,8 +3140,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("MapSortDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.MapSortDialog();
-            return num;
+            return this.ocx.MapSortDialog();
         }
 
         public virtual int WorkSystemParametersDialog()
@@ -3178,8 +3149,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("WorkSystemParametersDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WorkSystemParametersDialog();
-            return num;
+            return this.ocx.WorkSystemParametersDialog();
         }
 
         public virtual int CurrentProjectionParametersDialog()
@@ -3188,8 +3158,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("CurrentProjectionParametersDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CurrentProjectionParametersDialog();
-            return num;
+            return this.ocx.CurrentProjectionParametersDialog();
         }
 
         public virtual int UpdateMapFromSxfDialog(ref string sxfName)
@@ -3200,8 +3169,7 @@ namespace AxaxGisToolKit
             }
             // sxfName is passed by reference, so the caller's string can be replaced by the
             // dialog.
-            int num = this.ocx.UpdateMapFromSxfDialog(ref sxfName);
-            return num;
+            return this.ocx.UpdateMapFromSxfDialog(ref sxfName);
         }
 
         public virtual int SaveMapToSxfExDialog(string mapName, string outName)
@@ -3210,8 +3178,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("SaveMapToSxfExDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SaveMapToSxfExDialog(mapName, outName);
-            return num;
+            return this.ocx.SaveMapToSxfExDialog(mapName, outName);
         }
 
         public virtual int SaveMapToTxfExDialog(string mapName, string outName)
@@ -3220,8 +3187,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("SaveMapToTxfExDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SaveMapToTxfExDialog(mapName, outName);
-            return num;
+            return this.ocx.SaveMapToTxfExDialog(mapName, outName);
         }
 
         public virtual void SetScrollBarsVisible(bool vert, bool horz)
@@ -3251,8 +3217,7 @@ namespace AxaxGisToolKit
                 throw new AxHost.InvalidActiveXStateException("AppendData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // aMode is forwarded unchecked, and the int from the control is returned as is.
-            int num = this.ocx.AppendData(aFileName, aMode);
-            return num;
+            return this.ocx.AppendData(aFileName, aMode);
         }
 
         public virtual void AllMapRef(TxMapActionType aAction)
@@ -3284,8 +3249,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("AdjustData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AdjustData();
-            return num;
+            return this.ocx.AdjustData();
         }
 
         public virtual int WriteLogAccess(bool allMap, bool modeAccess)
@@ -3294,8 +3258,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("WriteLogAccess", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WriteLogAccess(allMap, modeAccess);
-            return num;
+            return this.ocx.WriteLogAccess(allMap, modeAccess);
         }
 
         public virtual int GetSiteNumberForName(string listName)
@@ -3304,8 +3267,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("GetSiteNumberForName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetSiteNumberForName(listName);
-            return num;
+            return this.ocx.GetSiteNumberForName(listName);
         }
 
         public virtual void UpdatePictureBorderForAll()
@@ -3409,8 +3371,7 @@ namespace AxaxGisToolKit
             // aX and aY are passed by reference, so the caller's variables receive whatever the
             // control writes back. Keep copies beforehand if the input values are still needed.
             // The int result is returned as the control gives it.
-            int num = this.ocx.ConvertMetric(ref aX, ref aY, aPlaceInp, aPlaceOut);
-            return num;
+            return this.ocx.ConvertMetric(ref aX, ref aY, aPlaceInp, aPlaceOut);
         }
 
         /// <summary>
@@ -3423,8 +3384,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("TurnSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double num = (double) this.ocx.TurnSetup(aAngle, aFixation);
-            return num;
+            return (double) this.ocx.TurnSetup(aAngle, aFixation);
         }
 
         public virtual bool TurnIsActive()
@@ -3443,8 +3403,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("TurnAngle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double num = (double) this.ocx.TurnAngle();
-            return num;
+            return (double) this.ocx.TurnAngle();
         }
 
         public virtual bool UpdatePictureBorder()
@@ -3463,8 +3422,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("SaveMapState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SaveMapState();
-            return num;
+            return this.ocx.SaveMapState();
         }
 
         public virtual int RestoreMapState(bool aRestorePozition)
@@ -3475,8 +3433,7 @@ namespace AxaxGisToolKit
             }
             // The int result is passed through unchanged. SaveMapState and RestoreMapState each
             // forward on their own and share no state in this wrapper.
-            int num = this.ocx.RestoreMapState(aRestorePozition);
-            return num;
+            return this.ocx.RestoreMapState(aRestorePozition);
         }
 
         public virtual void ShowAllMapInWindow()

@@ -826,8 +826,7 @@ namespace AxaxGisToolKit
                     "DrawTextBiDiModeFlagsReadingOnly",
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return result;
+            return ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
 
         public virtual void InitiateAction()
@@ -847,8 +846,7 @@ namespace AxaxGisToolKit
                     "IsRightToLeft",
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.IsRightToLeft();
-            return result;
+            return ocx.IsRightToLeft();
         }
 
         public virtual bool UseRightToLeftReading()
@@ -859,8 +857,7 @@ namespace AxaxGisToolKit
                     "UseRightToLeftReading",
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.UseRightToLeftReading();
-            return result;
+            return ocx.UseRightToLeftReading();
         }
 
         public virtual bool UseRightToLeftScrollBar()
@@ -871,8 +868,7 @@ namespace AxaxGisToolKit
                     "UseRightToLeftScrollBar",
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.UseRightToLeftScrollBar();
-            return result;
+            return ocx.UseRightToLeftScrollBar();
         }
 
         public virtual void SetSubComponent(bool isSubComponent)
@@ -895,8 +891,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("Execute", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.Execute(select, viewOrFind);
-            return result;
+            return ocx.Execute(select, viewOrFind);
         }
 
         #endregion

@@ -482,8 +482,7 @@ namespace AxaxGisToolKit
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("SetBeginObjectForExcode", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.SetBeginObjectForExcode(aSiteNumber, aExcode, aLocal);
-			return ret;
+			return ocx.SetBeginObjectForExcode(aSiteNumber, aExcode, aLocal);
 		}
 
 		/// <summary>
@@ -493,8 +492,7 @@ namespace AxaxGisToolKit
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("SetBeginObjectForName", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.SetBeginObjectForName(aSiteNumber, aName, aLocal);
-			return ret;
+			return ocx.SetBeginObjectForName(aSiteNumber, aName, aLocal);
 		}
 
 		public virtual void MapAction(axGisToolKit.TxMapActionType aAction)
@@ -508,8 +506,7 @@ namespace AxaxGisToolKit
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int ret = ocx.DrawTextBiDiModeFlagsReadingOnly();
-			return ret;
+			return ocx.DrawTextBiDiModeFlagsReadingOnly();
 		}
 
 		public virtual void InitiateAction()
@@ -523,24 +520,21 @@ namespace AxaxGisToolKit
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("IsRightToLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.IsRightToLeft();
-			return ret;
+			return ocx.IsRightToLeft();
 		}
 
 		public virtual bool UseRightToLeftReading()
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("UseRightToLeftReading", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.UseRightToLeftReading();
-			return ret;
+			return ocx.UseRightToLeftReading();
 		}
 
 		public virtual bool UseRightToLeftScrollBar()
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.UseRightToLeftScrollBar();
-			return ret;
+			return ocx.UseRightToLeftScrollBar();
 		}
 
 		public virtual void SetSubComponent(bool isSubComponent)
@@ -558,16 +552,14 @@ namespace AxaxGisToolKit
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("Execute", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.Execute(ref aObjInfo);
-			return ret;
+			return ocx.Execute(ref aObjInfo);
 		}
 
 		public virtual bool ExecuteForMapObj(axGisToolKit.axMapObj aMapObj, bool aCreate)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("ExecuteForMapObj", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.ExecuteForMapObj(aMapObj, aCreate);
-			return ret;
+			return ocx.ExecuteForMapObj(aMapObj, aCreate);
 		}
 
 		/// <summary>
@@ -578,8 +570,7 @@ namespace AxaxGisToolKit
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("ExecuteChoiceTypeObjectSelect", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.ExecuteChoiceTypeObjectSelect(aMapSelectHandle, ref aObjInfo);
-			return ret;
+			return ocx.ExecuteChoiceTypeObjectSelect(aMapSelectHandle, ref aObjInfo);
 		}
 		#endregion
 

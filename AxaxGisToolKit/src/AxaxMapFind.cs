@@ -1005,8 +1005,7 @@ namespace AxaxGisToolKit
 			{
 				// The result is passed back unchanged from the control. Bof and Eof report the
 				// position separately.
-				bool ret = this.ocx.first();
-				return ret;
+				return this.ocx.first();
 			}
 		}
 		// Method: Prior 
@@ -1020,8 +1019,7 @@ namespace AxaxGisToolKit
 			{
 				// Like first, the control's result is returned as is, and the position after the
 				// call can be checked through Bof and Eof.
-				bool ret = this.ocx.Prior();
-				return ret;
+				return this.ocx.Prior();
 			}
 		}
 		// Method: Next 
@@ -1033,8 +1031,7 @@ namespace AxaxGisToolKit
 			}
 			else
 			{
-				bool ret = this.ocx.Next();
-				return ret;
+				return this.ocx.Next();
 			}
 		}
 		// Method: Last 
@@ -1046,8 +1043,7 @@ namespace AxaxGisToolKit
 			}
 			else
 			{
-				bool ret = this.ocx.Last();
-				return ret;
+				return this.ocx.Last();
 			}
 		}
 		// Method: Center 
@@ -1073,8 +1069,7 @@ namespace AxaxGisToolKit
 			}
 			else
 			{
-				int ret = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-				return ret;
+				return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
 			}
 		}
 		// Method: InitiateAction 
@@ -1098,8 +1093,7 @@ namespace AxaxGisToolKit
 			}
 			else
 			{
-				bool ret = this.ocx.IsRightToLeft();
-				return ret;
+				return this.ocx.IsRightToLeft();
 			}
 		}
 		// Method: UseRightToLeftReading 
@@ -1111,8 +1105,7 @@ namespace AxaxGisToolKit
 			}
 			else
 			{
-				bool ret = this.ocx.UseRightToLeftReading();
-				return ret;
+				return this.ocx.UseRightToLeftReading();
 			}
 		}
 		// Method: UseRightToLeftScrollBar 
@@ -1124,8 +1117,7 @@ namespace AxaxGisToolKit
 			}
 			else
 			{
-				bool ret = this.ocx.UseRightToLeftScrollBar();
-				return ret;
+				return this.ocx.UseRightToLeftScrollBar();
 			}
 		}
 		// Method: SetSubComponent 
@@ -1151,8 +1143,7 @@ namespace AxaxGisToolKit
 			{
 				// The getter and SetOnlyVisualObject pair read and write one flag inside the
 				// control. No copy of it is kept on this host.
-				bool ret = this.ocx.GetOnlyVisualObject();
-				return ret;
+				return this.ocx.GetOnlyVisualObject();
 			}
 		}
 		// Method: SetOnlyVisualObject 

@@ -229,8 +229,7 @@ namespace AxaxGisToolKit
                 throw new InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", ActiveXInvokeKind.MethodInvoke);
             }
             // The flags are returned as the control reports them, without translation.
-            int num = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return num;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
 
         public virtual void InitiateAction()

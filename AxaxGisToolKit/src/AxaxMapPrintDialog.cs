@@ -847,8 +847,7 @@ namespace AxaxGisToolKit {
             }
             // This call blocks while the dialog is open. The result is whatever the control
             // reports for how the dialog was closed.
-            bool ret = this.ocx.Execute();
-            return ret;
+            return this.ocx.Execute();
         }
 
         /// <summary>
@@ -866,8 +865,7 @@ namespace AxaxGisToolKit {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return ret;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
         
         public virtual void InitiateAction() {
@@ -881,24 +879,21 @@ namespace AxaxGisToolKit {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsRightToLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.IsRightToLeft();
-            return ret;
+            return this.ocx.IsRightToLeft();
         }
         
         public virtual bool UseRightToLeftReading() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("UseRightToLeftReading", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.UseRightToLeftReading();
-            return ret;
+            return this.ocx.UseRightToLeftReading();
         }
         
         public virtual bool UseRightToLeftScrollBar() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.UseRightToLeftScrollBar();
-            return ret;
+            return this.ocx.UseRightToLeftScrollBar();
         }
         
         public virtual void SetSubComponent(bool isSubComponent) {

@@ -1284,8 +1284,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("AdjustData", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AdjustData();
-            return num;
+            return this.ocx.AdjustData();
         }
 
         public virtual void AllMapRef(TxMapActionType aAction)
@@ -1312,8 +1311,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("AppendData", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AppendData(aFileName, aMode);
-            return num;
+            return this.ocx.AppendData(aFileName, aMode);
         }
 
         /// <summary>
@@ -1374,8 +1372,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("ColorRgbToInteger", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.ColorRgbToInteger(colorR, colorG, colorB, colorA);
-            return num;
+            return this.ocx.ColorRgbToInteger(colorR, colorG, colorB, colorA);
         }
 
         /// <summary>
@@ -1403,8 +1400,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateAndAppendSite_EP", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateAndAppendSite_EP(siteFileName, rscFileName, mapName, mapType, materialProjection, scale, firstMainParallel, secondMainParallel, axisMeridian, mainPointParallel);
-            return num;
+            return this.ocx.CreateAndAppendSite_EP(siteFileName, rscFileName, mapName, mapType, materialProjection, scale, firstMainParallel, secondMainParallel, axisMeridian, mainPointParallel);
         }
 
         /// <summary>
@@ -1417,8 +1413,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateAndAppendSite", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateAndAppendSite(siteFileName, rscFileName, ref aSiteRecord);
-            return num;
+            return this.ocx.CreateAndAppendSite(siteFileName, rscFileName, ref aSiteRecord);
         }
 
         public virtual int CreateAndAppendSiteForMapUn(string mapName, string rscname, int issitx)
@@ -1427,8 +1422,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateAndAppendSiteForMapUn", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateAndAppendSiteForMapUn(mapName, rscname, issitx);
-            return num;
+            return this.ocx.CreateAndAppendSiteForMapUn(mapName, rscname, issitx);
         }
 
         public virtual int CreateAndAppendSiteUn(string mapName, string rscname, ref TxCreateSiteUn aSiteRecord)
@@ -1437,8 +1431,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateAndAppendSiteUn", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateAndAppendSiteUn(mapName, rscname, ref aSiteRecord);
-            return num;
+            return this.ocx.CreateAndAppendSiteUn(mapName, rscname, ref aSiteRecord);
         }
 
         public virtual int CreatePlane_EP(string mapFileName, string rscFileName, string mapName, int scale, string listNomenclature, string listName, string listFileName, double xSouthWest, double ySouthWest, double xNorthWest, double yNorthWest, double xNorthEast, double yNorthEast, double xSouthEast, double ySouthEast)
@@ -1447,8 +1440,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreatePlane_EP", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreatePlane_EP(mapFileName, rscFileName, mapName, scale, listNomenclature, listName, listFileName, xSouthWest, ySouthWest, xNorthWest, yNorthWest, xNorthEast, yNorthEast, xSouthEast, ySouthEast);
-            return num;
+            return this.ocx.CreatePlane_EP(mapFileName, rscFileName, mapName, scale, listNomenclature, listName, listFileName, xSouthWest, ySouthWest, xNorthWest, yNorthWest, xNorthEast, yNorthEast, xSouthEast, ySouthEast);
         }
 
         public virtual int CreatePlane(string mapFileName, string rscFileName, ref TxCreatePlane aPlaneRecord)
@@ -1457,8 +1449,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreatePlane", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreatePlane(mapFileName, rscFileName, ref aPlaneRecord);
-            return num;
+            return this.ocx.CreatePlane(mapFileName, rscFileName, ref aPlaneRecord);
         }
 
         public virtual int CreateSite_EP(string siteFileName, string rscFileName, string mapName, int mapType, int materialProjection, int scale, double firstMainParallel, double secondMainParallel, double axisMeridian, double mainPointParallel)
@@ -1467,8 +1458,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateSite_EP", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateSite_EP(siteFileName, rscFileName, mapName, mapType, materialProjection, scale, firstMainParallel, secondMainParallel, axisMeridian, mainPointParallel);
-            return num;
+            return this.ocx.CreateSite_EP(siteFileName, rscFileName, mapName, mapType, materialProjection, scale, firstMainParallel, secondMainParallel, axisMeridian, mainPointParallel);
         }
 
         public virtual int CreateSite(string siteFileName, string rscFileName, ref TxCreateSite aSiteRecord)
@@ -1477,8 +1467,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateSite", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateSite(siteFileName, rscFileName, ref aSiteRecord);
-            return num;
+            return this.ocx.CreateSite(siteFileName, rscFileName, ref aSiteRecord);
         }
 
         public virtual int CreateSiteUn(string mapName, string rscname, ref TxCreateSiteUn aSiteRecord)
@@ -1487,8 +1476,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateSiteUn", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateSiteUn(mapName, rscname, ref aSiteRecord);
-            return num;
+            return this.ocx.CreateSiteUn(mapName, rscname, ref aSiteRecord);
         }
 
         public virtual long CreateAndAppendTempSite(string rscname)
@@ -1497,8 +1485,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateAndAppendTempSite", ActiveXInvokeKind.MethodInvoke);
             }
-            long num = this.ocx.CreateAndAppendTempSite(rscname);
-            return num;
+            return this.ocx.CreateAndAppendTempSite(rscname);
         }
 
         /// <summary>
@@ -1511,8 +1498,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateLoxodrome", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateLoxodrome(first, second, pArr, count);
-            return num;
+            return this.ocx.CreateLoxodrome(first, second, pArr, count);
         }
 
         public virtual int CreateOrthodrome(TxDoublePoint first, TxDoublePoint second, object pArr, int count)
@@ -1521,8 +1507,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateOrthodrome", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateOrthodrome(first, second, pArr, count);
-            return num;
+            return this.ocx.CreateOrthodrome(first, second, pArr, count);
         }
 
         /// <summary>
@@ -1535,8 +1520,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateVisibilityZone_EP", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CreateVisibilityZone_EP(rstName, ref pointCenterX, ref pointCenterY, ref radiusMeter, ref azimuth, ref angle, ref deltaHight, ref deltaObservation, ref visionRst, ref styleRst, ref colorRst, ref inversion);
-            return num;
+            return this.ocx.CreateVisibilityZone_EP(rstName, ref pointCenterX, ref pointCenterY, ref radiusMeter, ref azimuth, ref angle, ref deltaHight, ref deltaObservation, ref visionRst, ref styleRst, ref colorRst, ref inversion);
         }
 
         /// <summary>
@@ -1560,8 +1544,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return num;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
 
         public virtual void DeleteMapWindow(axcMapWindow aMapWindow)
@@ -1628,8 +1611,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("GeneralFilterInMap", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GeneralFilterInMap(site, list, precision, aHwnd);
-            return num;
+            return this.ocx.GeneralFilterInMap(site, list, precision, aHwnd);
         }
 
         public virtual TxMapFrame GetRegionDFrame(TxPPLACE pointPlace)
@@ -1648,8 +1630,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("GetSiteNumberForName", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetSiteNumberForName(listName);
-            return num;
+            return this.ocx.GetSiteNumberForName(listName);
         }
 
         /// <summary>
@@ -1755,8 +1736,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("MapSortDialog", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.MapSortDialog();
-            return num;
+            return this.ocx.MapSortDialog();
         }
 
         public virtual bool MapTrans(axMapObj objReal, axMapObj objTeor)
@@ -1801,8 +1781,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("get_PointHeight", ActiveXInvokeKind.MethodInvoke);
             }
-            double num = this.ocx.get_PointHeight(point);
-            return num;
+            return this.ocx.get_PointHeight(point);
         }
 
         public virtual double PointHeight_get(axMapPoint point)
@@ -1811,8 +1790,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("PointHeight_get", ActiveXInvokeKind.MethodInvoke);
             }
-            double num = this.ocx.PointHeight_get(point);
-            return num;
+            return this.ocx.PointHeight_get(point);
         }
 
         public virtual void Print()
@@ -1844,8 +1822,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("ConvertMetric", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.ConvertMetric(ref aX, ref aY, aPlaceInp, aPlaceOut);
-            return num;
+            return this.ocx.ConvertMetric(ref aX, ref aY, aPlaceInp, aPlaceOut);
         }
 
         public virtual void RestorePositionMapInCenterWindow()
@@ -1863,8 +1840,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("RestoreMapState", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.RestoreMapState(aRestorePozition);
-            return num;
+            return this.ocx.RestoreMapState(aRestorePozition);
         }
 
         public virtual void Repaint()
@@ -1912,8 +1888,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("SaveMapState", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SaveMapState();
-            return num;
+            return this.ocx.SaveMapState();
         }
 
         public virtual int SaveMapToSxfExDialog(string mapName, string outName)
@@ -1922,8 +1897,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("SaveMapToSxfExDialog", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SaveMapToSxfExDialog(mapName, outName);
-            return num;
+            return this.ocx.SaveMapToSxfExDialog(mapName, outName);
         }
 
         public virtual int SaveMapToSxfUnDialog(string sxfName)
@@ -1932,8 +1906,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("SaveMapToSxfUnDialog", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SaveMapToSxfUnDialog(sxfName);
-            return num;
+            return this.ocx.SaveMapToSxfUnDialog(sxfName);
         }
 
         public virtual int SaveMapToTxfExDialog(string mapName, string outName)
@@ -1942,8 +1915,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("SaveMapToTxfExDialog", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SaveMapToTxfExDialog(mapName, outName);
-            return num;
+            return this.ocx.SaveMapToTxfExDialog(mapName, outName);
         }
 
         public virtual void SetObjSelected(aiMapSelect objSelect, TxColorRef aColor, bool aRepaint)
@@ -1988,8 +1960,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("SetRegion", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetRegion();
-            return num;
+            return this.ocx.SetRegion();
         }
 
         public virtual int SetAppendDataMode(int mode)
@@ -1998,8 +1969,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("SetAppendDataMode", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetAppendDataMode(mode);
-            return num;
+            return this.ocx.SetAppendDataMode(mode);
         }
 
         public virtual void SetScrollBarsVisible(bool vert, bool horz)
@@ -2068,8 +2038,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("UpdateMapFromSxfDialog", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.UpdateMapFromSxfDialog(ref sxfName);
-            return num;
+            return this.ocx.UpdateMapFromSxfDialog(ref sxfName);
         }
 
         public virtual bool UpdatePictureBorder()
@@ -2117,8 +2086,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("WorkSystemParametersDialog", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WorkSystemParametersDialog();
-            return num;
+            return this.ocx.WorkSystemParametersDialog();
         }
 
         public virtual int CurrentProjectionParametersDialog()
@@ -2127,8 +2095,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CurrentProjectionParametersDialog", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CurrentProjectionParametersDialog();
-            return num;
+            return this.ocx.CurrentProjectionParametersDialog();
         }
 
         public virtual int WriteLogAccess(bool allMap, bool modeAccess)
@@ -2137,8 +2104,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("WriteLogAccess", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WriteLogAccess(allMap, modeAccess);
-            return num;
+            return this.ocx.WriteLogAccess(allMap, modeAccess);
         }
 
         /// <summary>
@@ -2150,8 +2116,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("TurnSetup", ActiveXInvokeKind.MethodInvoke);
             }
-            double num = this.ocx.TurnSetup(aAngle, aFixation);
-            return num;
+            return this.ocx.TurnSetup(aAngle, aFixation);
         }
 
         public virtual bool TurnIsActive()
@@ -2184,8 +2149,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("WMSBright_get", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSBright_get(number);
-            return num;
+            return this.ocx.WMSBright_get(number);
         }
 
         public virtual void WMSBright_set(int number, int bright)
@@ -2212,8 +2176,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("WMSContrast_get", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSContrast_get(number);
-            return num;
+            return this.ocx.WMSContrast_get(number);
         }
 
         public virtual void WMSContrast_set(int number, int contrast)
@@ -2231,8 +2194,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("WMSEPSGcode", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSEPSGcode(number);
-            return num;
+            return this.ocx.WMSEPSGcode(number);
         }
 
         /// <summary>
@@ -2245,8 +2207,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("WMSBuildURLDialog", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSBuildURLDialog(regime, ref connstring);
-            return num;
+            return this.ocx.WMSBuildURLDialog(regime, ref connstring);
         }
 
         public virtual string WMSName(int number)
@@ -2255,8 +2216,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("WMSName", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.WMSName(number);
-            return str;
+            return this.ocx.WMSName(number);
         }
 
         /// <summary>
@@ -2286,8 +2246,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("WMSTransparent_get", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSTransparent_get(number);
-            return num;
+            return this.ocx.WMSTransparent_get(number);
         }
 
         public virtual void WMSTransparent_set(int number, int transparent)
@@ -2305,8 +2264,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("WMSViewOrder_get", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.WMSViewOrder_get(number);
-            return num;
+            return this.ocx.WMSViewOrder_get(number);
         }
 
         public virtual void WMSViewOrder_set(int number, int order)

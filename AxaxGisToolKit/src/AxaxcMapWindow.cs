@@ -1264,22 +1264,19 @@ namespace AxaxGisToolKit
 		public virtual bool IsRightToLeft()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("IsRightToLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.IsRightToLeft();
-			return ret;
+			return ocx.IsRightToLeft();
 		}
 
 		public virtual bool UseRightToLeftReading()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("UseRightToLeftReading", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.UseRightToLeftReading();
-			return ret;
+			return ocx.UseRightToLeftReading();
 		}
 
 		public virtual bool UseRightToLeftScrollBar()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.UseRightToLeftScrollBar();
-			return ret;
+			return ocx.UseRightToLeftScrollBar();
 		}
 
 		public virtual void SetSubComponent(bool isSubComponent)
@@ -1315,8 +1312,7 @@ namespace AxaxGisToolKit
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetRegionDFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// The frame is returned as the control produces it for pointPlace, with no conversion
 			// in the wrapper.
-			axGisToolKit.TxMapFrame ret = ocx.GetRegionDFrame(pointPlace);
-			return ret;
+			return ocx.GetRegionDFrame(pointPlace);
 		}
 
 		public virtual axGisToolKit.TxMapFrame ConvertMapDFrame(axGisToolKit.TxMapFrame aFrameInp, axGisToolKit.TxPPLACE placeInp, axGisToolKit.TxPPLACE placeOut)
@@ -1324,22 +1320,19 @@ namespace AxaxGisToolKit
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("ConvertMapDFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// aFrameInp is given in placeInp and comes back in placeOut; the input frame is passed
 			// by value.
-			axGisToolKit.TxMapFrame ret = ocx.ConvertMapDFrame(aFrameInp, placeInp, placeOut);
-			return ret;
+			return ocx.ConvertMapDFrame(aFrameInp, placeInp, placeOut);
 		}
 
 		public virtual int SetRegion()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int ret = ocx.SetRegion();
-			return ret;
+			return ocx.SetRegion();
 		}
 
 		public virtual int GeneralFilterInMap(long site, int list, double precision, long aHwnd)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GeneralFilterInMap", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int ret = ocx.GeneralFilterInMap(site, list, precision, aHwnd);
-			return ret;
+			return ocx.GeneralFilterInMap(site, list, precision, aHwnd);
 		}
 
 		public virtual int CreateOrthodrome(axGisToolKit.TxDoublePoint first, axGisToolKit.TxDoublePoint second, object pArr, int count)
@@ -1347,15 +1340,13 @@ namespace AxaxGisToolKit
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreateOrthodrome", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// pArr is typed object and count travels separately; nothing here checks one against
 			// the other. The int result is passed back untouched.
-			int ret = ocx.CreateOrthodrome(first, second, pArr, count);
-			return ret;
+			return ocx.CreateOrthodrome(first, second, pArr, count);
 		}
 
 		public virtual int CreateLoxodrome(axGisToolKit.TxDoublePoint first, axGisToolKit.TxDoublePoint second, object pArr, int count)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreateLoxodrome", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int ret = ocx.CreateLoxodrome(first, second, pArr, count);
-			return ret;
+			return ocx.CreateLoxodrome(first, second, pArr, count);
 		}
 
 		public virtual int CreateVisibilityZone_EP(string rstName, ref double pointCenterX, ref
@@ -1366,8 +1357,7 @@ namespace AxaxGisToolKit
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreateVisibilityZone_EP", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// Every argument after rstName is passed by ref, so the control may change any of
 			// them. Callers cannot count on their input values being unchanged after the call.
-			int ret = ocx.CreateVisibilityZone_EP(rstName, ref pointCenterX, ref pointCenterY, ref radiusMeter, ref azimuth, ref angle, ref deltaHight, ref deltaObservation, ref visionRst, ref styleRst, ref colorRst, ref inversion);
-			return ret;
+			return ocx.CreateVisibilityZone_EP(rstName, ref pointCenterX, ref pointCenterY, ref radiusMeter, ref azimuth, ref angle, ref deltaHight, ref deltaObservation, ref visionRst, ref styleRst, ref colorRst, ref inversion);
 		}
 
 		/// <summary>
@@ -1405,8 +1395,7 @@ namespace AxaxGisToolKit
 		public virtual axGisToolKit.TxDoublePoint GetMapWindowPlanePoint(axGisToolKit.TxDoublePoint aPoint)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetMapWindowPlanePoint", AxHost.ActiveXInvokeKind.MethodInvoke);
-			axGisToolKit.TxDoublePoint ret = ocx.GetMapWindowPlanePoint(aPoint);
-			return ret;
+			return ocx.GetMapWindowPlanePoint(aPoint);
 		}
 
 
@@ -1430,8 +1419,7 @@ namespace AxaxGisToolKit
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("ConvertMetric", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// aX and aY are converted in place from aPlaceInp to aPlaceOut, so the caller's input
 			// values are overwritten. The int result is returned exactly as the control gives it.
-			int ret = ocx.ConvertMetric(ref aX, ref aY, aPlaceInp, aPlaceOut);
-			return ret;
+			return ocx.ConvertMetric(ref aX, ref aY, aPlaceInp, aPlaceOut);
 		}
 
 		/// <summary>
@@ -1463,8 +1451,7 @@ namespace AxaxGisToolKit
 		public virtual bool IsViewGroupSelected()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("IsViewGroupSelected", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.IsViewGroupSelected();
-				return ret;
+			return ocx.IsViewGroupSelected();
 		}
 
 		public virtual void SetViewSelected(bool view, uint color)
@@ -1487,22 +1474,19 @@ namespace AxaxGisToolKit
 		public virtual double TurnSetup(double aAngle, double aFixation)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("TurnSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
-			double ret = ocx.TurnSetup(aAngle, aFixation);
-			return ret;
+			return ocx.TurnSetup(aAngle, aFixation);
 		}
 
 		public virtual bool TurnIsActive()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("TurnIsActive", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.TurnIsActive();
-			return ret;
+			return ocx.TurnIsActive();
 		}
 
 		public virtual double TurnAngle()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("TurnAngle", AxHost.ActiveXInvokeKind.MethodInvoke);
-			double ret = ocx.TurnAngle();
-			return ret;
+			return ocx.TurnAngle();
 		}
 
 		/// <summary>
@@ -1511,8 +1495,7 @@ namespace AxaxGisToolKit
 		public virtual bool UpdatePictureBorder()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("UpdatePictureBorder", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret = ocx.UpdatePictureBorder();
-			return ret;
+			return ocx.UpdatePictureBorder();
 		}
 
 		/// <summary>
@@ -1521,8 +1504,7 @@ namespace AxaxGisToolKit
 		public virtual int SaveMapState()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SaveMapState", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int ret = ocx.SaveMapState();
-			return ret;
+			return ocx.SaveMapState();
 		}
 
 		/// <summary>
@@ -1531,8 +1513,7 @@ namespace AxaxGisToolKit
 		public virtual int RestoreMapState(bool aRestorePozition)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("RestoreMapState", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int ret = ocx.RestoreMapState(aRestorePozition);
-			return ret;
+			return ocx.RestoreMapState(aRestorePozition);
 		}
 
 		public virtual void ShowAllMapInWindow()
@@ -1577,8 +1558,7 @@ namespace AxaxGisToolKit
 		public virtual int DrawTextBiDiModeFlagsReadingOnly()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int ret = ocx.DrawTextBiDiModeFlagsReadingOnly();
-			return ret;
+			return ocx.DrawTextBiDiModeFlagsReadingOnly();
 		}
 
 		#endregion

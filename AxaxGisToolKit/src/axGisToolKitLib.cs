@@ -443,8 +443,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("Execute", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Execute();
-            return returnValue;
+            return this.ocx.Execute();
         }
 
         /// <summary>
@@ -467,8 +466,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return returnValue;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
         
         public virtual void InitiateAction()
@@ -486,8 +484,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("IsRightToLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsRightToLeft();
-            return returnValue;
+            return this.ocx.IsRightToLeft();
         }
         
         public virtual bool UseRightToLeftReading()
@@ -496,8 +493,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("UseRightToLeftReading", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.UseRightToLeftReading();
-            return returnValue;
+            return this.ocx.UseRightToLeftReading();
         }
         
         public virtual bool UseRightToLeftScrollBar()
@@ -506,8 +502,7 @@ namespace AxaxGisToolKit
             {
                 throw new AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.UseRightToLeftScrollBar();
-            return returnValue;
+            return this.ocx.UseRightToLeftScrollBar();
         }
         
         /// <summary>

@@ -220,8 +220,7 @@ namespace AxaxGisToolKit
                 // can be traced to its source.
                 throw new InvalidActiveXStateException("mapGetMapAccessLanguage", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapGetMapAccessLanguage();
-            return result;
+            return ocx.mapGetMapAccessLanguage();
         }
 
         public virtual void mapSetMapAccessLanguage(int code)
@@ -239,8 +238,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapMessageEnable", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapMessageEnable(aEnable);
-            return result;
+            return ocx.mapMessageEnable(aEnable);
         }
 
         public virtual int mapIsMessageEnable()
@@ -249,8 +247,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapIsMessageEnable", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapIsMessageEnable();
-            return result;
+            return ocx.mapIsMessageEnable();
         }
 
         public virtual int mapSetHandleForMessage(int aHwnd)
@@ -259,8 +256,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapSetHandleForMessage", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapSetHandleForMessage(aHwnd);
-            return result;
+            return ocx.mapSetHandleForMessage(aHwnd);
         }
 
         public virtual long mapGetHandleForMessage()
@@ -269,8 +265,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetHandleForMessage", ActiveXInvokeKind.MethodInvoke);
             }
-            long result = ocx.mapGetHandleForMessage();
-            return result;
+            return ocx.mapGetHandleForMessage();
         }
 
         public virtual int mapSetCommonRscPath(string aRscPath)
@@ -279,8 +274,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapSetCommonRscPath", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapSetCommonRscPath(aRscPath);
-            return result;
+            return ocx.mapSetCommonRscPath(aRscPath);
         }
 
         public virtual string mapGetCommonRscPath()
@@ -291,8 +285,7 @@ namespace AxaxGisToolKit
             }
             // The returned value is cast to string, and a null from the control passes through as
             // null.
-            string result = (string)ocx.mapGetCommonRscPath();
-            return result;
+            return (string)ocx.mapGetCommonRscPath();
         }
 
         public virtual int mapSetScreenImageSize(int aWidth, int aHeight)
@@ -301,8 +294,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapSetScreenImageSize", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapSetScreenImageSize(aWidth, aHeight);
-            return result;
+            return ocx.mapSetScreenImageSize(aWidth, aHeight);
         }
 
         public virtual int mapGetScreenWidth()
@@ -311,8 +303,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetScreenWidth", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapGetScreenWidth();
-            return result;
+            return ocx.mapGetScreenWidth();
         }
 
         public virtual int mapGetScreenHeight()
@@ -321,8 +312,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetScreenHeight", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapGetScreenHeight();
-            return result;
+            return ocx.mapGetScreenHeight();
         }
 
         public virtual int mapGetScreenSize()
@@ -331,8 +321,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetScreenSize", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapGetScreenSize();
-            return result;
+            return ocx.mapGetScreenSize();
         }
 
         public virtual int mapSetScreenSize(int aSize)
@@ -341,8 +330,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapSetScreenSize", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapSetScreenSize(aSize);
-            return result;
+            return ocx.mapSetScreenSize(aSize);
         }
 
         public virtual int mapSetScreenSizeEx(int aSize, long aHdc)
@@ -351,8 +339,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapSetScreenSizeEx", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapSetScreenSizeEx(aSize, aHdc);
-            return result;
+            return ocx.mapSetScreenSizeEx(aSize, aHdc);
         }
 
         public virtual int mapGetScreenScale()
@@ -361,8 +348,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetScreenScale", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapGetScreenScale();
-            return result;
+            return ocx.mapGetScreenScale();
         }
 
         public virtual int mapSetScreenScale(int aScale)
@@ -371,8 +357,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapSetScreenScale", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapSetScreenScale(aScale);
-            return result;
+            return ocx.mapSetScreenScale(aScale);
         }
 
         public virtual int mapGetScreenPrecision()
@@ -381,8 +366,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetScreenPrecision", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapGetScreenPrecision();
-            return result;
+            return ocx.mapGetScreenPrecision();
         }
 
         public virtual int mapSetScreenPrecision(int aPrecision)
@@ -391,8 +375,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapSetScreenPrecision", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapSetScreenPrecision(aPrecision);
-            return result;
+            return ocx.mapSetScreenPrecision(aPrecision);
         }
 
         public virtual void mapSetScreenPrecisionEx(double aValueHor, double aValueVer)
@@ -410,8 +393,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapScreenMeter2Pixel", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapScreenMeter2Pixel(aMetric);
-            return result;
+            return ocx.mapScreenMeter2Pixel(aMetric);
         }
 
         public virtual double mapScreenPixel2Meter(int aPixel)
@@ -432,8 +414,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapSetExclusiveAccess", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapSetExclusiveAccess(access);
-            return result;
+            return ocx.mapSetExclusiveAccess(access);
         }
 
         public virtual int mapGetExclusiveAccess()
@@ -442,8 +423,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetExclusiveAccess", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapGetExclusiveAccess();
-            return result;
+            return ocx.mapGetExclusiveAccess();
         }
 
         public virtual void mapSetPathShell(string value)
@@ -461,8 +441,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetPathShell", ActiveXInvokeKind.MethodInvoke);
             }
-            string result = (string)ocx.mapGetPathShell();
-            return result;
+            return (string)ocx.mapGetPathShell();
         }
 
         public virtual void mapSetIniPath(string value)
@@ -480,8 +459,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetIniPath", ActiveXInvokeKind.MethodInvoke);
             }
-            string result = (string)ocx.mapGetIniPath();
-            return result;
+            return (string)ocx.mapGetIniPath();
         }
 
         public virtual int mapSetTextQuality(int flag)
@@ -490,8 +468,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapSetTextQuality", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapSetTextQuality(flag);
-            return result;
+            return ocx.mapSetTextQuality(flag);
         }
 
         public virtual int mapGetTextQuality()
@@ -500,8 +477,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapGetTextQuality", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapGetTextQuality();
-            return result;
+            return ocx.mapGetTextQuality();
         }
 
         public virtual int mapCloseMapAccess()
@@ -510,8 +486,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapCloseMapAccess", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapCloseMapAccess();
-            return result;
+            return ocx.mapCloseMapAccess();
         }
 
         public virtual void mapSetPathShellForGisAccess()
@@ -533,8 +508,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapOpenDiagnostics", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapOpenDiagnostics(ref logname);
-            return result;
+            return ocx.mapOpenDiagnostics(ref logname);
         }
 
         public virtual int mapIsDiagnostics()
@@ -543,8 +517,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("mapIsDiagnostics", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.mapIsDiagnostics();
-            return result;
+            return ocx.mapIsDiagnostics();
         }
 
         public virtual void mapCloseDiagnostics()
@@ -687,8 +660,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("ExecSilent", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.ExecSilent();
-            return result;
+            return ocx.ExecSilent();
         }
 
         public virtual int ExecDialog()
@@ -697,8 +669,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("ExecDialog", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.ExecDialog();
-            return result;
+            return ocx.ExecDialog();
         }
 
         public virtual int SetParams()
@@ -707,8 +678,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("SetParams", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetParams();
-            return result;
+            return ocx.SetParams();
         }
 
         /// <summary>
@@ -872,8 +842,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("CreateOVL", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CreateOVL(flagIntersect, precision, tempNumSubject, adjust);
-            return result;
+            return ocx.CreateOVL(flagIntersect, precision, tempNumSubject, adjust);
         }
 
         public virtual int SetObjectCross(int objInNumSubject, double precision, int flag3d, int method, int location)
@@ -882,8 +851,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("SetObjectCross", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.SetObjectCross(objInNumSubject, precision, flag3d, method, location);
-            return result;
+            return ocx.SetObjectCross(objInNumSubject, precision, flag3d, method, location);
         }
 
         /// <summary>
@@ -896,8 +864,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("GetNextObject", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GetNextObject();
-            return result;
+            return ocx.GetNextObject();
         }
 
         public virtual int GetAdjustTemplet(int subject)
@@ -906,8 +873,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("GetAdjustTemplet", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GetAdjustTemplet(subject);
-            return result;
+            return ocx.GetAdjustTemplet(subject);
         }
 
         public virtual int GetCrossPoints()
@@ -916,8 +882,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("GetCrossPoints", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.GetCrossPoints();
-            return result;
+            return ocx.GetCrossPoints();
         }
 
         /// <summary>
@@ -943,8 +908,7 @@ namespace AxaxGisToolKit
             {
                 throw new InvalidActiveXStateException("OverlapTest", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.OverlapTest(func, map, map1, map2, site, site1, site2, precision, sheetnumber, multipolygon, code);
-            return result;
+            return ocx.OverlapTest(func, map, map1, map2, site, site1, site2, precision, sheetnumber, multipolygon, code);
         }
 
         /// <summary>
