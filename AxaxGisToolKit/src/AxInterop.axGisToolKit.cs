@@ -1441,14 +1441,14 @@ namespace AxaxGisToolKit
                     // Combining with a null value returns the current list unchanged, so
                     // subscribing null is a no-op. Subscribing the same handler twice adds it
                     // twice, and it is then invoked twice per event.
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
+                    EventHandler combined = (EventHandler) Delegate.Combine(handler, value);
                     // CompareExchange returns whatever the field held. If that is not the
                     // snapshot, another thread changed the field in between, and the loop repeats
                     // with the newer list. Example: threads A and B both snapshot null and build
                     // [a] and [b]. A publishes [a]. B's exchange finds [a] instead of null, so B
                     // retries and publishes [a, b]. Delegates are immutable, so a list already
                     // being invoked is never changed under the caller.
-                    mapOpenEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnMapOpenEvent, handler3, handler);
+                    mapOpenEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnMapOpenEvent, combined, handler);
                 }
                 while (mapOpenEvent != handler);
             }
@@ -1462,11 +1462,11 @@ namespace AxaxGisToolKit
                     // Delegate.Remove drops the last occurrence of value. If value is not in the
                     // list, the list comes back unchanged. If value was the only entry, the result
                     // is null, which the Raise method treats as having no subscribers.
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
+                    EventHandler remaining = (EventHandler) Delegate.Remove(handler, value);
                     // This follows the same compare-and-retry rule as add, so a remove racing with
                     // an add on another thread loses neither change. Every other event below
                     // repeats this add/remove pattern on its own backing field.
-                    mapOpenEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnMapOpenEvent, handler3, handler);
+                    mapOpenEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnMapOpenEvent, remaining, handler);
                 }
                 while (mapOpenEvent != handler);
             }
@@ -1481,8 +1481,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapCloseEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    mapCloseEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnMapCloseEvent, handler3, handler);
+                    EventHandler combined = (EventHandler) Delegate.Combine(handler, value);
+                    mapCloseEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnMapCloseEvent, combined, handler);
                 }
                 while (mapCloseEvent != handler);
             }
@@ -1493,8 +1493,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapCloseEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    mapCloseEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnMapCloseEvent, handler3, handler);
+                    EventHandler remaining = (EventHandler) Delegate.Remove(handler, value);
+                    mapCloseEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnMapCloseEvent, remaining, handler);
                 }
                 while (mapCloseEvent != handler);
             }
@@ -1509,8 +1509,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = changeMapEvent;
-                    IaxMapScreenEvents_OnChangeMapEventHandler handler3 = (IaxMapScreenEvents_OnChangeMapEventHandler) Delegate.Combine(handler, value);
-                    changeMapEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnChangeMapEventHandler>(ref this.OnOnChangeMapEvent, handler3, handler);
+                    IaxMapScreenEvents_OnChangeMapEventHandler combined = (IaxMapScreenEvents_OnChangeMapEventHandler) Delegate.Combine(handler, value);
+                    changeMapEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnChangeMapEventHandler>(ref this.OnOnChangeMapEvent, combined, handler);
                 }
                 while (changeMapEvent != handler);
             }
@@ -1521,8 +1521,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = changeMapEvent;
-                    IaxMapScreenEvents_OnChangeMapEventHandler handler3 = (IaxMapScreenEvents_OnChangeMapEventHandler) Delegate.Remove(handler, value);
-                    changeMapEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnChangeMapEventHandler>(ref this.OnOnChangeMapEvent, handler3, handler);
+                    IaxMapScreenEvents_OnChangeMapEventHandler remaining = (IaxMapScreenEvents_OnChangeMapEventHandler) Delegate.Remove(handler, value);
+                    changeMapEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnChangeMapEventHandler>(ref this.OnOnChangeMapEvent, remaining, handler);
                 }
                 while (changeMapEvent != handler);
             }
@@ -1537,8 +1537,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = buildMtrProcessEvent;
-                    IaxMapScreenEvents_OnBuildMtrProcessEventHandler handler3 = (IaxMapScreenEvents_OnBuildMtrProcessEventHandler) Delegate.Combine(handler, value);
-                    buildMtrProcessEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnBuildMtrProcessEventHandler>(ref this.OnOnBuildMtrProcessEvent, handler3, handler);
+                    IaxMapScreenEvents_OnBuildMtrProcessEventHandler combined = (IaxMapScreenEvents_OnBuildMtrProcessEventHandler) Delegate.Combine(handler, value);
+                    buildMtrProcessEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnBuildMtrProcessEventHandler>(ref this.OnOnBuildMtrProcessEvent, combined, handler);
                 }
                 while (buildMtrProcessEvent != handler);
             }
@@ -1549,8 +1549,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = buildMtrProcessEvent;
-                    IaxMapScreenEvents_OnBuildMtrProcessEventHandler handler3 = (IaxMapScreenEvents_OnBuildMtrProcessEventHandler) Delegate.Remove(handler, value);
-                    buildMtrProcessEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnBuildMtrProcessEventHandler>(ref this.OnOnBuildMtrProcessEvent, handler3, handler);
+                    IaxMapScreenEvents_OnBuildMtrProcessEventHandler remaining = (IaxMapScreenEvents_OnBuildMtrProcessEventHandler) Delegate.Remove(handler, value);
+                    buildMtrProcessEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnBuildMtrProcessEventHandler>(ref this.OnOnBuildMtrProcessEvent, remaining, handler);
                 }
                 while (buildMtrProcessEvent != handler);
             }
@@ -1565,8 +1565,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onMapSortProcessEvent;
-                    IaxMapScreenEvents_OnMapSortProcessEventHandler handler3 = (IaxMapScreenEvents_OnMapSortProcessEventHandler) Delegate.Combine(handler, value);
-                    onMapSortProcessEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortProcessEventHandler>(ref this.OnOnMapSortProcessEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapSortProcessEventHandler combined = (IaxMapScreenEvents_OnMapSortProcessEventHandler) Delegate.Combine(handler, value);
+                    onMapSortProcessEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortProcessEventHandler>(ref this.OnOnMapSortProcessEvent, combined, handler);
                 }
                 while (onMapSortProcessEvent != handler);
             }
@@ -1577,8 +1577,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onMapSortProcessEvent;
-                    IaxMapScreenEvents_OnMapSortProcessEventHandler handler3 = (IaxMapScreenEvents_OnMapSortProcessEventHandler) Delegate.Remove(handler, value);
-                    onMapSortProcessEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortProcessEventHandler>(ref this.OnOnMapSortProcessEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapSortProcessEventHandler remaining = (IaxMapScreenEvents_OnMapSortProcessEventHandler) Delegate.Remove(handler, value);
+                    onMapSortProcessEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortProcessEventHandler>(ref this.OnOnMapSortProcessEvent, remaining, handler);
                 }
                 while (onMapSortProcessEvent != handler);
             }
@@ -1593,8 +1593,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onMapSortEventEvent;
-                    IaxMapScreenEvents_OnMapSortEventEventHandler handler3 = (IaxMapScreenEvents_OnMapSortEventEventHandler) Delegate.Combine(handler, value);
-                    onMapSortEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortEventEventHandler>(ref this.OnOnMapSortEventEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapSortEventEventHandler combined = (IaxMapScreenEvents_OnMapSortEventEventHandler) Delegate.Combine(handler, value);
+                    onMapSortEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortEventEventHandler>(ref this.OnOnMapSortEventEvent, combined, handler);
                 }
                 while (onMapSortEventEvent != handler);
             }
@@ -1605,8 +1605,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onMapSortEventEvent;
-                    IaxMapScreenEvents_OnMapSortEventEventHandler handler3 = (IaxMapScreenEvents_OnMapSortEventEventHandler) Delegate.Remove(handler, value);
-                    onMapSortEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortEventEventHandler>(ref this.OnOnMapSortEventEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapSortEventEventHandler remaining = (IaxMapScreenEvents_OnMapSortEventEventHandler) Delegate.Remove(handler, value);
+                    onMapSortEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortEventEventHandler>(ref this.OnOnMapSortEventEvent, remaining, handler);
                 }
                 while (onMapSortEventEvent != handler);
             }
@@ -1621,8 +1621,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onMapSortListEventEvent;
-                    IaxMapScreenEvents_OnMapSortListEventEventHandler handler3 = (IaxMapScreenEvents_OnMapSortListEventEventHandler) Delegate.Combine(handler, value);
-                    onMapSortListEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortListEventEventHandler>(ref this.OnOnMapSortListEventEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapSortListEventEventHandler combined = (IaxMapScreenEvents_OnMapSortListEventEventHandler) Delegate.Combine(handler, value);
+                    onMapSortListEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortListEventEventHandler>(ref this.OnOnMapSortListEventEvent, combined, handler);
                 }
                 while (onMapSortListEventEvent != handler);
             }
@@ -1633,8 +1633,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onMapSortListEventEvent;
-                    IaxMapScreenEvents_OnMapSortListEventEventHandler handler3 = (IaxMapScreenEvents_OnMapSortListEventEventHandler) Delegate.Remove(handler, value);
-                    onMapSortListEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortListEventEventHandler>(ref this.OnOnMapSortListEventEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapSortListEventEventHandler remaining = (IaxMapScreenEvents_OnMapSortListEventEventHandler) Delegate.Remove(handler, value);
+                    onMapSortListEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortListEventEventHandler>(ref this.OnOnMapSortListEventEvent, remaining, handler);
                 }
                 while (onMapSortListEventEvent != handler);
             }
@@ -1649,8 +1649,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onMapSortMapEventEvent;
-                    IaxMapScreenEvents_OnMapSortMapEventEventHandler handler3 = (IaxMapScreenEvents_OnMapSortMapEventEventHandler) Delegate.Combine(handler, value);
-                    onMapSortMapEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortMapEventEventHandler>(ref this.OnOnMapSortMapEventEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapSortMapEventEventHandler combined = (IaxMapScreenEvents_OnMapSortMapEventEventHandler) Delegate.Combine(handler, value);
+                    onMapSortMapEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortMapEventEventHandler>(ref this.OnOnMapSortMapEventEvent, combined, handler);
                 }
                 while (onMapSortMapEventEvent != handler);
             }
@@ -1661,8 +1661,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onMapSortMapEventEvent;
-                    IaxMapScreenEvents_OnMapSortMapEventEventHandler handler3 = (IaxMapScreenEvents_OnMapSortMapEventEventHandler) Delegate.Remove(handler, value);
-                    onMapSortMapEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortMapEventEventHandler>(ref this.OnOnMapSortMapEventEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapSortMapEventEventHandler remaining = (IaxMapScreenEvents_OnMapSortMapEventEventHandler) Delegate.Remove(handler, value);
+                    onMapSortMapEventEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapSortMapEventEventHandler>(ref this.OnOnMapSortMapEventEvent, remaining, handler);
                 }
                 while (onMapSortMapEventEvent != handler);
             }
@@ -1677,8 +1677,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = changeViewScaleEvent;
-                    IaxMapScreenEvents_OnChangeViewScaleEventHandler handler3 = (IaxMapScreenEvents_OnChangeViewScaleEventHandler) Delegate.Combine(handler, value);
-                    changeViewScaleEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnChangeViewScaleEventHandler>(ref this.OnOnChangeViewScaleEvent, handler3, handler);
+                    IaxMapScreenEvents_OnChangeViewScaleEventHandler combined = (IaxMapScreenEvents_OnChangeViewScaleEventHandler) Delegate.Combine(handler, value);
+                    changeViewScaleEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnChangeViewScaleEventHandler>(ref this.OnOnChangeViewScaleEvent, combined, handler);
                 }
                 while (changeViewScaleEvent != handler);
             }
@@ -1689,8 +1689,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = changeViewScaleEvent;
-                    IaxMapScreenEvents_OnChangeViewScaleEventHandler handler3 = (IaxMapScreenEvents_OnChangeViewScaleEventHandler) Delegate.Remove(handler, value);
-                    changeViewScaleEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnChangeViewScaleEventHandler>(ref this.OnOnChangeViewScaleEvent, handler3, handler);
+                    IaxMapScreenEvents_OnChangeViewScaleEventHandler remaining = (IaxMapScreenEvents_OnChangeViewScaleEventHandler) Delegate.Remove(handler, value);
+                    changeViewScaleEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnChangeViewScaleEventHandler>(ref this.OnOnChangeViewScaleEvent, remaining, handler);
                 }
                 while (changeViewScaleEvent != handler);
             }
@@ -1705,8 +1705,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = canResizeEvent;
-                    IaxMapScreenEvents_OnCanResizeEventHandler handler3 = (IaxMapScreenEvents_OnCanResizeEventHandler) Delegate.Combine(handler, value);
-                    canResizeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnCanResizeEventHandler>(ref this.OnOnCanResizeEvent, handler3, handler);
+                    IaxMapScreenEvents_OnCanResizeEventHandler combined = (IaxMapScreenEvents_OnCanResizeEventHandler) Delegate.Combine(handler, value);
+                    canResizeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnCanResizeEventHandler>(ref this.OnOnCanResizeEvent, combined, handler);
                 }
                 while (canResizeEvent != handler);
             }
@@ -1717,8 +1717,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = canResizeEvent;
-                    IaxMapScreenEvents_OnCanResizeEventHandler handler3 = (IaxMapScreenEvents_OnCanResizeEventHandler) Delegate.Remove(handler, value);
-                    canResizeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnCanResizeEventHandler>(ref this.OnOnCanResizeEvent, handler3, handler);
+                    IaxMapScreenEvents_OnCanResizeEventHandler remaining = (IaxMapScreenEvents_OnCanResizeEventHandler) Delegate.Remove(handler, value);
+                    canResizeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnCanResizeEventHandler>(ref this.OnOnCanResizeEvent, remaining, handler);
                 }
                 while (canResizeEvent != handler);
             }
@@ -1737,8 +1737,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onClickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    onClickEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnClickEvent, handler3, handler);
+                    EventHandler combined = (EventHandler) Delegate.Combine(handler, value);
+                    onClickEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnClickEvent, combined, handler);
                 }
                 while (onClickEvent != handler);
             }
@@ -1749,8 +1749,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onClickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    onClickEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnClickEvent, handler3, handler);
+                    EventHandler remaining = (EventHandler) Delegate.Remove(handler, value);
+                    onClickEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnClickEvent, remaining, handler);
                 }
                 while (onClickEvent != handler);
             }
@@ -1765,8 +1765,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = constrainedResizeEvent;
-                    IaxMapScreenEvents_OnConstrainedResizeEventHandler handler3 = (IaxMapScreenEvents_OnConstrainedResizeEventHandler) Delegate.Combine(handler, value);
-                    constrainedResizeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnConstrainedResizeEventHandler>(ref this.OnOnConstrainedResizeEvent, handler3, handler);
+                    IaxMapScreenEvents_OnConstrainedResizeEventHandler combined = (IaxMapScreenEvents_OnConstrainedResizeEventHandler) Delegate.Combine(handler, value);
+                    constrainedResizeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnConstrainedResizeEventHandler>(ref this.OnOnConstrainedResizeEvent, combined, handler);
                 }
                 while (constrainedResizeEvent != handler);
             }
@@ -1777,8 +1777,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = constrainedResizeEvent;
-                    IaxMapScreenEvents_OnConstrainedResizeEventHandler handler3 = (IaxMapScreenEvents_OnConstrainedResizeEventHandler) Delegate.Remove(handler, value);
-                    constrainedResizeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnConstrainedResizeEventHandler>(ref this.OnOnConstrainedResizeEvent, handler3, handler);
+                    IaxMapScreenEvents_OnConstrainedResizeEventHandler remaining = (IaxMapScreenEvents_OnConstrainedResizeEventHandler) Delegate.Remove(handler, value);
+                    constrainedResizeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnConstrainedResizeEventHandler>(ref this.OnOnConstrainedResizeEvent, remaining, handler);
                 }
                 while (constrainedResizeEvent != handler);
             }
@@ -1797,8 +1797,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onDblClickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    onDblClickEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnDblClickEvent, handler3, handler);
+                    EventHandler combined = (EventHandler) Delegate.Combine(handler, value);
+                    onDblClickEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnDblClickEvent, combined, handler);
                 }
                 while (onDblClickEvent != handler);
             }
@@ -1809,8 +1809,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onDblClickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    onDblClickEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnDblClickEvent, handler3, handler);
+                    EventHandler remaining = (EventHandler) Delegate.Remove(handler, value);
+                    onDblClickEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnDblClickEvent, remaining, handler);
                 }
                 while (onDblClickEvent != handler);
             }
@@ -1830,8 +1830,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = keyPressEvent;
-                    IaxMapScreenEvents_OnKeyPressEventHandler handler3 = (IaxMapScreenEvents_OnKeyPressEventHandler) Delegate.Combine(handler, value);
-                    keyPressEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyPressEventHandler>(ref this.OnOnKeyPressEvent, handler3, handler);
+                    IaxMapScreenEvents_OnKeyPressEventHandler combined = (IaxMapScreenEvents_OnKeyPressEventHandler) Delegate.Combine(handler, value);
+                    keyPressEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyPressEventHandler>(ref this.OnOnKeyPressEvent, combined, handler);
                 }
                 while (keyPressEvent != handler);
             }
@@ -1842,8 +1842,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = keyPressEvent;
-                    IaxMapScreenEvents_OnKeyPressEventHandler handler3 = (IaxMapScreenEvents_OnKeyPressEventHandler) Delegate.Remove(handler, value);
-                    keyPressEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyPressEventHandler>(ref this.OnOnKeyPressEvent, handler3, handler);
+                    IaxMapScreenEvents_OnKeyPressEventHandler remaining = (IaxMapScreenEvents_OnKeyPressEventHandler) Delegate.Remove(handler, value);
+                    keyPressEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyPressEventHandler>(ref this.OnOnKeyPressEvent, remaining, handler);
                 }
                 while (keyPressEvent != handler);
             }
@@ -1862,8 +1862,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onResizeEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    onResizeEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnResizeEvent, handler3, handler);
+                    EventHandler combined = (EventHandler) Delegate.Combine(handler, value);
+                    onResizeEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnResizeEvent, combined, handler);
                 }
                 while (onResizeEvent != handler);
             }
@@ -1874,8 +1874,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = onResizeEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    onResizeEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnResizeEvent, handler3, handler);
+                    EventHandler remaining = (EventHandler) Delegate.Remove(handler, value);
+                    onResizeEvent = Interlocked.CompareExchange<EventHandler>(ref this.OnOnResizeEvent, remaining, handler);
                 }
                 while (onResizeEvent != handler);
             }
@@ -1894,8 +1894,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mouseUpEvent;
-                    IaxMapScreenEvents_OnMouseUpEventHandler handler3 = (IaxMapScreenEvents_OnMouseUpEventHandler) Delegate.Combine(handler, value);
-                    mouseUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseUpEventHandler>(ref this.OnOnMouseUpEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMouseUpEventHandler combined = (IaxMapScreenEvents_OnMouseUpEventHandler) Delegate.Combine(handler, value);
+                    mouseUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseUpEventHandler>(ref this.OnOnMouseUpEvent, combined, handler);
                 }
                 while (mouseUpEvent != handler);
             }
@@ -1906,8 +1906,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mouseUpEvent;
-                    IaxMapScreenEvents_OnMouseUpEventHandler handler3 = (IaxMapScreenEvents_OnMouseUpEventHandler) Delegate.Remove(handler, value);
-                    mouseUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseUpEventHandler>(ref this.OnOnMouseUpEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMouseUpEventHandler remaining = (IaxMapScreenEvents_OnMouseUpEventHandler) Delegate.Remove(handler, value);
+                    mouseUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseUpEventHandler>(ref this.OnOnMouseUpEvent, remaining, handler);
                 }
                 while (mouseUpEvent != handler);
             }
@@ -1922,8 +1922,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mouseMoveEvent;
-                    IaxMapScreenEvents_OnMouseMoveEventHandler handler3 = (IaxMapScreenEvents_OnMouseMoveEventHandler) Delegate.Combine(handler, value);
-                    mouseMoveEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseMoveEventHandler>(ref this.OnOnMouseMoveEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMouseMoveEventHandler combined = (IaxMapScreenEvents_OnMouseMoveEventHandler) Delegate.Combine(handler, value);
+                    mouseMoveEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseMoveEventHandler>(ref this.OnOnMouseMoveEvent, combined, handler);
                 }
                 while (mouseMoveEvent != handler);
             }
@@ -1934,8 +1934,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mouseMoveEvent;
-                    IaxMapScreenEvents_OnMouseMoveEventHandler handler3 = (IaxMapScreenEvents_OnMouseMoveEventHandler) Delegate.Remove(handler, value);
-                    mouseMoveEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseMoveEventHandler>(ref this.OnOnMouseMoveEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMouseMoveEventHandler remaining = (IaxMapScreenEvents_OnMouseMoveEventHandler) Delegate.Remove(handler, value);
+                    mouseMoveEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseMoveEventHandler>(ref this.OnOnMouseMoveEvent, remaining, handler);
                 }
                 while (mouseMoveEvent != handler);
             }
@@ -1950,8 +1950,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mouseDownEvent;
-                    IaxMapScreenEvents_OnMouseDownEventHandler handler3 = (IaxMapScreenEvents_OnMouseDownEventHandler) Delegate.Combine(handler, value);
-                    mouseDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseDownEventHandler>(ref this.OnOnMouseDownEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMouseDownEventHandler combined = (IaxMapScreenEvents_OnMouseDownEventHandler) Delegate.Combine(handler, value);
+                    mouseDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseDownEventHandler>(ref this.OnOnMouseDownEvent, combined, handler);
                 }
                 while (mouseDownEvent != handler);
             }
@@ -1962,8 +1962,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mouseDownEvent;
-                    IaxMapScreenEvents_OnMouseDownEventHandler handler3 = (IaxMapScreenEvents_OnMouseDownEventHandler) Delegate.Remove(handler, value);
-                    mouseDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseDownEventHandler>(ref this.OnOnMouseDownEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMouseDownEventHandler remaining = (IaxMapScreenEvents_OnMouseDownEventHandler) Delegate.Remove(handler, value);
+                    mouseDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMouseDownEventHandler>(ref this.OnOnMouseDownEvent, remaining, handler);
                 }
                 while (mouseDownEvent != handler);
             }
@@ -1978,8 +1978,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = keyUpEvent;
-                    IaxMapScreenEvents_OnKeyUpEventHandler handler3 = (IaxMapScreenEvents_OnKeyUpEventHandler) Delegate.Combine(handler, value);
-                    keyUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyUpEventHandler>(ref this.OnOnKeyUpEvent, handler3, handler);
+                    IaxMapScreenEvents_OnKeyUpEventHandler combined = (IaxMapScreenEvents_OnKeyUpEventHandler) Delegate.Combine(handler, value);
+                    keyUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyUpEventHandler>(ref this.OnOnKeyUpEvent, combined, handler);
                 }
                 while (keyUpEvent != handler);
             }
@@ -1990,8 +1990,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = keyUpEvent;
-                    IaxMapScreenEvents_OnKeyUpEventHandler handler3 = (IaxMapScreenEvents_OnKeyUpEventHandler) Delegate.Remove(handler, value);
-                    keyUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyUpEventHandler>(ref this.OnOnKeyUpEvent, handler3, handler);
+                    IaxMapScreenEvents_OnKeyUpEventHandler remaining = (IaxMapScreenEvents_OnKeyUpEventHandler) Delegate.Remove(handler, value);
+                    keyUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyUpEventHandler>(ref this.OnOnKeyUpEvent, remaining, handler);
                 }
                 while (keyUpEvent != handler);
             }
@@ -2006,8 +2006,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = keyDownEvent;
-                    IaxMapScreenEvents_OnKeyDownEventHandler handler3 = (IaxMapScreenEvents_OnKeyDownEventHandler) Delegate.Combine(handler, value);
-                    keyDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyDownEventHandler>(ref this.OnOnKeyDownEvent, handler3, handler);
+                    IaxMapScreenEvents_OnKeyDownEventHandler combined = (IaxMapScreenEvents_OnKeyDownEventHandler) Delegate.Combine(handler, value);
+                    keyDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyDownEventHandler>(ref this.OnOnKeyDownEvent, combined, handler);
                 }
                 while (keyDownEvent != handler);
             }
@@ -2018,8 +2018,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = keyDownEvent;
-                    IaxMapScreenEvents_OnKeyDownEventHandler handler3 = (IaxMapScreenEvents_OnKeyDownEventHandler) Delegate.Remove(handler, value);
-                    keyDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyDownEventHandler>(ref this.OnOnKeyDownEvent, handler3, handler);
+                    IaxMapScreenEvents_OnKeyDownEventHandler remaining = (IaxMapScreenEvents_OnKeyDownEventHandler) Delegate.Remove(handler, value);
+                    keyDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnKeyDownEventHandler>(ref this.OnOnKeyDownEvent, remaining, handler);
                 }
                 while (keyDownEvent != handler);
             }
@@ -2034,8 +2034,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = vScrollEvent;
-                    IaxMapScreenEvents_OnVScrollEventHandler handler3 = (IaxMapScreenEvents_OnVScrollEventHandler) Delegate.Combine(handler, value);
-                    vScrollEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnVScrollEventHandler>(ref this.OnOnVScrollEvent, handler3, handler);
+                    IaxMapScreenEvents_OnVScrollEventHandler combined = (IaxMapScreenEvents_OnVScrollEventHandler) Delegate.Combine(handler, value);
+                    vScrollEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnVScrollEventHandler>(ref this.OnOnVScrollEvent, combined, handler);
                 }
                 while (vScrollEvent != handler);
             }
@@ -2046,8 +2046,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = vScrollEvent;
-                    IaxMapScreenEvents_OnVScrollEventHandler handler3 = (IaxMapScreenEvents_OnVScrollEventHandler) Delegate.Remove(handler, value);
-                    vScrollEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnVScrollEventHandler>(ref this.OnOnVScrollEvent, handler3, handler);
+                    IaxMapScreenEvents_OnVScrollEventHandler remaining = (IaxMapScreenEvents_OnVScrollEventHandler) Delegate.Remove(handler, value);
+                    vScrollEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnVScrollEventHandler>(ref this.OnOnVScrollEvent, remaining, handler);
                 }
                 while (vScrollEvent != handler);
             }
@@ -2062,8 +2062,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = hScrollEvent;
-                    IaxMapScreenEvents_OnHScrollEventHandler handler3 = (IaxMapScreenEvents_OnHScrollEventHandler) Delegate.Combine(handler, value);
-                    hScrollEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnHScrollEventHandler>(ref this.OnOnHScrollEvent, handler3, handler);
+                    IaxMapScreenEvents_OnHScrollEventHandler combined = (IaxMapScreenEvents_OnHScrollEventHandler) Delegate.Combine(handler, value);
+                    hScrollEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnHScrollEventHandler>(ref this.OnOnHScrollEvent, combined, handler);
                 }
                 while (hScrollEvent != handler);
             }
@@ -2074,8 +2074,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = hScrollEvent;
-                    IaxMapScreenEvents_OnHScrollEventHandler handler3 = (IaxMapScreenEvents_OnHScrollEventHandler) Delegate.Remove(handler, value);
-                    hScrollEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnHScrollEventHandler>(ref this.OnOnHScrollEvent, handler3, handler);
+                    IaxMapScreenEvents_OnHScrollEventHandler remaining = (IaxMapScreenEvents_OnHScrollEventHandler) Delegate.Remove(handler, value);
+                    hScrollEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnHScrollEventHandler>(ref this.OnOnHScrollEvent, remaining, handler);
                 }
                 while (hScrollEvent != handler);
             }
@@ -2090,8 +2090,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = appendMtrEvent;
-                    IaxMapScreenEvents_OnAppendMtrEventHandler handler3 = (IaxMapScreenEvents_OnAppendMtrEventHandler) Delegate.Combine(handler, value);
-                    appendMtrEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendMtrEventHandler>(ref this.OnOnAppendMtrEvent, handler3, handler);
+                    IaxMapScreenEvents_OnAppendMtrEventHandler combined = (IaxMapScreenEvents_OnAppendMtrEventHandler) Delegate.Combine(handler, value);
+                    appendMtrEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendMtrEventHandler>(ref this.OnOnAppendMtrEvent, combined, handler);
                 }
                 while (appendMtrEvent != handler);
             }
@@ -2102,8 +2102,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = appendMtrEvent;
-                    IaxMapScreenEvents_OnAppendMtrEventHandler handler3 = (IaxMapScreenEvents_OnAppendMtrEventHandler) Delegate.Remove(handler, value);
-                    appendMtrEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendMtrEventHandler>(ref this.OnOnAppendMtrEvent, handler3, handler);
+                    IaxMapScreenEvents_OnAppendMtrEventHandler remaining = (IaxMapScreenEvents_OnAppendMtrEventHandler) Delegate.Remove(handler, value);
+                    appendMtrEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendMtrEventHandler>(ref this.OnOnAppendMtrEvent, remaining, handler);
                 }
                 while (appendMtrEvent != handler);
             }
@@ -2118,8 +2118,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = appendRstEvent;
-                    IaxMapScreenEvents_OnAppendRstEventHandler handler3 = (IaxMapScreenEvents_OnAppendRstEventHandler) Delegate.Combine(handler, value);
-                    appendRstEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendRstEventHandler>(ref this.OnOnAppendRstEvent, handler3, handler);
+                    IaxMapScreenEvents_OnAppendRstEventHandler combined = (IaxMapScreenEvents_OnAppendRstEventHandler) Delegate.Combine(handler, value);
+                    appendRstEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendRstEventHandler>(ref this.OnOnAppendRstEvent, combined, handler);
                 }
                 while (appendRstEvent != handler);
             }
@@ -2130,8 +2130,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = appendRstEvent;
-                    IaxMapScreenEvents_OnAppendRstEventHandler handler3 = (IaxMapScreenEvents_OnAppendRstEventHandler) Delegate.Remove(handler, value);
-                    appendRstEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendRstEventHandler>(ref this.OnOnAppendRstEvent, handler3, handler);
+                    IaxMapScreenEvents_OnAppendRstEventHandler remaining = (IaxMapScreenEvents_OnAppendRstEventHandler) Delegate.Remove(handler, value);
+                    appendRstEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendRstEventHandler>(ref this.OnOnAppendRstEvent, remaining, handler);
                 }
                 while (appendRstEvent != handler);
             }
@@ -2146,8 +2146,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = appendSiteEvent;
-                    IaxMapScreenEvents_OnAppendSiteEventHandler handler3 = (IaxMapScreenEvents_OnAppendSiteEventHandler) Delegate.Combine(handler, value);
-                    appendSiteEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendSiteEventHandler>(ref this.OnOnAppendSiteEvent, handler3, handler);
+                    IaxMapScreenEvents_OnAppendSiteEventHandler combined = (IaxMapScreenEvents_OnAppendSiteEventHandler) Delegate.Combine(handler, value);
+                    appendSiteEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendSiteEventHandler>(ref this.OnOnAppendSiteEvent, combined, handler);
                 }
                 while (appendSiteEvent != handler);
             }
@@ -2158,8 +2158,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = appendSiteEvent;
-                    IaxMapScreenEvents_OnAppendSiteEventHandler handler3 = (IaxMapScreenEvents_OnAppendSiteEventHandler) Delegate.Remove(handler, value);
-                    appendSiteEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendSiteEventHandler>(ref this.OnOnAppendSiteEvent, handler3, handler);
+                    IaxMapScreenEvents_OnAppendSiteEventHandler remaining = (IaxMapScreenEvents_OnAppendSiteEventHandler) Delegate.Remove(handler, value);
+                    appendSiteEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnAppendSiteEventHandler>(ref this.OnOnAppendSiteEvent, remaining, handler);
                 }
                 while (appendSiteEvent != handler);
             }
@@ -2174,8 +2174,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = removeMtrEvent;
-                    IaxMapScreenEvents_OnRemoveMtrEventHandler handler3 = (IaxMapScreenEvents_OnRemoveMtrEventHandler) Delegate.Combine(handler, value);
-                    removeMtrEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveMtrEventHandler>(ref this.OnOnRemoveMtrEvent, handler3, handler);
+                    IaxMapScreenEvents_OnRemoveMtrEventHandler combined = (IaxMapScreenEvents_OnRemoveMtrEventHandler) Delegate.Combine(handler, value);
+                    removeMtrEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveMtrEventHandler>(ref this.OnOnRemoveMtrEvent, combined, handler);
                 }
                 while (removeMtrEvent != handler);
             }
@@ -2186,8 +2186,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = removeMtrEvent;
-                    IaxMapScreenEvents_OnRemoveMtrEventHandler handler3 = (IaxMapScreenEvents_OnRemoveMtrEventHandler) Delegate.Remove(handler, value);
-                    removeMtrEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveMtrEventHandler>(ref this.OnOnRemoveMtrEvent, handler3, handler);
+                    IaxMapScreenEvents_OnRemoveMtrEventHandler remaining = (IaxMapScreenEvents_OnRemoveMtrEventHandler) Delegate.Remove(handler, value);
+                    removeMtrEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveMtrEventHandler>(ref this.OnOnRemoveMtrEvent, remaining, handler);
                 }
                 while (removeMtrEvent != handler);
             }
@@ -2202,8 +2202,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = removeRstEvent;
-                    IaxMapScreenEvents_OnRemoveRstEventHandler handler3 = (IaxMapScreenEvents_OnRemoveRstEventHandler) Delegate.Combine(handler, value);
-                    removeRstEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveRstEventHandler>(ref this.OnOnRemoveRstEvent, handler3, handler);
+                    IaxMapScreenEvents_OnRemoveRstEventHandler combined = (IaxMapScreenEvents_OnRemoveRstEventHandler) Delegate.Combine(handler, value);
+                    removeRstEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveRstEventHandler>(ref this.OnOnRemoveRstEvent, combined, handler);
                 }
                 while (removeRstEvent != handler);
             }
@@ -2214,8 +2214,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = removeRstEvent;
-                    IaxMapScreenEvents_OnRemoveRstEventHandler handler3 = (IaxMapScreenEvents_OnRemoveRstEventHandler) Delegate.Remove(handler, value);
-                    removeRstEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveRstEventHandler>(ref this.OnOnRemoveRstEvent, handler3, handler);
+                    IaxMapScreenEvents_OnRemoveRstEventHandler remaining = (IaxMapScreenEvents_OnRemoveRstEventHandler) Delegate.Remove(handler, value);
+                    removeRstEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveRstEventHandler>(ref this.OnOnRemoveRstEvent, remaining, handler);
                 }
                 while (removeRstEvent != handler);
             }
@@ -2230,8 +2230,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = removeSiteEvent;
-                    IaxMapScreenEvents_OnRemoveSiteEventHandler handler3 = (IaxMapScreenEvents_OnRemoveSiteEventHandler) Delegate.Combine(handler, value);
-                    removeSiteEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveSiteEventHandler>(ref this.OnOnRemoveSiteEvent, handler3, handler);
+                    IaxMapScreenEvents_OnRemoveSiteEventHandler combined = (IaxMapScreenEvents_OnRemoveSiteEventHandler) Delegate.Combine(handler, value);
+                    removeSiteEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveSiteEventHandler>(ref this.OnOnRemoveSiteEvent, combined, handler);
                 }
                 while (removeSiteEvent != handler);
             }
@@ -2242,8 +2242,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = removeSiteEvent;
-                    IaxMapScreenEvents_OnRemoveSiteEventHandler handler3 = (IaxMapScreenEvents_OnRemoveSiteEventHandler) Delegate.Remove(handler, value);
-                    removeSiteEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveSiteEventHandler>(ref this.OnOnRemoveSiteEvent, handler3, handler);
+                    IaxMapScreenEvents_OnRemoveSiteEventHandler remaining = (IaxMapScreenEvents_OnRemoveSiteEventHandler) Delegate.Remove(handler, value);
+                    removeSiteEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnRemoveSiteEventHandler>(ref this.OnOnRemoveSiteEvent, remaining, handler);
                 }
                 while (removeSiteEvent != handler);
             }
@@ -2263,8 +2263,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapMouseMoveEvent;
-                    IaxMapScreenEvents_OnMapMouseMoveEventHandler handler3 = (IaxMapScreenEvents_OnMapMouseMoveEventHandler) Delegate.Combine(handler, value);
-                    mapMouseMoveEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseMoveEventHandler>(ref this.OnOnMapMouseMoveEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapMouseMoveEventHandler combined = (IaxMapScreenEvents_OnMapMouseMoveEventHandler) Delegate.Combine(handler, value);
+                    mapMouseMoveEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseMoveEventHandler>(ref this.OnOnMapMouseMoveEvent, combined, handler);
                 }
                 while (mapMouseMoveEvent != handler);
             }
@@ -2275,8 +2275,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapMouseMoveEvent;
-                    IaxMapScreenEvents_OnMapMouseMoveEventHandler handler3 = (IaxMapScreenEvents_OnMapMouseMoveEventHandler) Delegate.Remove(handler, value);
-                    mapMouseMoveEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseMoveEventHandler>(ref this.OnOnMapMouseMoveEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapMouseMoveEventHandler remaining = (IaxMapScreenEvents_OnMapMouseMoveEventHandler) Delegate.Remove(handler, value);
+                    mapMouseMoveEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseMoveEventHandler>(ref this.OnOnMapMouseMoveEvent, remaining, handler);
                 }
                 while (mapMouseMoveEvent != handler);
             }
@@ -2291,8 +2291,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapMouseUpEvent;
-                    IaxMapScreenEvents_OnMapMouseUpEventHandler handler3 = (IaxMapScreenEvents_OnMapMouseUpEventHandler) Delegate.Combine(handler, value);
-                    mapMouseUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseUpEventHandler>(ref this.OnOnMapMouseUpEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapMouseUpEventHandler combined = (IaxMapScreenEvents_OnMapMouseUpEventHandler) Delegate.Combine(handler, value);
+                    mapMouseUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseUpEventHandler>(ref this.OnOnMapMouseUpEvent, combined, handler);
                 }
                 while (mapMouseUpEvent != handler);
             }
@@ -2303,8 +2303,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapMouseUpEvent;
-                    IaxMapScreenEvents_OnMapMouseUpEventHandler handler3 = (IaxMapScreenEvents_OnMapMouseUpEventHandler) Delegate.Remove(handler, value);
-                    mapMouseUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseUpEventHandler>(ref this.OnOnMapMouseUpEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapMouseUpEventHandler remaining = (IaxMapScreenEvents_OnMapMouseUpEventHandler) Delegate.Remove(handler, value);
+                    mapMouseUpEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseUpEventHandler>(ref this.OnOnMapMouseUpEvent, remaining, handler);
                 }
                 while (mapMouseUpEvent != handler);
             }
@@ -2319,8 +2319,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapMouseDownEvent;
-                    IaxMapScreenEvents_OnMapMouseDownEventHandler handler3 = (IaxMapScreenEvents_OnMapMouseDownEventHandler) Delegate.Combine(handler, value);
-                    mapMouseDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseDownEventHandler>(ref this.OnOnMapMouseDownEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapMouseDownEventHandler combined = (IaxMapScreenEvents_OnMapMouseDownEventHandler) Delegate.Combine(handler, value);
+                    mapMouseDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseDownEventHandler>(ref this.OnOnMapMouseDownEvent, combined, handler);
                 }
                 while (mapMouseDownEvent != handler);
             }
@@ -2331,8 +2331,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapMouseDownEvent;
-                    IaxMapScreenEvents_OnMapMouseDownEventHandler handler3 = (IaxMapScreenEvents_OnMapMouseDownEventHandler) Delegate.Remove(handler, value);
-                    mapMouseDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseDownEventHandler>(ref this.OnOnMapMouseDownEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapMouseDownEventHandler remaining = (IaxMapScreenEvents_OnMapMouseDownEventHandler) Delegate.Remove(handler, value);
+                    mapMouseDownEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapMouseDownEventHandler>(ref this.OnOnMapMouseDownEvent, remaining, handler);
                 }
                 while (mapMouseDownEvent != handler);
             }
@@ -2347,8 +2347,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapScreenUpdateEvent;
-                    IaxMapScreenEvents_OnMapScreenUpdateEventHandler handler3 = (IaxMapScreenEvents_OnMapScreenUpdateEventHandler) Delegate.Combine(handler, value);
-                    mapScreenUpdateEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapScreenUpdateEventHandler>(ref this.OnOnMapScreenUpdateEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapScreenUpdateEventHandler combined = (IaxMapScreenEvents_OnMapScreenUpdateEventHandler) Delegate.Combine(handler, value);
+                    mapScreenUpdateEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapScreenUpdateEventHandler>(ref this.OnOnMapScreenUpdateEvent, combined, handler);
                 }
                 while (mapScreenUpdateEvent != handler);
             }
@@ -2359,8 +2359,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapScreenUpdateEvent;
-                    IaxMapScreenEvents_OnMapScreenUpdateEventHandler handler3 = (IaxMapScreenEvents_OnMapScreenUpdateEventHandler) Delegate.Remove(handler, value);
-                    mapScreenUpdateEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapScreenUpdateEventHandler>(ref this.OnOnMapScreenUpdateEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapScreenUpdateEventHandler remaining = (IaxMapScreenEvents_OnMapScreenUpdateEventHandler) Delegate.Remove(handler, value);
+                    mapScreenUpdateEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapScreenUpdateEventHandler>(ref this.OnOnMapScreenUpdateEvent, remaining, handler);
                 }
                 while (mapScreenUpdateEvent != handler);
             }
@@ -2375,8 +2375,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapPaintObjectEvent;
-                    IaxMapScreenEvents_OnMapPaintObjectEventHandler handler3 = (IaxMapScreenEvents_OnMapPaintObjectEventHandler) Delegate.Combine(handler, value);
-                    mapPaintObjectEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintObjectEventHandler>(ref this.OnOnMapPaintObjectEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapPaintObjectEventHandler combined = (IaxMapScreenEvents_OnMapPaintObjectEventHandler) Delegate.Combine(handler, value);
+                    mapPaintObjectEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintObjectEventHandler>(ref this.OnOnMapPaintObjectEvent, combined, handler);
                 }
                 while (mapPaintObjectEvent != handler);
             }
@@ -2387,8 +2387,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapPaintObjectEvent;
-                    IaxMapScreenEvents_OnMapPaintObjectEventHandler handler3 = (IaxMapScreenEvents_OnMapPaintObjectEventHandler) Delegate.Remove(handler, value);
-                    mapPaintObjectEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintObjectEventHandler>(ref this.OnOnMapPaintObjectEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapPaintObjectEventHandler remaining = (IaxMapScreenEvents_OnMapPaintObjectEventHandler) Delegate.Remove(handler, value);
+                    mapPaintObjectEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintObjectEventHandler>(ref this.OnOnMapPaintObjectEvent, remaining, handler);
                 }
                 while (mapPaintObjectEvent != handler);
             }
@@ -2403,8 +2403,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapPaintEvent;
-                    IaxMapScreenEvents_OnMapPaintEventHandler handler3 = (IaxMapScreenEvents_OnMapPaintEventHandler) Delegate.Combine(handler, value);
-                    mapPaintEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintEventHandler>(ref this.OnOnMapPaintEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapPaintEventHandler combined = (IaxMapScreenEvents_OnMapPaintEventHandler) Delegate.Combine(handler, value);
+                    mapPaintEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintEventHandler>(ref this.OnOnMapPaintEvent, combined, handler);
                 }
                 while (mapPaintEvent != handler);
             }
@@ -2415,8 +2415,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapPaintEvent;
-                    IaxMapScreenEvents_OnMapPaintEventHandler handler3 = (IaxMapScreenEvents_OnMapPaintEventHandler) Delegate.Remove(handler, value);
-                    mapPaintEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintEventHandler>(ref this.OnOnMapPaintEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapPaintEventHandler remaining = (IaxMapScreenEvents_OnMapPaintEventHandler) Delegate.Remove(handler, value);
+                    mapPaintEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintEventHandler>(ref this.OnOnMapPaintEvent, remaining, handler);
                 }
                 while (mapPaintEvent != handler);
             }
@@ -2431,8 +2431,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapPaintObjectBeforeEvent;
-                    IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler handler3 = (IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler) Delegate.Combine(handler, value);
-                    mapPaintObjectBeforeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler>(ref this.OnOnMapPaintObjectBeforeEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler combined = (IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler) Delegate.Combine(handler, value);
+                    mapPaintObjectBeforeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler>(ref this.OnOnMapPaintObjectBeforeEvent, combined, handler);
                 }
                 while (mapPaintObjectBeforeEvent != handler);
             }
@@ -2443,8 +2443,8 @@ namespace AxaxGisToolKit
                 do
                 {
                     handler = mapPaintObjectBeforeEvent;
-                    IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler handler3 = (IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler) Delegate.Remove(handler, value);
-                    mapPaintObjectBeforeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler>(ref this.OnOnMapPaintObjectBeforeEvent, handler3, handler);
+                    IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler remaining = (IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler) Delegate.Remove(handler, value);
+                    mapPaintObjectBeforeEvent = Interlocked.CompareExchange<IaxMapScreenEvents_OnMapPaintObjectBeforeEventHandler>(ref this.OnOnMapPaintObjectBeforeEvent, remaining, handler);
                 }
                 while (mapPaintObjectBeforeEvent != handler);
             }
