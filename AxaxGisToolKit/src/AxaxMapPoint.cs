@@ -610,14 +610,14 @@ namespace AxaxGisToolKit
             this.ocx.InitiateAction();
         }
 
-        public virtual bool IsGeoSupported()
+        public virtual bool IsRightToLeft()
         {
             if (this.ocx == null)
             {
-                throw new AxHost.InvalidActiveXStateException("IsGeoSupported", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("IsRightToLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            return this.ocx.IsGeoSupported();
+            return this.ocx.IsRightToLeft();
         }
 
         public virtual bool UseRightToLeftReading()

@@ -84,7 +84,7 @@ namespace axGisToolKit {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(220)]
-        bool IsGeoSupported();
+        bool IsRightToLeft();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(221)]
